@@ -1,0 +1,8 @@
+using Android.Runtime;
+
+namespace Com.Calranix.Api
+{
+	public partial interface ICloudApiClientInitResponse
+	{
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+
+namespace Mobile.Models.Attributes
+{
+    /// <summary>
+    /// Only classes may carry this; Name is fixed at construction.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class)]
+    public class FormManagerLookupDataAttribute : Attribute
+    {
+        public string Name { get; private set; }
+
+        public FormManagerLookupDataAttribute(string name)
+        {
+            Name = name;
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+using Mobile.Models.Attributes;
+
+namespace Mobile.Models.Documents
+{
+	/// <summary>
+	/// Wrapper for the "Technicians" document.
+	/// </summary>
+	[Document("Technicians")]
+	public class TechnicianDocument
+	{
+		public IEnumerable<Technician> Technicians { get; set; }
+	}
+}

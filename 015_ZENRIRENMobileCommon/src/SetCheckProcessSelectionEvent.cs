@@ -1,0 +1,22 @@
+using Mobile.Core.Bus;
+
+namespace ZENRIREN.Mobile.Common
+{
+    /// <summary>
+    /// Carries the check-process selection state.
+    /// </summary>
+    public class  SetCheckProcessSelectionEvent : GenericTinyMessage<SetValueObject>
+    {
+        public  SetCheckProcessSelectionEvent(object sender, SetValueObject validateField) : base(sender, validateField)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Wraps one flag so it can travel as a class payload.
+    /// </summary>
+    public class SetValueObject
+    {
+        public bool Value { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace ZENRIREN.Mobile.Droid
+{
+    /// <summary>
+    /// Supplies text to show the user as a warning.
+    /// </summary>
+    interface IHasWarning
+    {
+        string WarningMessage();
+    }
+}
