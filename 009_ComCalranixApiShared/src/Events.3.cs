@@ -3,9 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Calranix.Api.Shared {
-	[RegisterAttribute ("com/calranix/api/shared/Events", DoNotGenerateAcw=true)]
 	public sealed partial class Events : Java.Lang.Object {
-		[Register ("com/calranix/api/shared/Events$Basic", DoNotGenerateAcw=true)]
 		internal partial class IBasicInvoker : Java.Lang.Object, IBasic, ILog, IDeviceLogsReady, IOnMessageLogged, IPendingResults, ITransactionResultReady, IReportResult, IRequired, IDeviceDiscoveryFinished, IEndOfTransaction, ISignatureRequired, IStatus, IConnectionStatusChanged, ICurrentTransactionStatus, IHardwareStatusChanged, INetworkStatusChanged {
 			public unsafe void DeviceLogsReady (string? logs, global::Com.Calranix.Api.Shared.Device? device)
 			{

@@ -11,7 +11,6 @@ using Java.Lang;
 namespace Com.Calranix.Api.Shared {
 
     /// <java-name>com/calranix/api/shared/Events</java-name>
-    [global::Android.Runtime.Register ("com/calranix/api/shared/Events", DoNotGenerateAcw=true)]
     public sealed partial class Events : global::Java.Lang.Object {
 
         [Register ("com/calranix/api/shared/Events$ReportResult", DoNotGenerateAcw=true)]

@@ -13,6 +13,17 @@ public sealed partial class Events : Java.Lang.Object
 {
 	internal partial class IOnMessageLoggedInvoker : Java.Lang.Object, IOnMessageLogged
 	{
+		// The runtime class of the wrapped object: method IDs resolve against it, not the Events class.
+		IntPtr class_ref;
+		IntPtr id_onMessageLogged_Lcom_calranix_api_shared_LogLevel_Ljava_lang_String_;
+
+		public IOnMessageLoggedInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (base.Handle);
+			class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
 		/// <summary>
 		/// Java enters here through the registered delegate. The references it passes belong to the
 		/// JNI frame, so none are transferred.
@@ -473,7 +484,6 @@ public sealed partial class Events : Java.Lang.Object
 		static readonly Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/calranix/api/shared/Events$PrinterEvents", typeof (IPrinterEventsInvoker));
 	}
 
-	[Register ("com/calranix/api/shared/Events$ReportResult", DoNotGenerateAcw = true)]
 	internal partial class IReportResultInvoker : Java.Lang.Object, IReportResult
 	{
 		IntPtr class_ref;

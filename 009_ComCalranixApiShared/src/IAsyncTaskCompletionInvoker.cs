@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Calranix.Api.Shared {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.calranix.api.shared']/interface[@name='AsyncTaskCompletion']"

@@ -33,7 +33,7 @@ namespace Mobile.Models
 		/// <summary>
 		/// Vendor-specific payload of any shape, stored as text.
 		/// </summary>
-		[TextBlob("VendorData")]
+		[TextBlob("VendorDataBlobbed")]
 		public object VendorData { get; set; }
 		public string VendorDataBlobbed { get; set; }
 		public DateTime DownloadedDate { get; set; }

@@ -4,7 +4,6 @@ using SQLiteNetExtensions.Attributes;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using Mobile.Models.Common;
-using Mobile.Common.Helpers;
 using Mobile.Models.Documents;
 
 namespace Mobile.Models

@@ -1,6 +1,5 @@
 using System;
 using Mobile.Models.Common;
-using Mobile.Models.Payments;
 
 namespace Mobile.Models
 {

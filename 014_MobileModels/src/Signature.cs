@@ -1,4 +1,3 @@
-using Mobile.Common.Helpers;
 using Mobile.Models.Common;
 using SQLite;
 

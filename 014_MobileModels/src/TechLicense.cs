@@ -1,5 +1,4 @@
 using System;
-using Mobile.Common.Helpers;
 using Newtonsoft.Json;
 
 namespace Mobile.Models

@@ -91,7 +91,7 @@ namespace Mobile.Models
 		public List<DateTime> CheckOuts { get; set; }
 		public string CheckOutsBlobbed { get; set; }
 		[TextBlob("PaymentBlobbed")]
-		public Payment Payment { get; set; }
+		public Common.Payment Payment { get; set; }
 		public string PaymentBlobbed { get; set; }
 		[TextBlob("InstructionsBlobbed")]
 		public List<Instruction> Instructions { get; set; }
@@ -182,8 +182,10 @@ namespace Mobile.Models
 		[JsonIgnore]
 		public string LocationInstructions => Instructions.FirstOrDefault(i => i.Reference == "LocationInstructions")?.Content;
 		
+		// Replace: the getter builds a new list each time, so filling it in place would lose the
+		// read activities; the setter must receive them.
 		[Ignore]
-		[JsonProperty(PropertyName = "deviceActivities")]
+		[JsonProperty(PropertyName = "deviceActivities", ObjectCreationHandling = ObjectCreationHandling.Replace)]
 		public List<IDeviceActivity> CombinedDeviceActivities
 		{
 			// Plain activities come first, then Sentricon ones; both lists must be non-null.

@@ -16,6 +16,10 @@ namespace Mobile.Models
 		public decimal Quantity { get; set; }
 		public decimal UnitPrice { get; set; }
 		public bool Taxable { get; set; }
+		/// <summary>
+		/// Tax percent for this line alone; above 0 it is charged instead of the tax code's rate.
+		/// </summary>
+		public decimal PercentDifferent { get; set; }
 		public string Code { get; set; }
 		public string Description { get; set; }
 

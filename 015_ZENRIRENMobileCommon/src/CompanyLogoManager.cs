@@ -7,7 +7,6 @@ using System.Threading.Tasks;
 using Mobile.Models;
 using System.Collections.Generic;
 using Mobile.Core.Utilities;
-using Mobile.Core.Network.Listener;
 using System.Linq;
 using SyriNo.Scanner;
 using Mobile.Core.DL;

@@ -2,7 +2,6 @@ using System;
 using System.Threading.Tasks;
 using Mobile.Core.BL.Managers;
 using Mobile.Core.Bus;
-using Mobile.Core.Bus.Events;
 using Mobile.Core.DL;
 using Mobile.Core.SAL;
 using Mobile.Core.Utilities;

@@ -10,7 +10,6 @@ using Mobile.Core.SAL;
 using Mobile.Core.Utilities;
 using Mobile.Models.Attributes;
 using Mobile.Models.FormManagerLookupData;
-using Mobile.Models.LookupData;
 using Newtonsoft.Json;
 using BrateMex.API.Models;
 using UnitOfMeasureLookupData = Mobile.Models.FormManagerLookupData.UnitOfMeasureLookupData;
@@ -106,8 +105,7 @@ namespace ZENRIREN.Mobile.Common
         {
             var dataName = GetLookupName<T>().ToLower();
             // This key is "formmanagerlookupdata/" plus the attribute name with its first letter
-            // lowered, all in lower case. The download path saves rows under the bare attribute
-            // name, so a row saved there matches this query only if the two strings are equal.
+            // lowered, all in lower case; DownloadLookupAsync saves rows under the same key.
             var result = DbProxy.Where<FormManagerLookupData>(doc => doc.Name == dataName).FirstOrDefault();
             return result;
         }
@@ -369,14 +367,15 @@ namespace ZENRIREN.Mobile.Common
 
                 if (response.StatusCode == HttpStatusCode.OK)
 				{
+                    var lookupName = GetLookupName<T>().ToLower();
                     var lookup = new FormManagerLookupData
 					{
-                        Name = dataName.Name,
+                        Name = lookupName,
 						Data = response.Content
 					};
 
 					// Note: We can only save 1 V lookup of each type otherwise it will get confused
-					await DbProxy.DeleteWhereAsync<FormManagerLookupData>(l => l.Name == dataName.Name).ConfigureAwait(false);
+					await DbProxy.DeleteWhereAsync<FormManagerLookupData>(l => l.Name == lookupName).ConfigureAwait(false);
 					// Delete and save run as separate calls, not in one transaction. If the save
 					// fails after the delete, the lookup is gone until the next successful
 					// download.
@@ -390,8 +389,6 @@ namespace ZENRIREN.Mobile.Common
 				Logger.Error("Failed to download lookup data for " + dataName.Name, ex);
 			}
 
-			// Reads back through GetLookupName, whose key differs from the Name saved above (see
-			// GetBaseLookupData).
 			return await GetLookupDataAsync<T>();
 		}
 

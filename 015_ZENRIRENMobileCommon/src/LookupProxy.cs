@@ -52,7 +52,7 @@ namespace ZENRIREN.Mobile.Common
         public const string LookupInstructions = FormsManagerLookupRoute + "getinstructions";
         public const string LookupUnitsOfMeasure = FormsManagerLookupRoute + "getunitsofmeasure";
         public const string LookupScheduleTypes = FormsManagerLookupRoute + "getscheduletypes";
-        public const string LookupScheduleFrequencies = FormsManagerLookupRoute + "Ggtschedulefrequencies";
+        public const string LookupScheduleFrequencies = FormsManagerLookupRoute + "getschedulefrequencies";
         /// <summary>
         /// Path name differs from the constant name. The action sent is
         /// "gettechnicianswithlicensenumbers".
@@ -385,10 +385,6 @@ namespace ZENRIREN.Mobile.Common
             }
         }
 
-        /// <summary>
-        /// Sends LookupScheduleFrequencies exactly as spelled in the constant. The server must
-        /// accept that path for this call to return data.
-        /// </summary>
         public async Task<List<FormsManagerLookupResult>> GetLookupScheduleFrequencies()
         {
             using (var httpRequest = new HttpRequestMessage(HttpMethod.Get, Configuration.BaseUrl + LookupScheduleFrequencies))

@@ -166,7 +166,7 @@ namespace ZENRIREN.Mobile.Droid
 			}
 		}
 		
-		public class Layout
+		public partial class Layout
 		{
 			
 			// aapt resource value: 0x7f0d0000

@@ -6,7 +6,6 @@ namespace ZENRIREN.Mobile.Droid
     /// <summary>
     /// AUTO-GENERATED Resource class. DO NOT EDIT!
     /// </summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "12.3.3.31")]
     public partial class Resource
     {
         public partial class String

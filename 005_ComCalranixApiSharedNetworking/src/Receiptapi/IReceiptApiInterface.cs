@@ -4,16 +4,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Calranix.Api.Shared.Networking.Receiptapi {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.calranix.api.shared.networking.receiptapi']/interface[@name='ReceiptApiInterface']"
-	[Register ("com/calranix/api/shared/networking/receiptapi/ReceiptApiInterface", "", "ReceiptApiInterfaceInvoker")]
-	interface IReceiptApiInterface : IJavaObject {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.calranix.api.shared.networking.receiptapi']/interface[@name='ReceiptApiInterface']/method[@name='upload' and count(parameter)=2 and parameter[1][@type='com.calranix.api.shared.networking.receiptapi.ReceiptUploadRequest'] and parameter[2][@type='kotlin.coroutines.Continuation']]"
-		[Register ("upload", "(Lcom/calranix/api/shared/networking/receiptapi/ReceiptUploadRequest;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", "GetUpload_Lcom_calranix_api_shared_networking_receiptapi_ReceiptUploadRequest_Lkotlin_coroutines_Continuation_Handler:Com.Calranix.Api.Shared.Networking.Receiptapi.IReceiptApiInterfaceInvoker, VelmeDor")]
-		Java.Lang.Object? Upload (Com.Calranix.Api.Shared.Networking.Receiptapi.ReceiptUploadRequest body, Kotlin.Coroutines.IContinuation p1);
-
-	}
-
 	/// <summary>
 	/// Wraps a Java object that implements ReceiptApiInterface but has no managed type of its own.
 	/// DoNotGenerateAcw stops a Java callable wrapper being generated for it.

@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
-using Mobile.Core.Extensions;
 using Mobile.Models;
-using Mobile.Models.Extensions;
 using Xfinium.Pdf.Graphics;
 
 namespace ZENRIREN.Mobile.Common.Reports

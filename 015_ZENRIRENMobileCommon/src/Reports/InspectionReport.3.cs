@@ -18,12 +18,12 @@ namespace ZENRIREN.Mobile.Common.Reports
 			var materialApplications = WorkOrder.MaterialApplications.Where(ma => ma.Quantity > 0)
 														.GroupBy(ma => new { ma.MaterialId, ma.UnitOfMeasureId })
 														.Select(g => new { g, First = g.First() })
-														.Select(a => new { a.g, a.First, Material = MaterialDocument.Materials.Single(m => m.MaterialId == a.First.MaterialId) })
+														.Select(a => new { a.g, a.First, Material = MaterialDocument.Materials.Single(m => m.Id == a.First.MaterialId) })
 														.Select(a => new { a.g, a.First, a.Material, UnitOfMeasure = MaterialDocument.UnitsOfMeasure.SingleOrDefault(uom => uom.Key == a.First.UnitOfMeasureId) })
-														.Select(a => new { a.g, a.First, a.Material, a.UnitOfMeasure, UndilutedUnitOfMeasure = MaterialDocument.UnitsOfMeasure.SingleOrDefault(uom => uom.Key == a.Material.UnitOfMeasureId) })
-														.Select(a => new { a.g, a.First, a.Material, a.UnitOfMeasure, a.UndilutedUnitOfMeasure, ApplicationEquipment = MaterialDocument.ApplicationEquipment.SingleOrDefault(ae => ae.Key == a.Material.ApplicationEquipmentId) })
-														.Select(a => new { a.g, a.First, a.Material, a.UnitOfMeasure, a.UndilutedUnitOfMeasure, a.ApplicationEquipment, ApplicationMethod = MaterialDocument.ApplicationMethods.SingleOrDefault(am => am.Key == a.Material.ApplicationMethodId) })
-														.Select(a => new { a.g, a.First, a.Material, a.UnitOfMeasure, a.UndilutedUnitOfMeasure, a.ApplicationEquipment, a.ApplicationMethod, ApplicationRate = MaterialDocument.ApplicationRates.SingleOrDefault(ar => ar.Key == a.Material.ApplicationRateId) })
+														.Select(a => new { a.g, a.First, a.Material, a.UnitOfMeasure, UndilutedUnitOfMeasure = MaterialDocument.UnitsOfMeasure.SingleOrDefault(uom => uom.Key == a.First.UndilutedUnitOfMeasureId) })
+														.Select(a => new { a.g, a.First, a.Material, a.UnitOfMeasure, a.UndilutedUnitOfMeasure, ApplicationEquipment = MaterialDocument.ApplicationEquipment.SingleOrDefault(ae => ae.Key == a.First.EquipmentId) })
+														.Select(a => new { a.g, a.First, a.Material, a.UnitOfMeasure, a.UndilutedUnitOfMeasure, a.ApplicationEquipment, ApplicationMethod = MaterialDocument.ApplicationMethods.SingleOrDefault(am => am.Key == a.First.MethodId) })
+														.Select(a => new { a.g, a.First, a.Material, a.UnitOfMeasure, a.UndilutedUnitOfMeasure, a.ApplicationEquipment, a.ApplicationMethod, ApplicationRate = MaterialDocument.ApplicationRates.SingleOrDefault(ar => ar.Key == a.First.RateId) })
 														.Select(a =>
 														{
 															// Quantities and footages are summed across the

@@ -1,10 +1,7 @@
-using Mobile.Core.Sketch.Common;
-using Mobile.Extensions;
 using Mobile.Models;
 using Mobile.Models.Documents;
 using Mobile.Models.Interfaces;
 using ZENRIREN.Mobile.Common.Extensions;
-using ZENRIREN.Mobile.Common.Services;
 using System;
 using System.Linq;
 
@@ -26,9 +23,8 @@ namespace ZENRIREN.Mobile.Common.Reports
             {
                 // Devices not found at this location are dropped first, so the later Single lookup
                 // finds exactly one match. Single throws if the location has two devices with the
-                // same guid. The type lookup also throws unless exactly one device type matches
-                // the description, which falls back to the type code when the description is
-                // empty. Rows are sorted by area full name, then NameNumeric, then Name.
+                // same guid. The type lookup also throws unless exactly one device type has the
+                // device's type id. Rows are sorted by area full name, then NameNumeric, then Name.
                 var AllWODevices =
                      (from da in WorkOrder.CombinedDeviceActivities
                       select new
@@ -51,13 +47,7 @@ namespace ZENRIREN.Mobile.Common.Reports
                       select new
                       {
                           a,
-                          t = DeviceTypeDocument.DeviceTypes.Single(
-                              x => x.Description == (
-                                     a.a.d != null
-                                       ? (a.a.d.DeviceTypeDescription.IsEmpty()
-                                         ? a.a.d.DeviceTypeCode
-                                         : a.a.d.DeviceTypeDescription)
-                                       : "--unknown type--"))
+                          t = DeviceTypeDocument.DeviceTypes.Single(x => x.DeviceTypeId == a.a.d.DeviceTypeId)
                       } into a
                       orderby a.a.Area, a.a.a.d.NameNumeric, a.a.a.d.Name
                       select new { Activity = a.a.a.a, AreaFullName = a.a.Area, Device = a.a.a.d, Type = a.t });
@@ -144,7 +134,7 @@ namespace ZENRIREN.Mobile.Common.Reports
                                  select new
                                  {
                                      a,
-                                     e = TargetDocument.TargetEvidenceTypes.SingleOrDefault(x => x.EvidenceTypeCode == a.t.EvidenceTypeCode)
+                                     e = TargetDocument.TargetEvidenceTypes.SingleOrDefault(x => x.TargetEvidenceTypeId == a.t.TargetEvidenceTypeId)
                                  } into a
                                  orderby a.a.l?.Description
                                  select new { EvidenceType = a.e, Finding = a.a.t, Target = a.a.l };
@@ -221,7 +211,7 @@ namespace ZENRIREN.Mobile.Common.Reports
                             // Rows are ordered by question text.
                             var QuestionArray =
                                 (from t in (item.Activity as DeviceActivity).QuestionResponses
-                                 from q in DeviceQuestionDocument.DeviceQuestions.Where(x => x.Code == t.QuestionCode)
+                                 from q in DeviceQuestionDocument.DeviceQuestions.Where(x => x.QuestionId == t.QuestionId)
                                  select new { t, q } into a
                                  orderby a.q.Question
                                  select new { Question = a.q, Response = a.t });
@@ -356,7 +346,7 @@ namespace ZENRIREN.Mobile.Common.Reports
                                  select new
                                  {
                                      a,
-                                     e = TargetDocument.TargetEvidenceTypes.SingleOrDefault(x => x.EvidenceTypeCode == a.t.EvidenceTypeCode)
+                                     e = TargetDocument.TargetEvidenceTypes.SingleOrDefault(x => x.TargetEvidenceTypeId == a.t.TargetEvidenceTypeId)
                                  } into a
                                  orderby a.a.l?.Description
                                  select new { EvidenceType = a.e, Finding = a.a.t, Target = a.a.l };

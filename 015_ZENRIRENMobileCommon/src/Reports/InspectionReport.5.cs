@@ -26,14 +26,14 @@ namespace ZENRIREN.Mobile.Common.Reports
                 {
                     a.MaterialApplication,
                     a.Material,
-                    UoM = MaterialDocument.UnitsOfMeasure.SingleOrDefault(x => x.Key == a.Material.UnitOfMeasureId).Value
+                    UoM = MaterialDocument.UnitsOfMeasure.SingleOrDefault(x => x.Key == a.MaterialApplication.UnitOfMeasureId).Value
                 })
                 .Select(a => new
                 {
                     a.MaterialApplication,
                     a.Material,
                     a.UoM,
-                    AreaUoM = MaterialDocument.UnitsOfMeasure.SingleOrDefault(x => x.Key == a.MaterialApplication.UnitOfMeasureId).Value
+                    AreaUoM = MaterialDocument.UnitsOfMeasure.SingleOrDefault(x => x.Key == a.MaterialApplication.UndilutedUnitOfMeasureId).Value
                 })
                 .Select(a => new
                 {
@@ -41,7 +41,7 @@ namespace ZENRIREN.Mobile.Common.Reports
                     a.Material,
                     a.UoM,
                     a.AreaUoM,
-                    AppMethod = MaterialDocument.ApplicationMethods.SingleOrDefault(x => x.Key == a.MaterialApplication.ApplicationMethodId).Value
+                    AppMethod = MaterialDocument.ApplicationMethods.SingleOrDefault(x => x.Key == a.MaterialApplication.MethodId).Value
                 })
                 .Select(a => new
                 {
@@ -50,7 +50,7 @@ namespace ZENRIREN.Mobile.Common.Reports
                     a.UoM,
                     a.AreaUoM,
                     a.AppMethod,
-                    AppEquip = MaterialDocument.ApplicationEquipment.SingleOrDefault(x => x.Key == a.MaterialApplication.ApplicationEquipmentTypeId).Value
+                    AppEquip = MaterialDocument.ApplicationEquipment.SingleOrDefault(x => x.Key == a.MaterialApplication.EquipmentId).Value
                 })
                 .Select(a => new
                 {
@@ -60,7 +60,7 @@ namespace ZENRIREN.Mobile.Common.Reports
                     a.AreaUoM,
                     a.AppMethod,
                     a.AppEquip,
-                    AppRate = MaterialDocument.ApplicationRates.SingleOrDefault(x => x.Key == a.MaterialApplication.ApplicationRateCategoryId).Value
+                    AppRate = MaterialDocument.ApplicationRates.SingleOrDefault(x => x.Key == a.MaterialApplication.RateId).Value
                 })
                 .Select(a => new
                 {
@@ -143,8 +143,7 @@ namespace ZENRIREN.Mobile.Common.Reports
 
                     if (PrintTargets && PrintMaterialSection(Enums.MaterialSections.Targets))
                     {
-                        // The GUIDs are compared as formatted strings rather than by value.
-                        foreach (var t in TargetDocument.Targets.Where(x => $"{x.MaterialApplicationGuid}".Equals($"{item.MaterialApplication.MobileGuid}")).OrderBy(t => t.Description))
+                        foreach (var t in TargetDocument.Targets.Where(x => item.MaterialApplication.TargetIds.Contains(x.TargetId)).OrderBy(t => t.Description))
                         {
                             // Description is preferred and Code is the fallback. The trailing ", "
                             // is stripped below.

@@ -3,14 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Mobile.Core;
-using Mobile.Core.Files;
 using Mobile.Models;
 using Mobile.Models.Common;
 using Mobile.Models.Documents;
 using Mobile.Models.Interfaces;
 using Xfinium.Pdf;
 using Xfinium.Pdf.Graphics;
-using ZENRIREN.Mobile.Common.Helpers;
 
 namespace ZENRIREN.Mobile.Common.Reports
 {
@@ -27,7 +25,7 @@ namespace ZENRIREN.Mobile.Common.Reports
             // header change check below relies on.
             var assignments = WorkOrder.Attributes
                 .Select(aa => new { aa, a = AttributeDocument.Attributes.First(x => x.AttributeId == aa.AttributeId) })
-                .Select(a => new { a, c = AttributeDocument.AttributeCategories.First(x => x.AttributeCategoryId == a.a.AttributeCategoryId) })
+                .Select(a => new { a, c = AttributeDocument.AttributeCategories.First(x => x.CategoryID == a.a.CategoryId) })
                 .OrderBy(a => a.c.Description).ThenBy(a => a.a.a.Description).Select(a => new { aa = a.a.aa, a = a.a.a, c = a.c });
 
             var attributeIndex = 0;
@@ -73,7 +71,7 @@ namespace ZENRIREN.Mobile.Common.Reports
 
                 switch (assignment.a.Type)
                 {
-                    case WorkOrderAttributeType.SingleLine:
+                    case WorkOrderAttributeType.PromptForAnswer:
                         DrawText(assignment.aa.Answer, 0.8, y);
                         break;
 
@@ -185,7 +183,7 @@ namespace ZENRIREN.Mobile.Common.Reports
             return y;
         }
 
-        double SectionHeader(double startX, double endX, double y, double height)
+        double SectionHeader(double startX, double endX, double y, double height = 0.18)
         {
             // The square rectangle covers the lower half of the rounded one, so only the top
             // corners look rounded.

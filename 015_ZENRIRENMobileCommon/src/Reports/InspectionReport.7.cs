@@ -1,13 +1,9 @@
 using System.Linq;
 
 using Xfinium.Pdf;
-using Xfinium.Pdf.FlowDocument;
 using Xfinium.Pdf.Graphics;
 
-using Mobile.Core.Application.Abstract;
 using Mobile.Core.Forms.Common;
-using Mobile.Core.Forms.Common.Extensions;
-using Mobile.Core.Sketch.Common;
 
 using Mobile.Models;
 using Mobile.Models.Common;

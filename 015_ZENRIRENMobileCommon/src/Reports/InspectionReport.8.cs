@@ -1,16 +1,9 @@
 using Mobile.Models.Interfaces;
-using Mobile.Models.Enumerations;
 using Mobile.Models.Documents;
 using Mobile.Models;
-using AutoMapper;
 using Mobile.Core.Forms.Common;
 using BrateMex.API.Responses;
 using BrateMex.API.Models;
-using BrateMex.API.Models.Enumerations;
-using HtmlAgilityPack;
-using Mobile.Core.Sketch.Common.Config;
-using Mobile.Core.Sketch.Common.Models.Api;
-using Mobile.Core.Sketch;
 
 namespace ZENRIREN.Mobile.Common.Reports
 {

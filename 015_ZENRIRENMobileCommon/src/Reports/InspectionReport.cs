@@ -23,7 +23,7 @@ namespace ZENRIREN.Mobile.Common.Reports
         Signature TechSignature { get; set; }
 
         WorkOrderAttributeDocument AttributeDocument { get; set; }
-        ConditionDocument ConditionDocument { get; set; }
+        global::Mobile.Models.Documents.ConditionDocument ConditionDocument { get; set; }
         DeviceTypeDocument DeviceTypeDocument { get; set; }
         LocationTemplateDocument LocationTemplateDocument { get; set; }
         MaterialDocument MaterialDocument { get; set; }
@@ -51,17 +51,18 @@ namespace ZENRIREN.Mobile.Common.Reports
             BillTo = await DownloadManager.GetBillToAsync(WorkOrder.BillToId);
             Branch = await GetBranch();
 
-            CustomerSignature = await SignatureManager.GetSignatureAsync(WorkOrder.WorkOrderId, SignatureTypes.CustomerSignature);
-            TechSignature = await SignatureManager.GetSignatureAsync(WorkOrder.WorkOrderId, SignatureTypes.TechnicianSignature);
+            CustomerSignature = await SignatureManager.GetSignatureAsync(WorkOrder.WorkOrderId, SignatureTypes.Customer);
+            TechSignature = await SignatureManager.GetSignatureAsync(WorkOrder.WorkOrderId, SignatureTypes.Technician);
 
             //get documents needed
             AttributeDocument = await DocumentManager.GetOrDownloadDocumentAsync<WorkOrderAttributeDocument>();
-            ConditionDocument = await DocumentManager.GetOrDownloadDocumentAsync<ConditionDocument>();
+            ConditionDocument = await DocumentManager.GetOrDownloadDocumentAsync<global::Mobile.Models.Documents.ConditionDocument>();
             DeviceTypeDocument = await DocumentManager.GetOrDownloadDocumentAsync<DeviceTypeDocument>();
             LocationTemplateDocument = await DocumentManager.GetOrDownloadDocumentAsync<LocationTemplateDocument>();
             MaterialDocument = await DocumentManager.GetOrDownloadDocumentAsync<MaterialDocument>();
             TargetDocument = await DocumentManager.GetOrDownloadDocumentAsync<TargetDocument>();
             TaxCodeDocument = await DocumentManager.GetOrDownloadDocumentAsync<TaxCodeDocument>();
+            DeviceQuestionDocument = await DocumentManager.GetOrDownloadDocumentAsync<DeviceQuestionDocument>();
 
             AssociatedOrders = new List<WorkOrder>();
             if (!WorkOrder.ChildOrders.IsEnumerableNullOrEmpty())

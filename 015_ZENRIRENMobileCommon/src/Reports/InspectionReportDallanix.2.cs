@@ -2,11 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Mobile.Models;
-using ZENRIREN.Mobile.Common.DallanixReportModels;
-using Mobile.Core.Forms.Common.Data;
-using static Mobile.Forms.StaticData;
-using static ZENRIREN.Mobile.Common.ImageParser;
-using static ZENRIREN.Mobile.Common.StaticData;
 
 namespace ZENRIREN.Mobile.Common.Reports
 {

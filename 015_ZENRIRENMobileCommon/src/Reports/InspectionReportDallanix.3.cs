@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 
-using Mobile.Abstractions;
 using Mobile.Models;
 using Mobile.Models.Documents;
 
@@ -27,7 +26,7 @@ namespace ZENRIREN.Mobile.Common.Reports
 				.Select(a => new
 				{
 					a,
-					Material = MaterialDocument.Materials.Single(m => m.MaterialId == a.MainApplication.MaterialId),
+					Material = MaterialDocument.Materials.Single(m => m.Id == a.MainApplication.MaterialId),
 				})
 				.Select(a => new
 				{

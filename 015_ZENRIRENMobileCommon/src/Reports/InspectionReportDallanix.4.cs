@@ -1,5 +1,3 @@
-using Mobile.Common;
-using Mobile.Core.Protocols;
 using Mobile.Core.Utilities;
 using Mobile.Models;
 using Mobile.Models.Documents;
@@ -85,7 +83,7 @@ namespace ZENRIREN.Mobile.Common.Reports
             return y;
         }
 
-        private double Conditions(Condition item, double y)
+        private double Conditions(global::Mobile.Models.Condition item, double y)
         {
             DrawText(item.Severity, 5.4, y);
             DrawText(item.AddDate.ToLocalTime().ToString("d"), 7.0, y);

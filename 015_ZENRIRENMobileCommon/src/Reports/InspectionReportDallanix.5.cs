@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Mobile.Models;
-using Mobile.Models.Camera;
 using Mobile.Models.Documents;
 using Mobile.Models.Interfaces;
-using ZENRIREN.Mobile.Common.Helpers;
 
 namespace ZENRIREN.Mobile.Common.Reports
 {
@@ -301,7 +299,7 @@ namespace ZENRIREN.Mobile.Common.Reports
 					if (PrintDeviceQuestions && a.Activity.GetType() == typeof(DeviceActivity))
 					{
 						foreach (var d in (a.Activity as DeviceActivity).QuestionResponses
-                                                .SelectMany(t => WorkOrder.DeviceQuestions.ByDeviceStandardId(a.Device.DeviceStandardPlacementId).Where(q => q.QuestionId == t.QuestionId), (t,q) => new { t, q })
+                                                .SelectMany(t => (DeviceTypeDocument.DeviceTypes.FirstOrDefault(dt => dt.DeviceTypeId == a.Device.DeviceTypeId)?.Questions ?? Enumerable.Empty<DeviceQuestion>()).Where(q => q.QuestionId == t.QuestionId), (t,q) => new { t, q })
                                                 .OrderBy(p=>p.q.Question)
                                                 .Select(p=>new {Question=p.q,Response=p.t}))
 						{
@@ -378,7 +376,7 @@ namespace ZENRIREN.Mobile.Common.Reports
 			}
 
 			FontBold = true;
-			FontSize = 8.0;
+			FontSize = 8;
 			DrawText($"Total Devices: {skipped + noActivity + activities}", 0.5, y);
 			DrawText($"Skipped: {skipped}", 2.85, y);
 			DrawText($"No Activity: {noActivity}", 4.8, y);

@@ -1,14 +1,9 @@
 using Mobile.Models.Common;
 using Mobile.Models.Documents;
 using Mobile.Models;
-using BrateMex.Responses.Documents;
-using ZENRIREN.Mobile.Common.Services;
 using System;
 using System.Globalization;
 using System.Linq;
-using Mobile.Core.Android.Common.Utilities;
-using Plugin.DeviceInfo;
-using Mobile.Core.Sketch.Common;
 
 namespace ZENRIREN.Mobile.Common.Reports
 {
@@ -42,8 +37,8 @@ namespace ZENRIREN.Mobile.Common.Reports
             // 5 groups that is 6 passes over all applications.
             var UOMs = from ma in WorkOrder.MaterialApplications
                        select new { ma, Material = MaterialDocument.Materials.Single(x => x.LookupId() == ma.MaterialId) } into a
-                       let uom = MaterialDocument.UnitsOfMeasure.SingleOrDefault(uom => uom.Key == a.Material.MaterialCalculation.UnitOfMeasureId).Value
-                       let uuom = MaterialDocument.UnitsOfMeasure.SingleOrDefault(uuom => uuom.Key == a.Material.UndilutedUnitOfMeasureId).Value
+                       let uom = MaterialDocument.UnitsOfMeasure.SingleOrDefault(uom => uom.Key == a.ma.UnitOfMeasureId).Value
+                       let uuom = MaterialDocument.UnitsOfMeasure.SingleOrDefault(uuom => uuom.Key == a.ma.UndilutedUnitOfMeasureId).Value
                        let me = MaterialDocument.ApplicationMethods.SingleOrDefault(me => me.Key == a.ma.MethodId).Value
                        let e = MaterialDocument.ApplicationEquipment.SingleOrDefault(e => e.Key == a.ma.EquipmentId).Value
                        let ar = MaterialDocument.ApplicationRates.SingleOrDefault(ar => ar.Key == a.ma.RateId).Value
@@ -162,7 +157,7 @@ namespace ZENRIREN.Mobile.Common.Reports
 
                     // Target pests come from the whole work order, not this material, so every
                     // group shows the same list.
-                    var targetitems = TargetDocument.Targets.Where(t => WorkOrder.ActualTargets.Contains(t.LookupId()));
+                    var targetitems = TargetDocument.Targets.Where(t => WorkOrder.Targets.Contains(t.LookupId()));
                     // Falls back to the code when the description is empty and sorts
                     // alphabetically by the displayed text.
                     var targets = string.Join(", ", targetitems.Select(t => t.Description.IsEmpty() ? t.Code : t.Description).OrderBy(t => t));
@@ -243,7 +238,7 @@ namespace ZENRIREN.Mobile.Common.Reports
 
                                 if (!chem.MaterialApplication.DeviceGuid.IsEmpty())
                                 {
-                                    var device = Location.Devices.FirstOrDefault(d => d.DeviceGuid == chem.MaterialApplication.DeviceGuid);
+                                    var device = Location.Devices.FirstOrDefault(d => d.MobileGuid == chem.MaterialApplication.DeviceGuid);
 									
                                     // The area prefix is added only when the device is found and
                                     // has an area; a missing device still prints "Device " with an

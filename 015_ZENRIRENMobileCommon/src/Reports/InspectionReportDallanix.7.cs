@@ -20,7 +20,7 @@ namespace ZENRIREN.Mobile.Common.Reports
             // within each section, display the attribute questions and subquestions
             var q = WorkOrder.Attributes
                 .Select(aa => new { aa, a = AttributeDocument.Attributes.First(x => x.AttributeId == aa.AttributeId) })
-                .Select(a => new { a, c = AttributeDocument.AttributeCategories.First(b => b.CategoryId == a.a.CategoryId) })
+                .Select(a => new { a, c = AttributeDocument.AttributeCategories.First(b => b.CategoryID == a.a.CategoryId) })
                 .OrderBy(a => a.c.Description)
                 .ThenBy(a => a.a.a.Description)
                 .Select(a => new { Category = a.c, Attribute = a.a.a, Assignment = a.a.aa });
@@ -67,7 +67,7 @@ namespace ZENRIREN.Mobile.Common.Reports
                 // Answer
                 switch (item.Attribute.Type)
                 {
-                    case WorkOrderAttributeType.YesNoText:
+                    case WorkOrderAttributeType.PromptForAnswer:
                         DrawText(item.Assignment.Answer, 0.7,y);
                         break;
                     case WorkOrderAttributeType.YesNo:
@@ -239,7 +239,7 @@ namespace ZENRIREN.Mobile.Common.Reports
                 FontSize = 8;
                 FontBold = false;
             }
-            else if (Section == InspectionReportSection.AreaInspected)
+            else if (Section == InspectionReportSection.AreaInspections)
             {
                 DrawText("Area Inspections", 0.5, y);
                 y += 0.18;

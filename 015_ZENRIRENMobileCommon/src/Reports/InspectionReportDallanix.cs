@@ -2,12 +2,10 @@
 
 using Mobile.Models;
 using Mobile.Models.Documents;
-using ZENRIREN.Mobile.Common.Services;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Xfinium.Pdf.Graphics.Text;
 
 #endregion
 
@@ -16,8 +14,6 @@ namespace ZENRIREN.Mobile.Common.Reports
   [ReportName("Inspection Report Dallanix", true)]
   public partial class InspectionReportDallanix : ReportBase
   {
-    private readonly int MaxLinesForHeaderFooter;
-
     #region LoadData
 
     private WorkOrder WorkOrder { get; set; }
@@ -55,7 +51,7 @@ namespace ZENRIREN.Mobile.Common.Reports
     private Signature TechSignature { get; set; }
 
     private WorkOrderAttributeDocument AttributeDocument { get; set; }
-    private ConditionDocument ConditionDocument { get; set; }
+    private global::Mobile.Models.Documents.ConditionDocument ConditionDocument { get; set; }
     private DeviceTypeDocument DeviceTypeDocument { get; set; }
     private LocationTemplateDocument LocationTemplateDocument { get; set; }
     private MaterialDocument MaterialDocument { get; set; }
@@ -83,10 +79,10 @@ namespace ZENRIREN.Mobile.Common.Reports
       BillTo = await DownloadManager.GetBillToAsync(WorkOrder.BillToId);
       Branch = await GetBranch();
       CustomerSignature = await SignatureManager.GetSignatureAsync(WorkOrder.WorkOrderId, SignatureTypes.Customer);
-      TechSignature = await SignatureManager.GetSignatureAsync(WorkOrder.WorkOrderId, SignatureTypes.Tech);
+      TechSignature = await SignatureManager.GetSignatureAsync(WorkOrder.WorkOrderId, SignatureTypes.Technician);
 
       AttributeDocument = await DocumentManager.GetOrDownloadDocumentAsync<WorkOrderAttributeDocument>();
-      ConditionDocument = await DocumentManager.GetOrDownloadDocumentAsync<ConditionDocument>();
+      ConditionDocument = await DocumentManager.GetOrDownloadDocumentAsync<global::Mobile.Models.Documents.ConditionDocument>();
       DeviceTypeDocument = await DocumentManager.GetOrDownloadDocumentAsync<DeviceTypeDocument>();
       LocationTemplateDocument = await DocumentManager.GetOrDownloadDocumentAsync<LocationTemplateDocument>();
       MaterialDocument = await DocumentManager.GetOrDownloadDocumentAsync<MaterialDocument>();
@@ -224,7 +220,7 @@ namespace ZENRIREN.Mobile.Common.Reports
       FontSize = 8;
 
       FontBold = false;
-      Image logo = Location.IsDallanix ? Image.DallanixLogo : Image.BrateMexLogo;
+      Image logo = Location.IsDallanix ? Image.DallanixLogo : Image.CompanyLogo;
       // When the logo cannot be drawn, the branch header moves left to the margin instead of
       // leaving a gap.
       if (PrinterDefaults.InspectionPrintCompanyHeader && PrinterDefaults.InspectionPrintLogo)

@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
-using HtmlAgilityPack;
 using Mobile.Core.Utilities;
 using Mobile.Models;
 using Mobile.Models.Common;
@@ -205,7 +204,7 @@ namespace ZENRIREN.Mobile.Common.Reports
 		/// maxChars+4, otherwise hard at maxChars+5. Returns the y below the last drawn line; text
 		/// with no visible lines still advances y by one increment.
 		/// </summary>
-		protected virtual double DrawTextMultiLine (string text, double x, double y, int maxChars, double increment, bool pageBreak = true)
+		protected virtual double DrawTextMultiLine (string text, double x, double y, int maxChars, double increment = 0.12, bool pageBreak = true)
 		{
 
 			var comment = text?.Trim () ?? string.Empty;
@@ -359,7 +358,7 @@ namespace ZENRIREN.Mobile.Common.Reports
 				var log = CompanyLogoManager.GetCompanyLogo (printBranchLogo ? (int?) branchId : null);
 				if (log != null)
 				{
-					var path = PathUtility.GetAbsolutePath (DocumentPaths.TenantFiles, log.FilePath);
+					var path = PathUtility.GetAbsolutePath (DocumentPaths.Settings, log.FilePath);
 					if (PathUtility.FileExists (path))
 					{
 						var imageData = ImageLoader (path);

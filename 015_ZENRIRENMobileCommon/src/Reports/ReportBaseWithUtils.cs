@@ -1,11 +1,9 @@
-using Mobile.Core.Models.BrateMex;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Xfinium.Pdf;
 using Xfinium.Pdf.Graphics;
-using Xfinium.Pdf.Interactive;
 
 namespace ZENRIREN.Mobile.Common.Reports
 {

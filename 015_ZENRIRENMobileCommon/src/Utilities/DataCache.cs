@@ -4,10 +4,7 @@ using System.Collections.Generic;
 using Mobile.Models;
 using System.Linq;
 using System.Linq.Expressions;
-using Mobile.Core.Extensions;
 using Mobile.Core.DL;
-using Mobile.Core.Diagnostics;
-using Mobile.Core.CustomExceptions;
 
 namespace ZENRIREN.Mobile.Common.Utilities
 {

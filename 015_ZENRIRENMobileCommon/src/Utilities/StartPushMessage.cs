@@ -1,12 +1,5 @@
 using Mobile.Core.Bus;
 using Newtonsoft.Json;
-using BrateMex.API.Responses.Mobile;
-using Mobile.Core.Configuration;
-using Mobile.Core.Utility;
-using BrateMex.API.Models.Mobile.Logs;
-using BrateMex.API.Models.Mobile.Settings;
-using Mobile.Core.CustomExceptions;
-using Mobile.Core.Diagnostics;
 
 namespace ZENRIREN.Mobile.Common.Utilities
 {

@@ -1,4 +1,3 @@
-using Mobile.Core.SAL.Services.Offline;
 using Mobile.Core.SAL;
 using Mobile.Core.Services;
 

@@ -1,5 +1,4 @@
 using SyriNo.Scanner;
-using Mobile.Models.SmartTraps.Exceptions;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 
@@ -42,13 +41,13 @@ namespace Mobile.Models.SmartTraps.Bell
         {
             switch (deviceModel)
             {
-                case DeviceModel.Express:
+                case DeviceModel.Bell_ExpressIQ:
                     return ActivationKeyExpress;
-                case DeviceModel.Ambush:
+                case DeviceModel.Bell_AmbushIQ:
                     return ActivationKeyAmbush;
-                case DeviceModel.Trapper:
+                case DeviceModel.Bell_TwentyFourSevenIQ:
                     return ActivationKeyTrapper;
-                case DeviceModel.TRex:
+                case DeviceModel.Bell_TRexIQ:
                     return ActivationKeyTRex;
                 // Landscape, Pulse and Mouse keys are deserialized but have no case here, so those
                 // models throw like any unknown model.

@@ -37,7 +37,7 @@ namespace Mobile.Models.SmartTraps.JsonConverters
                 case VendorCode.Bell:
                     switch (resultType)
                     {
-                        case ResultType.ActivationDetailsCompleted:
+                        case ResultType.ActivationResult:
                             return typeof(BellSmartTrap);
                         default:
                             throw new JsonSerializationException(
@@ -88,10 +88,14 @@ namespace Mobile.Models.SmartTraps.JsonConverters
         }
 
 
+        /// <summary>
+        /// Writing is left to the default contract (CanWrite is false), since handing the value
+        /// back to the same serializer would come straight back here.
+        /// </summary>
+        public override bool CanWrite => false;
+
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
         {
-            // Writes with the default contract; if this converter stays in the same serializer for
-            // this type, this call recurses.
             serializer.Serialize(writer, value);
         }
     }

@@ -81,7 +81,7 @@ namespace ZENRIREN.Mobile.Common.Managers.BusinessReviews
                                                            contact.Email.ContactValue,
                                                            workOrder.BranchId);
                     break;
-                case ContactReachType.TextMessage:
+                case ContactReachType.SMS:
                     reviewSent = await TextBusinessReview(contact.FirstName,
                                                           contact.LastName,
                                                           contact.MobilePhone.ContactValue,
@@ -179,7 +179,7 @@ namespace ZENRIREN.Mobile.Common.Managers.BusinessReviews
                                                                       ValidContact = IsValidContactFormat(a.First())
                                                                   });
 
-            var textsAndSentDates = requestsHistory.Where(a => a.Type == ContactReachType.TextMessage)
+            var textsAndSentDates = requestsHistory.Where(a => a.Type == ContactReachType.SMS)
                                                    .GroupBy(a => a.Contact)
                                                    .ToDictionary(a => a.First().Contact,
                                                                  a => new ContactRetrievalDetails

@@ -47,13 +47,13 @@ namespace ZENRIREN.Mobile.Common.ServerAccess.Proxies
 		public async Task<BusinessReviewConfirmation> EmailBusinessReview(string firstName, string lastName,
 			string emailAddress, int branchId)
 		{
-			return await SendBusinessReview(firstName, lastName, ContactReachType.email, emailAddress, branchId);
+			return await SendBusinessReview(firstName, lastName, ContactReachType.Email, emailAddress, branchId);
 		}
 
 		public async Task<BusinessReviewConfirmation> TextBusinessReview(string firstName, string lastName,
 			string mobilePhoneNumber, int branchId)
 		{
-			return await SendBusinessReview(firstName, lastName, ContactReachType.textMessage, mobilePhoneNumber, branchId);
+			return await SendBusinessReview(firstName, lastName, ContactReachType.SMS, mobilePhoneNumber, branchId);
 		}
 
 		/// <summary>

@@ -63,7 +63,7 @@ namespace Com.Evnolor.Firecrasher {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			// A null thread or throwable is passed to Java as a null reference, not rejected here.
 			__args [0] = new JniArgumentValue ((thread == null) ? IntPtr.Zero : ((global::Java.Lang.Object) thread).Handle);
-			__args [1] = new JniArgumentValue ((throwable == null) ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+			__args [1] = new JniArgumentValue ((throwable == null) ? IntPtr.Zero : throwable.Handle);
 			// Nonvirtual: this always runs the Java implementation of the two-argument overload
 			// and never a managed override.
 			_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
@@ -110,7 +110,7 @@ namespace Com.Evnolor.Firecrasher {
 		{
 			const string __id = "onCrash.(Ljava/lang/Throwable;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((throwable == null) ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+			__args [0] = new JniArgumentValue ((throwable == null) ? IntPtr.Zero : throwable.Handle);
 			// Abstract dispatch lets Java choose the implementation of the wrapped object.
 			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 		    // Keeps the throwable peer alive until the Java call has returned, so its handle stays

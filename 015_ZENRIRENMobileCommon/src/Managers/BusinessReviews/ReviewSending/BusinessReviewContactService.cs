@@ -259,7 +259,7 @@ namespace ZENRIREN.Mobile.Common.Managers.BusinessReviews.ReviewSending
         }
         private bool HasValidMobilePhoneNumber(BusinessReviewContact c)
         {
-            if (contactReachType == ContactReachType.TextMessage)
+            if (contactReachType == ContactReachType.SMS)
             {
                 return c.MobilePhone?.ValidFormat ?? true;
             }

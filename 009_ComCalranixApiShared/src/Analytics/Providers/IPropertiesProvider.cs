@@ -1,0 +1,10 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Calranix.Api.Shared.Analytics.Providers
+{
+    [Register("com/calranix/api/shared/analytics/providers/PropertiesProvider", "", "Com.Calranix.Api.Shared.Analytics.Providers.IPropertiesProviderInvoker")]
+    public interface IPropertiesProvider : IJavaObject, IDisposable, Java.Interop.IJavaPeerable
+    {
+    }
+}

@@ -1,0 +1,13 @@
+namespace ZENRIREN.Mobile.Common
+{
+    public static class Constants
+    {
+        /// <summary>
+        /// A break reminder is repeated at most this often while the break is still due.
+        /// </summary>
+        public const int SecondsForBreakNotification = 15 * 60;
+
+        public const string PhoneNumberMainDesc = "Main";
+        public const string PhoneNumberMobileDesc = "Mobile";
+    }
+}

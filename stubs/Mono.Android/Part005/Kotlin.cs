@@ -1,0 +1,30 @@
+// Stand-in for the Kotlin runtime types the 001/005/007 bindings name (function values, coroutine
+// continuations, flows, scopes): plain Java interfaces of the host; a C# implementation is the peer.
+using Android.Runtime;
+
+namespace Kotlin.Jvm.Functions
+{
+	[Register ("kotlin/jvm/functions/Function1", DoNotGenerateAcw = true)]
+	public interface IFunction1 : IJavaObject
+	{
+		Java.Lang.Object Invoke (Java.Lang.Object p0);
+	}
+
+	[Register ("kotlin/jvm/functions/Function2", DoNotGenerateAcw = true)]
+	public interface IFunction2 : IJavaObject
+	{
+		Java.Lang.Object Invoke (Java.Lang.Object p0, Java.Lang.Object p1);
+	}
+}
+
+namespace Kotlin.Coroutines
+{
+	[Register ("kotlin/coroutines/Continuation", DoNotGenerateAcw = true)]
+	public interface IContinuation : IJavaObject { }
+}
+
+namespace KotlinX.Coroutines.Flow
+{
+	[Register ("kotlinx/coroutines/flow/Flow", DoNotGenerateAcw = true)]
+	public interface IFlow : IJavaObject { }
+}

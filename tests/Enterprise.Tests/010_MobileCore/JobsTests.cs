@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Net.Http;
+using System.Threading.Tasks;
+using Microsoft.AppCenter.Crashes;
+using Mobile.Core.BL.Managers;
+using Mobile.Core.DAL;
+using Mobile.Core.DL;
+using Mobile.Core.SAL;
+using Mobile.Core.Utilities;
+using TinyIoC;
+using Xunit;
+
+namespace Enterprise.Tests.MobileCore
+{
+    public class JobsTests
+    {
+        class MemorySecureStore : ISecureStore
+        {
+            readonly Dictionary<string, string> data = new Dictionary<string, string>();
+            public bool Store(string key, ISecureData item) { data[key] = item.ToSecData(); return true; }
+            public Task<bool> StoreAsync(string key, ISecureData item) => Task.FromResult(Store(key, item));
+            public T Retrieve<T>(string key) where T : ISecureData, new() { var item = new T(); item.FromSecData(data[key]); return item; }
+            public Task<T> RetrieveAsync<T>(string key) where T : ISecureData, new() => Task.FromResult(Retrieve<T>(key));
+            public bool Remove(string key) => data.Remove(key);
+            public Task<bool> RemoveAsync(string key) => Task.FromResult(Remove(key));
+        }
+
+        [Fact]
+        public void TokenRoundTripsThroughSecureStorage()
+        {
+            var store = new MemorySecureStore();
+            var requested = new DateTime(2024, 5, 1, 8, 0, 0, DateTimeKind.Utc);
+            store.Store("refresh", Token.NewRefreshToken("tech", "abc", "tenant-1", requested, requested.AddDays(30), "7", "sv-9"));
+
+            var token = store.Retrieve<Token>("refresh");
+            Assert.Equal(("tech", "abc", "tenant-1", TokenType.RefreshToken, "7", "sv-9"), (token.UserName, token.Value, token.TenantId, token.Type, token.Id, token.SolleVikId));
+            Assert.Equal(requested.AddDays(30), token.ExpirationDate);
+        }
+
+        [Fact]
+        public async Task MapLaunchUsesCoordinatesElseAddress()
+        {
+            Assert.True(await MapNavigateUtils.NavigateTo(48.5, 2.25));
+            Assert.Contains(new Uri("http://maps.google.com/?daddr=48.5,2.25"), Xamarin.Essentials.Launcher.Opened);
+            Assert.True(await MapNavigateUtils.OpenInMap(0, 2.25, "1 Main St"));
+            Assert.Contains(new Uri("http://maps.google.com/?q=1+Main+St"), Xamarin.Essentials.Launcher.Opened);
+            Assert.False(await MapNavigateUtils.OpenInMap(null, null, " "));
+        }
+
+        class DebugManager : DebugManagerBase
+        {
+            public DebugManager(ILogger logger, IPathUtility paths, DatabaseProxy db, RestDatabaseProxy restDb, DebugProxyBase proxy)
+            {
+                Logger = logger; PathUtility = paths; DbProxy = db; RestDbProxy = restDb; DebugProxy = proxy;
+            }
+        }
+
+        // Logging, crash reports and the debug upload share NLog's global configuration, so they run in one test.
+        [Fact]
+        public async Task LoggingCrashReportsAndDebugUpload()
+        {
+            var paths = new TempPathUtility();
+            var logger = new Logger(paths);
+            logger.Info("visit {0} started", 42);
+            Assert.Contains(logger.GetLastLogLines(), l => l.EndsWith("|INFO|||visit 42 started"));
+            Assert.True(File.Exists(logger.GetLogFilePath()));
+
+            using var db = new DatabaseProxy(paths);
+            using var restDb = new RestDatabaseProxy(paths);
+            db.CreateTablesAsync(new[] { typeof(DatabaseProxyTests.Visit) }).Wait();
+
+            // Crash reports: App Center keeps the error with the recent log and the user.
+            var container = TinyIoCContainer.Current;
+            if (!container.CanResolve<IPathUtility>()) container.Register<IPathUtility>(paths);
+            if (!container.CanResolve<ILogger>()) container.Register<ILogger>(logger);
+            if (!container.CanResolve<DatabaseProxy>()) container.Register(db);
+            AppCenterUtil.Init("app-secret", () => "tech@example.test");
+            AppCenterUtil.ReportError(new InvalidOperationException("boom"), () => "tech@example.test");
+            var reported = Crashes.Reports.Last(r => r.Exception?.Message == "boom");
+            Assert.Equal("tech@example.test", reported.Properties["User Email"]);
+            Assert.True(reported.Properties.ContainsKey("Log"));
+            Crashes.ReportCrash(new InvalidOperationException("crash"));
+            var crash = Crashes.Reports.Last(r => r.Exception?.Message == "crash");
+            Assert.EndsWith("tech@example.test", crash.Attachments.Single(a => a.FileName == "recent_log.txt").Text);
+            Assert.Equal("application/zip", crash.Attachments.Single(a => a.FileName == "Mobile Files.zip").ContentType);
+
+            // Debug upload: one zip with both database backups and the logs, temp files removed after.
+            string received = null;
+            using var server = new LoopbackServer(async c =>
+            {
+                received = c.Request.HttpMethod + " " + c.Request.Url.AbsolutePath + " " + c.Request.ContentType + "\n" + new StreamReader(c.Request.InputStream, System.Text.Encoding.Latin1).ReadToEnd();
+                await LoopbackServer.Write(c, 200, "{}");
+            });
+            var upload = new CapturingDebugProxy(new TestConfiguration { BaseUrl = server.BaseUrl }, new RestClient(new TestConfiguration { BaseUrl = server.BaseUrl }));
+            await new DebugManager(logger, paths, db, restDb, upload).SendDebugFiles();
+
+            List<string> zipped;
+            using (var zip = new ZipArchive(new MemoryStream(upload.Data)))
+                zipped = zip.Entries.Select(e => e.Name).OrderBy(n => n, StringComparer.Ordinal).ToList();
+            Assert.Matches(@"^Mobile Debug Files \d{4}-\d\d-\d\dT\d{6}\.zip$", upload.FileName);
+            Assert.StartsWith("POST /api/debug/files multipart/form-data", received);
+            Assert.Contains("name=file; filename=\"" + upload.FileName + "\"", received);
+            Assert.Equal(new[] { "mobile.backup.db3", "rest.backup.db3", "ww_log.txt", "ww_log_1.txt" }, zipped);
+            Assert.Empty(Directory.GetFiles(paths.GetPath(DocumentPaths.Zip)));
+            Assert.False(File.Exists(Path.Combine(paths.GetPath(DocumentPaths.Database), "mobile.backup.db3")));
+            Assert.Equal(1, upload.Uploads);
+            logger.Info("after upload");
+            Assert.Contains(logger.GetLastLogLines(), l => l.EndsWith("after upload"));
+        }
+
+        class CapturingDebugProxy : DebugProxyBase
+        {
+            public byte[] Data; public string FileName; public int Uploads;
+            public CapturingDebugProxy(IConfiguration configuration, IRestClient restClient) : base(configuration, restClient) { }
+            public override async Task AddDebugFileAsync(byte[] data, string fileName)
+            {
+                Data = data; FileName = fileName;
+                await base.AddDebugFileAsync(data, fileName);
+                Uploads++;
+            }
+        }
+    }
+}

@@ -1,0 +1,118 @@
+using System;
+using System.Collections.Generic;
+using Mobile.Models;
+using Mobile.Models.SmartTraps;
+using Mobile.Models.SmartTraps.Bayer;
+using Mobile.Models.SmartTraps.Bell;
+using Mobile.Models.SmartTraps.JsonConverters;
+using Mobile.Models.SmartTraps.WizardData;
+using Newtonsoft.Json;
+using SyriNo.Scanner;
+using Xunit;
+
+namespace Enterprise.Tests.MobileModels
+{
+    public class SmartTrapsTests
+    {
+        static readonly JsonSerializerSettings Settings = new JsonSerializerSettings
+        {
+            Converters = { new SmartTrapsResultBaseConverter(), new SmartTrapVendorActivationDataConverter() }
+        };
+
+        [Theory]
+        [InlineData("ABC+123+X", "ABC")]
+        [InlineData("+9", "")]
+        [InlineData("ABC", "")]
+        [InlineData(null, "")]
+        public void ParseBellQrCode(string qr, string expected)
+        {
+            Assert.Equal(expected, SmartTrapsUtil.ParseBellQrCode(qr));
+        }
+
+        [Fact]
+        public void ResultConverter_RoundTripsEachVendorsResult()
+        {
+            var bell = new SmartTrapsResultBase(ResultType.ActivationResult, VendorCode.Bell, "B1", new BellSmartTrap("B1") { Battery = 80 });
+            var bayer = new SmartTrapsResultBase(ResultType.NoActivationNeeded, VendorCode.Bayer, "Y1", new BayerSmartTrap("Y1"));
+
+            var bellBack = JsonConvert.DeserializeObject<SmartTrapsResultBase>(JsonConvert.SerializeObject(bell, Settings), Settings);
+            var bayerBack = JsonConvert.DeserializeObject<SmartTrapsResultBase>(JsonConvert.SerializeObject(bayer, Settings), Settings);
+
+            Assert.Equal((ResultType.ActivationResult, VendorCode.Bell, "B1"), (bellBack.ResultType, bellBack.Vendor, bellBack.VendorBarcode));
+            Assert.Equal(80, Assert.IsType<BellSmartTrap>(bellBack.SmartTrapVendorData).Battery);
+            Assert.Equal("Y1", Assert.IsType<BayerSmartTrap>(bayerBack.SmartTrapVendorData).VendorBarcode);
+        }
+
+        [Theory]
+        [InlineData(VendorCode.Bell, ResultType.NoActivationNeeded)]
+        [InlineData(VendorCode.Bayer, ResultType.ActivationResult)]
+        public void ResultConverter_RejectsPairsNoVendorGives(VendorCode vendor, ResultType type)
+        {
+            var json = JsonConvert.SerializeObject(new SmartTrapsResultBase(type, vendor, "X", new { }));
+            Assert.Throws<JsonSerializationException>(() => JsonConvert.DeserializeObject<SmartTrapsResultBase>(json, Settings));
+        }
+
+        [Fact]
+        public void ActivationDataConverter_PicksBellAndItsKeysByModel()
+        {
+            var json = "{\"vendor\":\"bell\",\"success\":true,\"id\":\"site\",\"keys\":{\"ExpressActivation\":\"e\",\"TrapperActivation\":\"t\",\"Devices\":[{\"Serial\":\"S\",\"Key\":\"k\",\"FilterSeconds\":60}]}}";
+
+            var data = Assert.IsType<BellActivationData>(JsonConvert.DeserializeObject<VendorSpecificActivationData>(json, Settings));
+
+            Assert.Equal(("site", "e", "t"), (data.SiteId, data.Keys.GetActivationKey(DeviceModel.Bell_ExpressIQ), data.Keys.GetActivationKey(DeviceModel.Bell_TwentyFourSevenIQ)));
+            Assert.Equal(60, data.Keys.ServiceKeys[0].FilterSeconds);
+            Assert.Equal("Unsupported Device Model", Assert.Throws<SmartTrapException>(() => data.Keys.GetActivationKey(DeviceModel.Bell_PulseRatIQ)).Title);
+            Assert.Throws<JsonSerializationException>(() => JsonConvert.DeserializeObject<VendorSpecificActivationData>("{\"vendor\":\"bayer\"}", Settings));
+        }
+
+        [Theory]
+        [InlineData(SmartTrapErrorType.DeviceOutOfRange, "Device Out of Range")]
+        [InlineData(SmartTrapErrorType.CycleBluetoothAndTryAgain, "Attempt Failed")]
+        public void SmartTrapException_TakesTitleAndMessageFromType(SmartTrapErrorType type, string title)
+        {
+            var inner = new InvalidOperationException();
+            var e = new SmartTrapException(type, inner);
+            Assert.Equal(title, e.Title);
+            Assert.False(string.IsNullOrEmpty(e.Message));
+            Assert.Same(inner, e.InnerException);
+        }
+
+        [Fact]
+        public void BayerEventCache_GroupsClearsAndServesUnhandled()
+        {
+            var trap = new BayerSmartTrap("Y1")
+            {
+                EventList = new List<CloudUnverifiedEvent>
+                {
+                    new CloudUnverifiedEvent { EventType = EventType.TRAP_FULL, NumCaught = 2, DeviceGuid = "d" },
+                    new CloudUnverifiedEvent { EventType = EventType.TRAP_FULL, Handled = true },
+                    new CloudUnverifiedEvent { EventType = EventType.LOW_BATTERY }
+                }
+            };
+
+            Assert.Equal(2, trap.GetGroupedEvents()[EventType.TRAP_FULL].Count);
+            var events = trap.GetEvents(null).Result;
+            Assert.Equal(new[] { EventType.TRAP_FULL, EventType.LOW_BATTERY }, events.ConvertAll(e => e.EventType));
+            Assert.Equal((2, "d"), (events[0].NumCaught, events[0].DeviceGuid));
+
+            Assert.Equal(1, trap.ClearEvents(EventType.LOW_BATTERY));
+            Assert.True(trap.HasEvents);
+            Assert.Equal(2, trap.ClearEvents());
+            Assert.False(trap.HasEvents);
+            Assert.Null(new BayerSmartTrap().GetGroupedEvents());
+        }
+
+        [Fact]
+        public void BayerActivation_OnlyFlipsTheFlag()
+        {
+            var trap = new BayerSmartTrap("Y1") { SiteId = Guid.NewGuid() };
+            trap.Initialize(null).Wait();
+
+            Assert.True(trap.Activate(null).Result);
+            Assert.True(trap.IsActivated);
+            Assert.True(trap.Deactivate(null).Result);
+            Assert.False(trap.IsActivated);
+            Assert.Null(trap.SiteId);
+        }
+    }
+}
