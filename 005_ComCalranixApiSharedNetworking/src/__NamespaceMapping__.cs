@@ -6,3 +6,6 @@ internal delegate void _JniMarshal_PPL_V (nint jnienv, nint klass, nint p0);
 internal delegate int _JniMarshal_PP_I (nint jnienv, nint klass);
 internal delegate long _JniMarshal_PP_J (nint jnienv, nint klass);
 internal delegate nint _JniMarshal_PP_L (nint jnienv, nint klass);
+internal delegate void _JniMarshal_PPI_V (nint jnienv, nint klass, int p0);
+internal delegate bool _JniMarshal_PPI_Z (nint jnienv, nint klass, int p0);
+internal delegate void _JniMarshal_PPJ_V (nint jnienv, nint klass, long p0);

@@ -377,7 +377,7 @@ namespace Com.Calranix.Api.Shared {
 		/// </summary>
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/calranix/api/shared/ParsingRule", typeof (ParsingRule));
 
-		public global::Com.Calranix.Api.Shared.Formats Format {
+		public unsafe global::Com.Calranix.Api.Shared.Formats Format {
 			[global::Android.Runtime.Register ("getFormat", "()Lcom/calranix/api/shared/Formats;", "")]
 			get {
 				// Nonvirtual invocation is correct because the class is sealed on both sides, so
@@ -387,7 +387,7 @@ namespace Com.Calranix.Api.Shared {
 			}
 		}
 
-		public bool IsIndex {
+		public unsafe bool IsIndex {
 			[global::Android.Runtime.Register ("isIndex", "()Z", "")]
 			get {
 				// A JNI boolean maps straight to bool, so there is no handle to release here.
@@ -395,7 +395,7 @@ namespace Com.Calranix.Api.Shared {
 			}
 		}
 
-		public string Name {
+		public unsafe string Name {
 			[global::Android.Runtime.Register ("getName", "()Ljava/lang/String;", "")]
 			get {
 				// JNIEnv.GetString copies the Java string into a managed string and, under
@@ -405,7 +405,7 @@ namespace Com.Calranix.Api.Shared {
 			}
 		}
 
-		public string Tag {
+		public unsafe string Tag {
 			[global::Android.Runtime.Register ("getTag", "()Ljava/lang/String;", "")]
 			get {
 				return JNIEnv.GetString (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getTag.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);

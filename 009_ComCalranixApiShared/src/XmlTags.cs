@@ -663,7 +663,7 @@ namespace Com.Calranix.Api.Shared {
 		/// Wraps the Java getTag() accessor, the Kotlin-style getter for a property named tag. The
 		/// text comes from the Java side, so its content is not fixed by this binding.
 		/// </summary>
-		public string Tag {
+		public unsafe string Tag {
 			[Register ("getTag", "()Ljava/lang/String;", "")]
 			get {
 				// Method keys follow the pattern "javaName.JniSignature". The signature
@@ -685,7 +685,7 @@ namespace Com.Calranix.Api.Shared {
 		/// writes XML calls this one rather than assuming Tag gives the same result.
 		/// </summary>
 		[Register ("toXMLTag", "()Ljava/lang/String;", "")]
-		public string ToXMLTag ()
+		public unsafe string ToXMLTag ()
 		{
 			// If this key does not match the Java method name and signature, the lookup fails at
 			// the first call, not at build time.

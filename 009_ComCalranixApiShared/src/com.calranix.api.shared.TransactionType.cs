@@ -14,7 +14,7 @@ namespace Com.Calranix.Api.Shared {
 	[global::Android.Runtime.Register ("com/calranix/api/shared/TransactionType", DoNotGenerateAcw=true)]
 	public sealed class TransactionType : global::Java.Lang.Enum {
 
-		public string? Tag {
+		public unsafe string? Tag {
 			[Register ("getTag", "()Ljava/lang/String;", "")]
 			get {
 				const string __id = "getTag.()Ljava/lang/String;";

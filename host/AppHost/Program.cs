@@ -15,6 +15,8 @@ var pairs = args.Skip(1).Select(a => a.Split('=', 2)).Where(p => p.Length == 2).
 var extras = pairs.Where(p => p[0] != "tap").Select(p => new KeyValuePair<string, string>(p[0], p[1]));
 var taps = pairs.Where(p => p[0] == "tap").Select(p => p[1]);
 
+// The Java side of the Bell trap SDK: simulated traps from the file BELL_SIM_TRAPS names.
+BellSdk.BellSdkSimulator.Install();
 AndroidHost.Boot(typeof(ZENRIREN.Mobile.Droid.MainApplication).Assembly);
 AndroidHost.Start(args[0], extras);
 Console.Write(AndroidHost.Print());

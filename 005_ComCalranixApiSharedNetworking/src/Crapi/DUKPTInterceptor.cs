@@ -59,7 +59,7 @@ namespace Com.Calranix.Api.Shared.Networking.Crapi {
 		///  passed back the String representation of that file.
 		///  </summary>
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute ("java-interop", "0.0.0.0")]
-		public global::Com.Calranix.Api.Shared.Networking.Crapi.IOnConfigDownloadSuccess? ConfigDelegate {
+		public unsafe global::Com.Calranix.Api.Shared.Networking.Crapi.IOnConfigDownloadSuccess? ConfigDelegate {
 			[global::System.CodeDom.Compiler.GeneratedCodeAttribute ("java-interop", "0.0.0.0"), global::Android.Runtime.Register ("getConfigDelegate", "()Lcom/calranix/api/shared/networking/crapi/OnConfigDownloadSuccess;", "")]
 			get {
 				const string __id = "getConfigDelegate.()Lcom/calranix/api/shared/networking/crapi/OnConfigDownloadSuccess;";

@@ -23,7 +23,7 @@ namespace Com.Calranix.Api.Shared.Networking.Crapi {
 		/// Creates a Java HostDefaults through its no-argument constructor.
 		/// </summary>
 		[Register (".ctor", "()V", "")]
-		public HostDefaults () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe HostDefaults () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Already bound to a Java object, so no new one is created.
 			if (Handle != IntPtr.Zero)

@@ -46,7 +46,7 @@ public sealed class RefundReversalOperation : global::Com.Calranix.Api.Shared.Op
     {
         // A handle already set here means the Java peer already exists, so creating a second one
         // would leave it unreferenced.
-        if (((global::Java.Interop.IJavaPeerable)this).Handle != global::System.IntPtr.Zero)
+        if (Handle != global::System.IntPtr.Zero)
             return;
 
         // This local reference is released in the finally block, even when construction throws.
@@ -63,7 +63,7 @@ public sealed class RefundReversalOperation : global::Com.Calranix.Api.Shared.Op
             var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/math/BigInteger;Lcom/calranix/api/shared/Currency;Ljava/lang/String;Lcom/calranix/api/shared/options/MerchantAuthOptions;)V", this.GetType (), __args);
             // TransferLocalRef makes this wrapper own the new reference and releases the local
             // one.
-            SetHandle (((global::Java.Interop.IJavaPeerable) __r).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+            SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance ("(Ljava/math/BigInteger;Lcom/calranix/api/shared/Currency;Ljava/lang/String;Lcom/calranix/api/shared/options/MerchantAuthOptions;)V", this, __args);
         } finally {
             global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p2);

@@ -28,3 +28,9 @@ namespace KotlinX.Coroutines.Flow
 	[Register ("kotlinx/coroutines/flow/Flow", DoNotGenerateAcw = true)]
 	public interface IFlow : IJavaObject { }
 }
+
+namespace KotlinX.Coroutines
+{
+	[Register ("kotlinx/coroutines/CoroutineScope", DoNotGenerateAcw = true)]
+	public interface ICoroutineScope : IJavaObject { }
+}

@@ -25,7 +25,7 @@ namespace Java.Lang
 namespace Java.Util
 {
 	[Register ("java/util/Locale", DoNotGenerateAcw = true)]
-	public sealed class Locale : Java.Lang.Object
+	public sealed partial class Locale : Java.Lang.Object
 	{
 		public Locale (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
@@ -47,7 +47,7 @@ namespace Java.Util
 namespace Java.IO
 {
 	[Register ("java/io/File", DoNotGenerateAcw = true)]
-	public class File : Java.Lang.Object
+	public partial class File : Java.Lang.Object
 	{
 		public File (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}

@@ -115,7 +115,7 @@ namespace Android.Content
 		public int GetInt (string key, int defValue) => Read (key, defValue);
 		public ISharedPreferencesEditor Edit () => new Editor (this);
 
-		sealed class Editor : Java.Lang.Object, ISharedPreferencesEditor
+		sealed partial class Editor : Java.Lang.Object, ISharedPreferencesEditor
 		{
 			readonly SharedPreferences owner;
 			readonly Dictionary<string, object> pending = new Dictionary<string, object> ();

@@ -74,11 +74,15 @@ namespace Enterprise.Tests.MobileCore
             db.CreateTablesAsync(new[] { typeof(DatabaseProxyTests.Visit) }).Wait();
 
             // Crash reports: App Center keeps the error with the recent log and the user.
+            // AppCenterUtil takes its services from the app's container once; what this test adds is taken out again.
             var container = TinyIoCContainer.Current;
-            if (!container.CanResolve<IPathUtility>()) container.Register<IPathUtility>(paths);
-            if (!container.CanResolve<ILogger>()) container.Register<ILogger>(logger);
-            if (!container.CanResolve<DatabaseProxy>()) container.Register(db);
-            AppCenterUtil.Init("app-secret", () => "tech@example.test");
+            var added = new List<Func<bool>>();
+            if (!container.CanResolve<IPathUtility>()) { container.Register<IPathUtility>(paths); added.Add(container.Unregister<IPathUtility>); }
+            if (!container.CanResolve<ILogger>()) { container.Register<ILogger>(logger); added.Add(container.Unregister<ILogger>); }
+            container.Register(db);
+            added.Add(container.Unregister<DatabaseProxy>);
+            try { _ = AppCenterUtil.DbProxy; AppCenterUtil.Init("app-secret", () => "tech@example.test"); }
+            finally { added.ForEach(unregister => unregister()); }
             AppCenterUtil.ReportError(new InvalidOperationException("boom"), () => "tech@example.test");
             var reported = Crashes.Reports.Last(r => r.Exception?.Message == "boom");
             Assert.Equal("tech@example.test", reported.Properties["User Email"]);

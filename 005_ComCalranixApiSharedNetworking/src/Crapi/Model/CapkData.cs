@@ -45,7 +45,7 @@ namespace Com.Calranix.Api.Shared.Networking.Crapi.Model
         internal CapkData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
         [Register (".ctor", "()V", "")]
-        public CapkData () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe CapkData () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)
                 return;
@@ -138,7 +138,7 @@ namespace Com.Calranix.Api.Shared.Networking.Crapi.Model
         /// The signature must be "name.(args)ret" exactly as registered; a mismatch fails at the
         /// JNI lookup at run time, not at compile time.
         /// </summary>
-        string GetStringValue (string getterSignature)
+        unsafe string GetStringValue (string getterSignature)
         {
             // Nonvirtual dispatch is fine here because the class is sealed and never subclassed in
             // Java.

@@ -46,7 +46,7 @@ namespace Com.Calranix.Api.Shared.Networking.Crapi.Model
 		}
 
 		[Register(".ctor", "()V", "")]
-		public CodeBlock() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CodeBlock() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means a subclass or an activation path already bound this peer to
 			// a Java object, so creating a second one would orphan it.
@@ -84,7 +84,7 @@ namespace Com.Calranix.Api.Shared.Networking.Crapi.Model
 			set { SetStringValue("setPin.(Ljava/lang/String;)V", value); }
 		}
 
-		private string GetStringValue(string methodSignature)
+		private unsafe string GetStringValue(string methodSignature)
 		{
 			JniObjectReference result = _members.InstanceMethods.InvokeNonvirtualObjectMethod(methodSignature, this, null);
 			// Taking ownership of the local reference lets the marshaller release it after

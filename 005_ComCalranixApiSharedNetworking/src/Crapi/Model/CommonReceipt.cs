@@ -45,7 +45,7 @@ namespace Com.Calranix.Api.Shared.Networking.Crapi.Model
         }
 
         [Register(".ctor", "()V", "")]
-        public CommonReceipt() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe CommonReceipt() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Returning early keeps a peer that was already bound from being given a second Java
             // instance.

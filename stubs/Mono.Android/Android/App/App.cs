@@ -30,7 +30,7 @@ namespace Android.Content
 	}
 
 	[Register ("android/content/ContextWrapper", DoNotGenerateAcw = true)]
-	public class ContextWrapper : Context
+	public partial class ContextWrapper : Context
 	{
 		public ContextWrapper () { }
 		public ContextWrapper (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
@@ -64,7 +64,7 @@ namespace Android.Content
 namespace Android.Content.Res
 {
 	[Register ("android/content/res/Resources", DoNotGenerateAcw = true)]
-	public class Resources : Java.Lang.Object
+	public partial class Resources : Java.Lang.Object
 	{
 		readonly Context context;
 		public Resources (Context context) { this.context = context; }
@@ -104,7 +104,7 @@ namespace Android.OS
 	}
 
 	[Register ("android/os/Looper", DoNotGenerateAcw = true)]
-	public sealed class Looper : Java.Lang.Object
+	public sealed partial class Looper : Java.Lang.Object
 	{
 		public static Looper MainLooper { get; } = new Looper ();
 		public static Looper MyLooper () => MainLooper;
@@ -182,7 +182,7 @@ namespace Android.App
 	}
 
 	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
-	public class Activity : ContextWrapper
+	public partial class Activity : ContextWrapper
 	{
 		View content;
 		internal readonly List<Dialog> Dialogs = new List<Dialog> ();
@@ -224,7 +224,7 @@ namespace Android.App
 
 	/// <summary>A dialog keeps title, text and buttons (by their text); Show puts it on the current activity's window.</summary>
 	[Register ("android/app/Dialog", DoNotGenerateAcw = true)]
-	public class Dialog : Java.Lang.Object
+	public partial class Dialog : Java.Lang.Object
 	{
 		public Dialog (Context context) { Context = context; }
 		public Context Context { get; }

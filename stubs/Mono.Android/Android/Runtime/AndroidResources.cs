@@ -12,7 +12,7 @@ using Android.Views;
 
 namespace Android.Runtime
 {
-	public static class AndroidResources
+	public static partial class AndroidResources
 	{
 		/// <summary>One part's Resource class and embedded resources.</summary>
 		public sealed class Res

@@ -138,7 +138,7 @@ namespace Android.Widget
 	using Android.Views;
 
 	[Register ("android/widget/TextView", DoNotGenerateAcw = true)]
-	public class TextView : View
+	public partial class TextView : View
 	{
 		public TextView (Context context) : base (context) { }
 		public TextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
@@ -171,14 +171,14 @@ namespace Android.Widget
 	}
 
 	[Register ("android/widget/ImageView", DoNotGenerateAcw = true)]
-	public class ImageView : View
+	public partial class ImageView : View
 	{
 		public ImageView (Context context) : base (context) { }
 		public ImageView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("android/widget/LinearLayout", DoNotGenerateAcw = true)]
-	public class LinearLayout : ViewGroup
+	public partial class LinearLayout : ViewGroup
 	{
 		public LinearLayout (Context context) : base (context) { }
 		public LinearLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }

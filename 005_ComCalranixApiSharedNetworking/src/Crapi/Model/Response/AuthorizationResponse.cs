@@ -1,5 +1,5 @@
 using Com.Calranix.Api.Shared.Networking.Crapi.Model;
-using Com.Calranix.Api.Shared.Networking.Shared.Responses;
+using Com.Calranix.Api.Shared.Networking.Crapi.Model.Response;
 using Android.Runtime;
 using System;
 using Java.Interop;
@@ -12,7 +12,7 @@ namespace Com.Calranix.Api.Shared.Networking.Crapi.Model.Response
 	/// name and every method key below must match the bound library exactly.
 	/// </summary>
 	[global::Android.Runtime.Register("com/calranix/api/shared/networking/crapi/model/response/AuthorizationResponse", DoNotGenerateAcw = true)]
-	public sealed class AuthorizationResponse : CardInvolvedResponse, global::Com.Calranix.Api.Shared.Networking.Shared.Responses.IActionCodeResponse, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::Com.Calranix.Api.Shared.Networking.Shared.Responses.IAmountAndCurrencyResponse, global::Com.Calranix.Api.Shared.Networking.Shared.Responses.ICardTokenResponse, global::Com.Calranix.Api.Shared.Networking.Shared.Responses.ITipAmountResponse
+	public sealed class AuthorizationResponse : CardInvolvedResponse, global::Com.Calranix.Api.Shared.Networking.Crapi.Model.Response.IActionCodeResponse, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::Com.Calranix.Api.Shared.Networking.Crapi.Model.Response.IAmountAndCurrencyResponse, global::Com.Calranix.Api.Shared.Networking.Crapi.Model.Response.ICardTokenResponse, global::Com.Calranix.Api.Shared.Networking.Crapi.Model.Response.ITipAmountResponse
 	{
 		/// <summary>
 		/// Caches class and method IDs, keyed by the "name.signature" strings used below.

@@ -41,7 +41,7 @@ namespace Com.Calranix.Api.Shared.Networking.Crapi.Model.Response
         /// runtime type here is always InitKeyResponse.
         /// </summary>
         [Register(".ctor", "()V", "")]
-        public InitKeyResponse() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe InitKeyResponse() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             const string __id = "()V";
             if (Handle != IntPtr.Zero)
@@ -55,7 +55,7 @@ namespace Com.Calranix.Api.Shared.Networking.Crapi.Model.Response
         /// The class is sealed and no handlers are registered, so nonvirtual calls always reach the
         /// Java methods of InitKeyResponse.
         /// </summary>
-        string GetStringProperty(string id)
+        unsafe string GetStringProperty(string id)
         {
             return JNIEnv.GetString(_members.InstanceMethods.InvokeNonvirtualObjectMethod(id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }

@@ -62,7 +62,7 @@ namespace Com.Calranix.Api.Shared.Networking.Crapi.Model.Response
         /// that no second Java object is created.
         /// </summary>
         [Register(".ctor", "()V", "")]
-        public PaymentResponse() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe PaymentResponse() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             const string __id = "()V";
             if (Handle != IntPtr.Zero)
@@ -80,7 +80,7 @@ namespace Com.Calranix.Api.Shared.Networking.Crapi.Model.Response
         /// Virtual dispatch lets a Java subclass override, or a managed override registered through
         /// the handlers below, take effect.
         /// </summary>
-        string GetStringVirtual(string id)
+        unsafe string GetStringVirtual(string id)
         {
             // The returned local reference is released by GetString. A Java null becomes a null
             // string.
@@ -106,7 +106,7 @@ namespace Com.Calranix.Api.Shared.Networking.Crapi.Model.Response
         /// The nonvirtual call always runs the Java method declared in PaymentResponse and bypasses
         /// any override in a subclass.
         /// </summary>
-        string GetStringNonvirtual(string id)
+        unsafe string GetStringNonvirtual(string id)
         {
             return JNIEnv.GetString(_members.InstanceMethods.InvokeNonvirtualObjectMethod(id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
