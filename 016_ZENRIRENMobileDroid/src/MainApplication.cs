@@ -45,7 +45,7 @@ namespace ZENRIREN.Mobile.Droid
         static string Setting(string name, string defaultValue = null)
             => Environment.GetEnvironmentVariable("ZENRIREN_" + name) ?? defaultValue;
 
-        public string BaseUrl { get; set; } = Setting("BASE_URL", "http://127.0.0.1:5080/");
+        public string BaseUrl { get; set; } = Setting("BASE_URL", "http://127.0.0.1:5080");
         public string MapsApiKey => Setting("MAPS_API_KEY");
         public string FlurryApiKeyAndroid => Setting("FLURRY_API_KEY_ANDROID");
         public string FlurryApiKeyiOS => Setting("FLURRY_API_KEY_IOS");

@@ -4,8 +4,6 @@ using Java.Interop;
 
 namespace Com.Calranix.Api.Txnfeed.Api
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.calranix.api.txnfeed.api']/class[@name='AvgApi']"
-	[global::Android.Runtime.Register ("com/calranix/api/txnfeed/api/AvgApi", DoNotGenerateAcw=true)]
 	public partial class AvgApi : global::Java.Lang.Object {
 		static IntPtr n_GetGrAvgFieldCall_Ljava_lang_String_Lcom_calranix_api_txnfeed_model_RequestConfig_Ljava_lang_String_Lcom_calranix_api_txnfeed_model_CalendarInterval_Lcom_calranix_api_txnfeed_model_Order_Lcom_calranix_api_txnfeed_client_ApiCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_field, IntPtr native_requestConfig, IntPtr native_groupBy, IntPtr native_calendarInterval, IntPtr native_order, IntPtr native__callback)
 		{

@@ -3,7 +3,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Calranix.Api.Txnfeed.Api {
-	[global::Android.Runtime.Register ("com/calranix/api/txnfeed/api/DistinctCountApi", DoNotGenerateAcw=true)]
 	public partial class DistinctCountApi : global::Java.Lang.Object {
 		/// <summary>
 		/// Managed binding for the Java method

@@ -120,40 +120,6 @@ namespace Com.Calranix.Api.Txnfeed.Api
 			}
 		}
 		
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.calranix.api.txnfeed.api']/class[@name='GraphApi']/method[@name='getGraphGrSumFieldForRefsAndRevsCall' and count(parameter)=7 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.calranix.api.txnfeed.model.GraphType'] and parameter[3][@type='com.calranix.api.txnfeed.model.RequestConfig'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='com.calranix.api.txnfeed.model.CalendarInterval'] and parameter[6][@type='com.calranix.api.txnfeed.model.Order'] and parameter[7][@type='com.calranix.api.txnfeed.client.ApiCallback']]"
-		[Register ("getGraphGrSumFieldForRefsAndRevsCall", "(Ljava/lang/String;Lcom/calranix/api/txnfeed/model/GraphType;Lcom/calranix/api/txnfeed/model/RequestConfig;Ljava/lang/String;Lcom/calranix/api/txnfeed/model/CalendarInterval;Lcom/calranix/api/txnfeed/model/Order;Lcom/calranix/api/txnfeed/client/ApiCallback;)Lokhttp3/Call;", "GetGetGraphGrSumFieldForRefsAndRevsCall_Ljava_lang_String_Lcom_calranix_api_txnfeed_model_GraphType_Lcom_calranix_api_txnfeed_model_RequestConfig_Ljava_lang_String_Lcom_calranix_api_txnfeed_model_CalendarInterval_Lcom_calranix_api_txnfeed_model_Order_Lcom_calranix_api_txnfeed_client_ApiCallback_Handler")]
-		public virtual unsafe global::Square.OkHttp3.ICall? GetGraphGrSumFieldForRefsAndRevsCall (string? field, global::Com.Calranix.Api.Txnfeed.Model.GraphType? graphType, global::Com.Calranix.Api.Txnfeed.Model.RequestConfig? requestConfig, string? groupBy, global::Com.Calranix.Api.Txnfeed.Model.CalendarInterval? calendarInterval, global::Com.Calranix.Api.Txnfeed.Model.Order? order, global::Com.Calranix.Api.Txnfeed.Client.IApiCallback? _callback)
-		{
-			// Arguments and handling are identical to GetGraphGrSumFieldForRefsAndRevsAsync. Only
-			// the Java method name in the Register attribute and in the lookup key differs.
-			var native_field = JNIEnv.NewString (field);
-			var native_groupBy = JNIEnv.NewString (groupBy);
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [7];
-				__args [0] = new JniArgumentValue (native_field);
-				__args [1] = new JniArgumentValue (graphType is null ? IntPtr.Zero : ((global::Java.Lang.Object) graphType).Handle);
-				__args [2] = new JniArgumentValue (requestConfig is null ? IntPtr.Zero : ((global::Java.Lang.Object) requestConfig).Handle);
-				__args [3] = new JniArgumentValue (native_groupBy);
-				__args [4] = new JniArgumentValue (calendarInterval is null ? IntPtr.Zero : ((global::Java.Lang.Object) calendarInterval).Handle);
-				__args [5] = new JniArgumentValue (order is null ? IntPtr.Zero : ((global::Java.Lang.Object) order).Handle);
-				__args [6] = new JniArgumentValue (_callback is null ? IntPtr.Zero : ((global::Java.Lang.Object) _callback).Handle);
-				// This key names the Call variant; reusing the Async key here would invoke the
-				// other Java method.
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getGraphGrSumFieldForRefsAndRevsCall.(Ljava/lang/String;Lcom/calranix/api/txnfeed/model/GraphType;Lcom/calranix/api/txnfeed/model/RequestConfig;Ljava/lang/String;Lcom/calranix/api/txnfeed/model/CalendarInterval;Lcom/calranix/api/txnfeed/model/Order;Lcom/calranix/api/txnfeed/client/ApiCallback;)Lokhttp3/Call;", this, __args);
-				return global::Java.Lang.Object.GetObject<global::Square.OkHttp3.ICall> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-				// Freed in the finally block so an exception thrown from Java still releases both
-				// strings.
-				JNIEnv.DeleteLocalRef (native_field);
-				JNIEnv.DeleteLocalRef (native_groupBy);
-				GC.KeepAlive (graphType);
-				GC.KeepAlive (requestConfig);
-				GC.KeepAlive (calendarInterval);
-				GC.KeepAlive (order);
-				GC.KeepAlive (_callback);
-			}
-		}
-		
 #pragma warning disable 0169
 		/// <summary>
 		/// The runtime calls this by the name given in the Register attribute when a managed

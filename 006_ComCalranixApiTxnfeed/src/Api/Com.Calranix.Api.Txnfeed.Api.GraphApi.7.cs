@@ -4,8 +4,6 @@ using Java.Interop;
 
 namespace Com.Calranix.Api.Txnfeed.Api
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.calranix.api.txnfeed.api']/class[@name='GraphApi']"
-	[global::Android.Runtime.Register ("com/calranix/api/txnfeed/api/GraphApi", DoNotGenerateAcw=true)]
 	public partial class GraphApi : global::Java.Lang.Object {
 		/// <summary>
 		/// This returns the connector named in the Register attribute. The marshalling delegate is

@@ -3,7 +3,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Calranix.Api.Txnfeed.Api {
-	[global::Android.Runtime.Register ("com/calranix/api/txnfeed/api/CountApi", DoNotGenerateAcw=true)]
 	public partial class CountApi : global::Java.Lang.Object {
 #pragma warning disable 0169
 		/// <summary>

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Calranix.Api.Txnfeed.Api {
 	public partial class CountApi : global::Java.Lang.Object {

@@ -292,7 +292,7 @@ namespace Com.Calranix.Api.Txnfeed.Api
 			global::Com.Calranix.Api.Txnfeed.Model.RequestConfig? requestConfig = global::Java.Lang.Object.GetObject<global::Com.Calranix.Api.Txnfeed.Model.RequestConfig> (native_requestConfig, JniHandleOwnership.DoNotTransfer)!;
 			// The forwarded argument order must stay merchant, partner, field, config, since all
 			// three strings share one type and a swap would still compile.
-			global::Com.Calranix.Api.Txnfeed.Model.AggregateGroupedCountResult? __ret = __this.GetMrchtDistFieldCountForAdmin (merchantIdAlpha, partnerIdAlpha, field, requestConfig);
+			global::Com.Calranix.Api.Txnfeed.Model.CountResult? __ret = __this.GetMrchtDistFieldCountForAdmin (merchantIdAlpha, partnerIdAlpha, field, requestConfig);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 	}

@@ -175,34 +175,6 @@ namespace Com.Calranix.Api.Txnfeed.Api
 			}
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.calranix.api.txnfeed.api']/class[@name='DistinctCountApi']/method[@name='getMrchtDistFieldRefsAndRevsCountForAdminWithHttpInfo' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='com.calranix.api.txnfeed.model.RequestConfig']]"
-		[Register ("getMrchtDistFieldRefsAndRevsCountForAdminWithHttpInfo", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/calranix/api/txnfeed/model/RequestConfig;)Lcom/calranix/api/txnfeed/client/ApiResponse;", "GetGetMrchtDistFieldRefsAndRevsCountForAdminWithHttpInfo_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_calranix_api_txnfeed_model_RequestConfig_Handler")]
-		public virtual unsafe global::Com.Calranix.Api.Txnfeed.Client.ApiResponse? GetMrchtDistFieldRefsAndRevsCountForAdminWithHttpInfo (string? merchantIdAlpha, string? partnerIdAlpha, string? field, global::Com.Calranix.Api.Txnfeed.Model.RequestConfig? requestConfig)
-		{
-			// This variant returns the full response details for refunds and reversals, with the
-			// same marshalling as the others.
-			var native_merchantIdAlpha = JNIEnv.NewString (merchantIdAlpha);
-			var native_partnerIdAlpha = JNIEnv.NewString (partnerIdAlpha);
-			var native_field = JNIEnv.NewString (field);
-			const string __id = "getMrchtDistFieldRefsAndRevsCountForAdminWithHttpInfo.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/calranix/api/txnfeed/model/RequestConfig;)Lcom/calranix/api/txnfeed/client/ApiResponse;";
-			try {
-				var __args = stackalloc JniArgumentValue [4];
-				__args [0] = new JniArgumentValue (native_merchantIdAlpha);
-				__args [1] = new JniArgumentValue (native_partnerIdAlpha);
-				__args [2] = new JniArgumentValue (native_field);
-				// A null config becomes a Java null. Otherwise a borrowed handle is passed and not
-				// deleted here.
-				__args [3] = new JniArgumentValue (requestConfig == null ? IntPtr.Zero : ((global::Java.Lang.Object) requestConfig).Handle);
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Calranix.Api.Txnfeed.Client.ApiResponse> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-				JNIEnv.DeleteLocalRef (native_merchantIdAlpha);
-				JNIEnv.DeleteLocalRef (native_partnerIdAlpha);
-				JNIEnv.DeleteLocalRef (native_field);
-				GC.KeepAlive (requestConfig);
-			}
-		}
-
 		/// <summary>
 		/// This is entered from Java when a Java-side call reaches a managed override. The argument
 		/// handles belong to the caller, hence DoNotTransfer on every conversion below.

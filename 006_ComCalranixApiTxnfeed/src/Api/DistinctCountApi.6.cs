@@ -8,7 +8,6 @@ using System;
 
 namespace Com.Calranix.Api.Txnfeed.Api
 {
-    [global::Android.Runtime.RegisterAttribute("com/calranix/api/txnfeed/api/DistinctCountApi", DoNotGenerateAcw=true)]
     public partial class DistinctCountApi : global::Java.Lang.Object {
         /// <summary>
         /// Blocking call: it runs the request on the calling thread and returns only the parsed

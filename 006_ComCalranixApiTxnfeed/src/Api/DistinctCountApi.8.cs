@@ -10,57 +10,6 @@ namespace Com.Calranix.Api.Txnfeed.Api
     public partial class DistinctCountApi : global::Java.Lang.Object
     {
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.calranix.api.txnfeed.api']/class[@name='DistinctCountApi']/method[@name='getMrchtGrDistFieldRefsAndRevsCountForAdminWithHttpInfo' and count(parameter)=6 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='com.calranix.api.txnfeed.model.RequestConfig'] and parameter[5][@type='com.calranix.api.txnfeed.model.CalendarInterval'] and parameter[6][@type='com.calranix.api.txnfeed.model.Order']]"
-        [Register("getMrchtGrDistFieldRefsAndRevsCountForAdminWithHttpInfo", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/calranix/api/txnfeed/model/RequestConfig;Lcom/calranix/api/txnfeed/model/CalendarInterval;Lcom/calranix/api/txnfeed/model/Order;)Lcom/calranix/api/txnfeed/client/ApiResponse;", "GetGetMrchtGrDistFieldRefsAndRevsCountForAdminWithHttpInfo_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_calranix_api_txnfeed_model_RequestConfig_Lcom_calranix_api_txnfeed_model_CalendarInterval_Lcom_calranix_api_txnfeed_model_Order_Handler")]
-        public virtual unsafe global::Com.Calranix.Api.Txnfeed.Client.ApiResponse GetMrchtGrDistFieldRefsAndRevsCountForAdminWithHttpInfo(string merchantIdAlpha, string partnerIdAlpha, string field, global::Com.Calranix.Api.Txnfeed.Model.RequestConfig requestConfig, global::Com.Calranix.Api.Txnfeed.Model.CalendarInterval calendarInterval, global::Com.Calranix.Api.Txnfeed.Model.Order order)
-        {
-            // Each NewString creates a JNI local reference that must be deleted in the finally
-            // block. Local reference slots are limited per native frame, so skipping the deletes
-            // would exhaust them on repeated calls.
-            IntPtr native_merchantIdAlpha = JNIEnv.NewString(merchantIdAlpha);
-            IntPtr native_partnerIdAlpha = JNIEnv.NewString(partnerIdAlpha);
-            IntPtr native_field = JNIEnv.NewString(field);
-            try
-            {
-                // The stackalloc length must equal the parameter count in the signature, here six.
-                // Element order must follow the Java parameter order, because JNI reads the
-                // arguments by position.
-                JniArgumentValue* __args = stackalloc JniArgumentValue[6];
-                __args [0] = new JniArgumentValue(native_merchantIdAlpha);
-                __args [1] = new JniArgumentValue(native_partnerIdAlpha);
-                __args [2] = new JniArgumentValue(native_field);
-                // A null managed argument is passed as IntPtr.Zero, which Java sees as null. The
-                // cast to Java.Lang.Object reaches the peer handle even when the argument type is
-                // declared through an interface.
-                __args [3] = new JniArgumentValue(requestConfig == null ? IntPtr.Zero : ((global::Java.Lang.Object) requestConfig).Handle);
-                __args [4] = new JniArgumentValue(calendarInterval == null ? IntPtr.Zero : ((global::Java.Lang.Object) calendarInterval).Handle);
-                __args [5] = new JniArgumentValue(order == null ? IntPtr.Zero : ((global::Java.Lang.Object) order).Handle);
-                // The string before the dot must match the Java method name, and the part after it
-                // must match the JNI signature in the Register attribute exactly. Any mismatch
-                // fails method lookup at run time, not at compile time. The call is virtual, so an
-                // override in a Java subclass is the one that runs.
-                var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getMrchtGrDistFieldRefsAndRevsCountForAdminWithHttpInfo.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/calranix/api/txnfeed/model/RequestConfig;Lcom/calranix/api/txnfeed/model/CalendarInterval;Lcom/calranix/api/txnfeed/model/Order;)Lcom/calranix/api/txnfeed/client/ApiResponse;", this, __args);
-                // TransferLocalRef hands the returned local reference to the wrapper, so it is not
-                // deleted here. A null Java result yields a null ApiResponse rather than an
-                // exception.
-                return global::Java.Lang.Object.GetObject<global::Com.Calranix.Api.Txnfeed.Client.ApiResponse> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-            }
-            finally
-            {
-                // Deletes only the references created above. The object arguments were borrowed
-                // from their peers and must not be deleted here.
-                JNIEnv.DeleteLocalRef (native_merchantIdAlpha);
-                JNIEnv.DeleteLocalRef (native_partnerIdAlpha);
-                JNIEnv.DeleteLocalRef (native_field);
-                // Keeps each managed peer reachable until the Java call has returned. Without it
-                // the collector could finalize the wrapper mid-call and release the handle already
-                // placed in the argument array.
-                GC.KeepAlive (requestConfig);
-                GC.KeepAlive (calendarInterval);
-                GC.KeepAlive (order);
-            }
-        }
-
         /// <summary>
         /// Connector method referenced by name from the third argument of Register on
         /// GetPrtnOrMrchtDistFieldCount. If either name is renamed without the other, the override

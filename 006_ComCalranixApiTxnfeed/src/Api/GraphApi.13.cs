@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Com.Calranix.Api.Txnfeed.Api
 {
-    [global::Android.Runtime.RegisterAttribute("com/calranix/api/txnfeed/api/GraphApi", DoNotGenerateAcw = true)]
     public partial class GraphApi : global::Java.Lang.Object
     {
         /// <summary>

@@ -7,18 +7,7 @@ using Square.OkHttp3;
 
 namespace Com.Calranix.Api.Txnfeed.Api
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.calranix.api.txnfeed.api']/class[@name='GraphApi']"
-	[global::Android.Runtime.Register ("com/calranix/api/txnfeed/api/GraphApi", DoNotGenerateAcw=true)]
 	public partial class GraphApi : global::Java.Lang.Object {
-
-		/// <summary>
-		/// Each cached delegate is created on first use by its matching Get...Handler method and
-		/// then reused, so the marshalling wrapper is built only once per method.
-		/// </summary>
-		static Delegate cb_getPrtnOrMrchtGraphGrAvgFieldForRefsAndRevsWithHttpInfo_Ljava_lang_String_Ljava_lang_String_Lcom_calranix_api_txnfeed_model_GraphType_Lcom_calranix_api_txnfeed_model_RequestConfig_Ljava_lang_String_Lcom_calranix_api_txnfeed_model_CalendarInterval_Lcom_calranix_api_txnfeed_model_Order_;
-		static Delegate cb_getPrtnOrMrchtGraphGrAvgFieldWithHttpInfo_Ljava_lang_String_Ljava_lang_String_Lcom_calranix_api_txnfeed_model_GraphType_Lcom_calranix_api_txnfeed_model_RequestConfig_Ljava_lang_String_Lcom_calranix_api_txnfeed_model_CalendarInterval_Lcom_calranix_api_txnfeed_model_Order_;
-		static Delegate cb_getPrtnOrMrchtGraphGrDistFieldCount_Ljava_lang_String_Ljava_lang_String_Lcom_calranix_api_txnfeed_model_GraphType_Lcom_calranix_api_txnfeed_model_RequestConfig_Lcom_calranix_api_txnfeed_model_CalendarInterval_Lcom_calranix_api_txnfeed_model_Order_;
-		static Delegate cb_getPrtnOrMrchtGraphGrDistFieldCountAsync_Ljava_lang_String_Ljava_lang_String_Lcom_calranix_api_txnfeed_model_GraphType_Lcom_calranix_api_txnfeed_model_RequestConfig_Lcom_calranix_api_txnfeed_model_CalendarInterval_Lcom_calranix_api_txnfeed_model_Order_Lcom_calranix_api_txnfeed_client_ApiCallback_;
 		/// <summary>
 		/// Binds member lookups to the Java class. The name must match the Register attribute on
 		/// the class, or method IDs will not resolve.

@@ -5,7 +5,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Calranix.Api.Txnfeed.Api {
-	[global::Android.Runtime.Register ("com/calranix/api/txnfeed/api/GraphApi", DoNotGenerateAcw=true)]
 	public partial class GraphApi : global::Java.Lang.Object {
 
 		/// <summary>

@@ -5,10 +5,7 @@ using Java.Interop;
 
 namespace Com.Calranix.Api.Txnfeed.Api
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.calranix.api.txnfeed.api']/class[@name='GraphApi']"
-	[global::Android.Runtime.Register ("com/calranix/api/txnfeed/api/GraphApi", DoNotGenerateAcw=true)]
 	public partial class GraphApi : global::Java.Lang.Object {
-		static Delegate cb_getPrtnOrMrchtGraphGrTxnsCountCall_Ljava_lang_String_Lcom_calranix_api_txnfeed_model_GraphType_Lcom_calranix_api_txnfeed_model_RequestConfig_Ljava_lang_String_Lcom_calranix_api_txnfeed_model_CalendarInterval_Lcom_calranix_api_txnfeed_model_Order_Lcom_calranix_api_txnfeed_client_ApiCallback_;
 #pragma warning disable 0169
 		static Delegate GetGetPrtnOrMrchtGraphGrTxnsCountCall_Ljava_lang_String_Lcom_calranix_api_txnfeed_model_GraphType_Lcom_calranix_api_txnfeed_model_RequestConfig_Ljava_lang_String_Lcom_calranix_api_txnfeed_model_CalendarInterval_Lcom_calranix_api_txnfeed_model_Order_Lcom_calranix_api_txnfeed_client_ApiCallback_Handler ()
 		{
@@ -86,8 +83,6 @@ namespace Com.Calranix.Api.Txnfeed.Api
 				GC.KeepAlive (_callback);
 			}
 		}
-
-		static Delegate cb_getPrtnOrMrchtGraphGrTxnsCountWithHttpInfo_Ljava_lang_String_Lcom_calranix_api_txnfeed_model_GraphType_Lcom_calranix_api_txnfeed_model_RequestConfig_Ljava_lang_String_Lcom_calranix_api_txnfeed_model_CalendarInterval_Lcom_calranix_api_txnfeed_model_Order_;
 #pragma warning disable 0169
 		static Delegate GetGetPrtnOrMrchtGraphGrTxnsCountWithHttpInfo_Ljava_lang_String_Lcom_calranix_api_txnfeed_model_GraphType_Lcom_calranix_api_txnfeed_model_RequestConfig_Ljava_lang_String_Lcom_calranix_api_txnfeed_model_CalendarInterval_Lcom_calranix_api_txnfeed_model_Order_Handler ()
 		{
@@ -148,15 +143,6 @@ namespace Com.Calranix.Api.Txnfeed.Api
 				GC.KeepAlive (calendarInterval);
 				GC.KeepAlive (order);
 			}
-		}
-
-		/// <summary>
-		/// The JNI class name must match the Register attribute on the class, because every method
-		/// lookup through _members resolves against it.
-		/// </summary>
-		static readonly JniPeerMembers _members =            new XAPeerMembers ("com/calranix/api/txnfeed/api/GraphApi", typeof (GraphApi));
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
 		}
 	}
 }

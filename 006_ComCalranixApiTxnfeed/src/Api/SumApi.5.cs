@@ -4,8 +4,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Calranix.Api.Txnfeed.Api {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.calranix.api.txnfeed.api']/class[@name='SumApi']"
-	[global::Android.Runtime.Register ("com/calranix/api/txnfeed/api/SumApi", DoNotGenerateAcw=true)]
 	public partial class SumApi : global::Java.Lang.Object {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.calranix.api.txnfeed.api']/class[@name='SumApi']/method[@name='getMrchtGrSumFieldForPayoutsForAdminAsync' and count(parameter)=8 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='com.calranix.api.txnfeed.model.RequestConfig'] and parameter[5][@type='java.lang.String'] and parameter[6][@type='com.calranix.api.txnfeed.model.CalendarInterval'] and parameter[7][@type='com.calranix.api.txnfeed.model.Order'] and parameter[8][@type='com.calranix.api.txnfeed.client.ApiCallback']]"

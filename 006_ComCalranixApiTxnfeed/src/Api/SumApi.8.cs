@@ -5,8 +5,6 @@ using Java.Interop;
 
 namespace Com.Calranix.Api.Txnfeed.Api
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.calranix.api.txnfeed.api']/class[@name='SumApi']"
-	[global::Android.Runtime.Register ("com/calranix/api/txnfeed/api/SumApi", DoNotGenerateAcw=true)]
 	public partial class SumApi : global::Java.Lang.Object {
 		static Delegate GetGetPrtnOrMrchtGrSumField_Ljava_lang_String_Ljava_lang_String_Lcom_calranix_api_txnfeed_model_RequestConfig_Ljava_lang_String_Lcom_calranix_api_txnfeed_model_CalendarInterval_Lcom_calranix_api_txnfeed_model_Order_Handler ()
 		{

@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Com.Calranix.Api.Txnfeed.Api {
 
-	[global::Android.Runtime.Register ("com/calranix/api/txnfeed/api/DistinctCountApi", DoNotGenerateAcw=true)]
 	public partial class DistinctCountApi : global::Java.Lang.Object {
 
 		/// <summary>

@@ -116,7 +116,7 @@ namespace Com.Calranix.Api.Txnfeed.Model
 		/// <java-name>
 		/// getValue
 		/// </java-name>
-		public string Value {
+		public unsafe string Value {
 			[Register ("getValue", "()Ljava/lang/String;", "")]
 			get {
 				const string __id = "getValue.()Ljava/lang/String;";

@@ -442,6 +442,38 @@ namespace Com.Calranix.Api.Txnfeed.Model
         }
 #pragma warning restore 0169
 
+#pragma warning disable 0169
+        static Delegate GetSetLocationCity_Ljava_lang_String_Handler()
+        {
+            if (cb_setLocationCity_Ljava_lang_String_ is null)
+                cb_setLocationCity_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate((Action<IntPtr, IntPtr, IntPtr>)n_SetLocationCity_Ljava_lang_String_);
+            return cb_setLocationCity_Ljava_lang_String_;
+        }
+
+        static void n_SetLocationCity_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_locationCity)
+        {
+            global::Com.Calranix.Api.Txnfeed.Model.TransactionData __this = global::Java.Lang.Object.GetObject<global::Com.Calranix.Api.Txnfeed.Model.TransactionData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            __this.LocationCity = JNIEnv.GetString (native_locationCity, JniHandleOwnership.DoNotTransfer);
+        }
+#pragma warning restore 0169
+
+        // Metadata.xml XPath property reference: path="/api/package[@name='com.calranix.api.txnfeed.model']/class[@name='TransactionData']/property[@name='locationCity']"
+        public virtual unsafe string? LocationCity {
+            [Register ("getLocationCity", "()Ljava/lang/String;", "GetGetLocationCityHandler")] get {
+                return JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getLocationCity.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            }
+            [Register ("setLocationCity", "(Ljava/lang/String;)V", "GetSetLocationCity_Ljava_lang_String_Handler")] set {
+                IntPtr native_value = JNIEnv.NewString (value);
+                try {
+                    JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                    __args [0] = new JniArgumentValue (native_value);
+                    _members.InstanceMethods.InvokeVirtualVoidMethod ("setLocationCity.(Ljava/lang/String;)V", this, __args);
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_value);
+                }
+            }
+        }
+
         // Metadata.xml XPath property reference: path="/api/package[@name='com.calranix.api.txnfeed.model']/class[@name='TransactionData']/property[@name='issuerResponseCode']"
         public virtual unsafe string? IssuerResponseCode {
             // Register links this getter to the Java method and its JNI signature. The third

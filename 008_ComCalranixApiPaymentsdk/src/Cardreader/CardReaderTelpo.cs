@@ -6,18 +6,9 @@ using Android.Runtime;
 using Com.Calranix.Api.Paymentsdk.Cardreader;
 using Java.Interop;
 using Kotlin;
-using Kotlin.Contracts;
-using Kotlin.Internal;
 using Kotlin.Jvm;
 using Kotlin.Jvm.Functions;
 using Kotlin.Jvm.Internal;
-using Kotlin.Jvm.Internal.Markers;
-using Kotlin.Properties;
-using Kotlin.Ranges;
-using Kotlin.Reflect;
-using Kotlin.Sequences;
-using Kotlin.Text;
-using KotlinX.Coroutines.Internal;
 using Org.W3c.Dom;
 
 namespace Com.Calranix.Api.Paymentsdk.Cardreader {

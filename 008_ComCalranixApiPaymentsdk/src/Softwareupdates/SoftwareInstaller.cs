@@ -98,7 +98,7 @@ namespace Com.Calranix.Api.Paymentsdk.Softwareupdates
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.calranix.api.paymentsdk.softwareupdates']/class[@name='SoftwareInstaller']/method[@name='deleteInstalledFilesAtStartup']"
 		[Register ("deleteInstalledFilesAtStartup", "()V", "")]
-		public void DeleteInstalledFilesAtStartup ()
+		public unsafe void DeleteInstalledFilesAtStartup ()
 		{
 			const string __id = "deleteInstalledFilesAtStartup.()V";
 			// The method takes no parameters, so no argument buffer is passed.
@@ -158,7 +158,7 @@ namespace Com.Calranix.Api.Paymentsdk.Softwareupdates
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.calranix.api.paymentsdk.softwareupdates']/class[@name='SoftwareInstaller']/method[@name='installPendingUpdates']"
 		[Register ("installPendingUpdates", "()Z", "")]
-		public bool InstallPendingUpdates ()
+		public unsafe bool InstallPendingUpdates ()
 		{
 			const string __id = "installPendingUpdates.()Z";
 			try {
@@ -220,7 +220,7 @@ namespace Com.Calranix.Api.Paymentsdk.Softwareupdates
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.calranix.api.paymentsdk.softwareupdates']/class[@name='SoftwareInstaller']/method[@name='isThereAnUpdatePending']"
-		public bool IsThereAnUpdatePending {
+		public unsafe bool IsThereAnUpdatePending {
 			// The Java getter is exposed as a read-only property. Each read makes a fresh JNI
 			// call, so the value is not cached.
 			[Register ("isThereAnUpdatePending", "()Z", "")]

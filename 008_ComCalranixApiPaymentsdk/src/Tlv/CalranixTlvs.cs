@@ -97,7 +97,7 @@ namespace Com.Calranix.Api.Paymentsdk.Tlv {
         }
 #pragma warning restore 0169
         
-        public virtual global::System.Collections.Generic.IList<global::Com.Calranix.Api.Paymentsdk.Tlv.CalranixTlv>? List {
+        public virtual unsafe global::System.Collections.Generic.IList<global::Com.Calranix.Api.Paymentsdk.Tlv.CalranixTlv>? List {
             [global::Android.Runtime.Register ("getList", "()Ljava/util/List;", "GetGetListHandler")]
             get {
                 const string __id = "getList.()Ljava/util/List;";

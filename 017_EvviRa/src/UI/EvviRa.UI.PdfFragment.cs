@@ -53,9 +53,8 @@ namespace EvviRa.UI {
 			// argument in declaration order. A mismatch would read or write past the buffer.
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// Null is passed to Java as IntPtr.Zero, which arrives as a Java null. Otherwise the
-			// cast to Java.Lang.Object exposes the peer's JNI handle without copying or taking a
-			// new reference.
-			__args [0] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+			// peer's JNI handle is passed without copying or taking a new reference.
+			__args [0] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : exception.Handle);
 			// This is a virtual invoke, so a Java subclass override of onDocumentLoadFailed runs
 			// rather than only the base implementation. A managed subclass that overrides this
 			// method is reached through the registered connector instead.
@@ -198,7 +197,7 @@ namespace EvviRa.UI {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue ((document == null) ? IntPtr.Zero : ((global::Java.Lang.Object) document).Handle);
 			// A null exception is passed to Java as null; no placeholder Throwable is created.
-			__args [1] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+			__args [1] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : exception.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			GC.KeepAlive (document);
 			GC.KeepAlive (exception);

@@ -12,7 +12,6 @@ using EvviRa.Forms;
 using EvviRa.Listeners;
 using EvviRa.Listeners.Scrolling;
 using EvviRa.UI.Drawable;
-using EvviRa.UI.Menu;
 using EvviRa.UI.Navigation;
 using EvviRa.UI.Overlay;
 using EvviRa.UI.SpecialMode;

@@ -149,6 +149,8 @@ namespace Enterprise.Tests.ZENRIRENMobileCommon
         public async Task InspectionReport_FromAWorkOrder_WritesAPdfWithCustomerOrderAndSections()
         {
             await using var host = await CommonHost.StartAsync();
+            // As after sign-in: settings documents and logos are on the device.
+            await host.DocumentManager.ClearAndDownloadDocuments();
             foreach (var logo in await host.CompanyLogoManager.GetCompanyLogoList())
                 await host.CompanyLogoManager.DownloadLogo(logo);
             var report = new InspectionReport
@@ -169,7 +171,7 @@ namespace Enterprise.Tests.ZENRIRENMobileCommon
 
             using var document = PdfDocument.Open(pdf.ToArray());
             var text = string.Join("\n", document.GetPages().Select(p => string.Join(" ", p.GetWords().Select(w => w.Text))));
-            foreach (var expected in new[] { "Diner", "WO-5001", "BILL-TO", "LOCATION", "GENERAL", "CONDITIONS", "PEST", "SUMMARY", "AREA", "EXCEPTIONS", "Kitchen", "IL-4455", "127.50" })
+            foreach (var expected in new[] { "Diner", "WO-5001", "BILL-TO", "LOCATION", "GENERAL", "CONDITIONS", "PRODUCT", "PEST", "SUMMARY", "AREA", "EXCEPTIONS", "SITE", "Roach", "Kitchen", "IL-4455", "127.50" })
                 Assert.Contains(expected, text);
             // An expired licence is not printed.
             Assert.DoesNotContain("IL-OLD", text);
@@ -182,11 +184,17 @@ namespace Enterprise.Tests.ZENRIRENMobileCommon
             await using var host = await CommonHost.StartAsync();
             var cache = new DataCache(host.DownloadManager, host.Db);
 
-            Assert.True(await cache.ReloadCache(new Appointment { WorkOrderId = 5001, LocationId = 3001, ChildOrders = new List<int>() }));
-            Assert.Equal("WO-5001", cache.WorkOrder.Number);
+            var appointment = new Appointment { WorkOrderId = 5001, LocationId = 3001, ChildOrders = new List<int>() };
+            Assert.True(await cache.ReloadCache(appointment));
             Assert.Equal("Joe's Diner", cache.Location.CustomerName);
             Assert.Empty(cache.ChildWorkOrders);
+
+            // The second load comes from the local database, device and material activities too.
+            Assert.True(await cache.ReloadCache(appointment));
             Assert.Single(host.Db.Where<WorkOrder>(w => w.WorkOrderId == 5001));
+            Assert.Equal("WO-5001", cache.WorkOrder.Number);
+            Assert.Equal(new[] { "Inspected", "" }, cache.WorkOrder.CombinedDeviceActivities.OrderBy(a => a.Date).Select(a => a.Activity));
+            Assert.Equal("LOT9", cache.WorkOrder.MaterialApplications.Single().LotNumber);
 
             cache.ClearCache();
             Assert.Null(cache.WorkOrder);

@@ -1,7 +1,6 @@
 using Android.Animation;
 using Android.Content.Res;
 using Android.Graphics;
-using Android.Icu.Text;
 using Android.OS;
 using Android.Runtime;
 using Android.Text;

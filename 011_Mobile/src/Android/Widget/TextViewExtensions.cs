@@ -4,12 +4,10 @@ using Android.Text;
 using Android.Text.Style;
 using Android.Widget;
 using Android.Views;
-using Refractored.Controls;
 using System;
 using Android.Graphics.Drawables;
 using Android.Util;
 using Android.App;
-using Mindscape.Raygun4Net;
 
 namespace Android.Widget
 {

@@ -76,7 +76,7 @@ namespace Android.Content.Res
 namespace Android.OS
 {
 	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
-	public sealed class Bundle : Java.Lang.Object
+	public sealed partial class Bundle : Java.Lang.Object
 	{
 		readonly Dictionary<string, object> map = new Dictionary<string, object> ();
 		public Bundle () { }

@@ -93,7 +93,7 @@ namespace Android.Runtime
 			=> instance == null ? null : instance as TResult ?? (TResult) Peers.GetObject (instance.Handle, typeof (TResult));
 	}
 
-	public static unsafe class JNIEnv
+	public static unsafe partial class JNIEnv
 	{
 		public static IntPtr NewString (string text) => text == null ? IntPtr.Zero : Peers.Add (text, "java/lang/String");
 

@@ -225,7 +225,7 @@ namespace Java.Interop
 						fields [Lower (name.Substring (3))] = args [0];
 						return null;
 					}
-					if (ret.StartsWith ("L")) { // fluent x(value) returns this
+					if (ret.StartsWith ("L") && e.Peer != null) { // fluent x(value) returns this
 						fields [name] = args [0];
 						return e.Peer ?? e.Value;
 					}
@@ -341,8 +341,8 @@ namespace Java.Interop
 			if (!t.IsInterface && !t.IsAbstract)
 				return t;
 			var name = t.Name + "Invoker";
-			var it = t.Assembly.GetTypes ().FirstOrDefault (x => x.Name == name && x.Namespace == t.Namespace)
-				?? t.Assembly.GetTypes ().FirstOrDefault (x => x.Name == name)
+			var it = t.Assembly.GetTypes ().FirstOrDefault (x => x.Name == name && x.Namespace == t.Namespace && t.IsAssignableFrom (x))
+				?? t.Assembly.GetTypes ().FirstOrDefault (x => x.Name == name && t.IsAssignableFrom (x))
 				?? t.Assembly.GetTypes ().FirstOrDefault (x => !x.IsAbstract && !x.IsInterface && t.IsAssignableFrom (x) && x.GetConstructor (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new [] { typeof (IntPtr), typeof (JniHandleOwnership) }, null) != null);
 			if (it == null && t == typeof (IJavaObject))
 				return typeof (Java.Lang.Object);

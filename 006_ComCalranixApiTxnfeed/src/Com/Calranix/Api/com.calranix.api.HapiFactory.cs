@@ -10,7 +10,7 @@ using String = System.String;
 	using System;
 	using Android.Runtime;
 	using Com.Calranix.Api.Analytics;
-	using Com.Calranix.Api.Shared.Events;
+	using static Com.Calranix.Api.Shared.Events;
 
 namespace Com.Calranix.Api
 {

@@ -49,7 +49,7 @@ namespace Com.Calranix.Api.Paymentsdk.Emv.Pax.Ctls
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.calranix.api.paymentsdk.emv.pax.ctls']/class[@name='ContactlessTransaction']/constructor[@name='ContactlessTransaction' and count(parameter)=0]"
 		[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-		public ContactlessTransaction () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ContactlessTransaction () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle that is already set means the Java object exists, so a second one must not
 			// be created.

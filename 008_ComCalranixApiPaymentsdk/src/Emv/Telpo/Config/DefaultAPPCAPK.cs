@@ -53,7 +53,7 @@ namespace Com.Calranix.Api.Paymentsdk.Emv.Telpo.Config
         }
 
         [Register(".ctor", "()V", "")]
-        public DefaultAPPCAPK() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe DefaultAPPCAPK() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)
                 return;

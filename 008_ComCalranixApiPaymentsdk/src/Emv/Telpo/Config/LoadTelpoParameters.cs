@@ -54,7 +54,7 @@ namespace Com.Calranix.Api.Paymentsdk.Emv.Telpo.Config
         }
 
         [Register(".ctor", "()V", "")]
-        public LoadTelpoParameters() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe LoadTelpoParameters() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)
                 return;

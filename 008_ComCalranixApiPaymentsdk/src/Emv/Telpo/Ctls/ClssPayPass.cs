@@ -76,7 +76,7 @@ namespace Com.Calranix.Api.Paymentsdk.Emv.Telpo.Ctls
         /// Read-only, because only the Java getter is bound. There is no setter to call or
         /// override.
         /// </summary>
-        public virtual int CvmType
+        public virtual unsafe int CvmType
         {
             [Register("getCvmType", "()I", "GetGetCvmTypeHandler")]
             get
@@ -103,7 +103,7 @@ namespace Com.Calranix.Api.Paymentsdk.Emv.Telpo.Ctls
         /// Read-only like CvmType. Each read asks the Java object, so the value can differ between
         /// reads.
         /// </summary>
-        public virtual int TransactionMode
+        public virtual unsafe int TransactionMode
         {
             [Register("getTransactionMode", "()I", "GetGetTransactionModeHandler")]
             get

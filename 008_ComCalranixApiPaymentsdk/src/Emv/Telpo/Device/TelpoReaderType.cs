@@ -61,7 +61,7 @@ namespace Com.Calranix.Api.Paymentsdk.Emv.Telpo.Device
         }
 
         [Register(".ctor", "()V", "")]
-        public TelpoReaderType() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe TelpoReaderType() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle is already set when Java constructed the object first and the runtime is
             // now activating the managed peer. Creation is skipped so the peer stays bound to that

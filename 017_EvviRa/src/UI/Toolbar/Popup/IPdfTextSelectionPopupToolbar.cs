@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 using Object = Java.Lang.Object;
 
 namespace EvviRa.UI.Toolbar.Popup

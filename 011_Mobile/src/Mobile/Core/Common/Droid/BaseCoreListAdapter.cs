@@ -7,7 +7,6 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.Core.Content;
 using AndroidX.RecyclerView.Widget;
-using Google.Android.Material.TextField;
 
 namespace Mobile.Core.Common.Droid
 {

@@ -67,7 +67,7 @@ namespace Mobile.Core.Common.Droid
 			    // provider changes nothing.
 			    if (ActiveProviders.Remove (provider) && ActiveProviders.Count == 0)
 			    {
-				    CompletionSource.TrySetException (new GeolocationException (GeolocationError.Unknown));
+				    CompletionSource.TrySetException (new GeolocationException (GeolocationError.PositionUnavailable));
 			    }
 		    }
 	    }

@@ -1,7 +1,6 @@
 using Android.App;
 using Android.Content;
 using Android.Text;
-using Java.Security;
 using Java.Util.Zip;
 using Mobile.Core.Utilities;
 using System;

@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
 using Android.Content;
-using Android.Text.Method;
 using Android.Views;
 using Android.Widget;
 using AndroidX.AppCompat.Widget;
 using AndroidX.Core.Widget;
 using AndroidX.RecyclerView.Widget;
-using Google.Android.Material.Button;
 using Mobile.Core;
 using Mobile.Core.Utilities;
 using static Android.Views.ViewGroup;

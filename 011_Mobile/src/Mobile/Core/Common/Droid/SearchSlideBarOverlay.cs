@@ -286,7 +286,7 @@ namespace Mobile.Core.Common.Droid
 
                     // With no recognizer the microphone is dimmed and made non-clickable for the
                     // rest of the control's life.
-                    MicrophoneButton.Enable(enabled: false, partialTraspad: 0.3f);
+                    MicrophoneButton.Enable(enabled: false, disabledOpacity: 0.3f);
 
                     MicrophoneButton.Clickable = false;
                 }

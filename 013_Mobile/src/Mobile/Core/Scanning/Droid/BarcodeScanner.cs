@@ -125,31 +125,20 @@ namespace Mobile.Core.Scanning.Droid
 
 		private void OnDeviceAttachedReceived(Context context, Intent intent)
         {
-			var bluetoothDevice = intent.GetParcelableExtra(BluetoothDevice.ExtraDevice);
-			if (bluetoothDevice != null)
+			// USB intents carry no Bluetooth device: null counts as not a Bell device
+			var bluetoothDevice = intent.GetParcelableExtra(BluetoothDevice.ExtraDevice) as BluetoothDevice;
+			if (IsNotBellDevice(bluetoothDevice))
 			{
-				if (bluetoothDevice is BluetoothDevice device)
-				{
-					if (IsNotBellDevice(device))
-					{
-						Connect(); // to reconnect the barcode devices
-					}
-				}
+				Connect(); // to reconnect the barcode devices
 			}
 		}
 
 		private void OnDeviceDetachedReceived(Context context, Intent intent)
 		{
-			var bluetoothDevice = intent.GetParcelableExtra(BluetoothDevice.ExtraDevice);
-			if (bluetoothDevice != null)
+			var bluetoothDevice = intent.GetParcelableExtra(BluetoothDevice.ExtraDevice) as BluetoothDevice;
+			if (IsNotBellDevice(bluetoothDevice))
 			{
-				if (bluetoothDevice is BluetoothDevice device)
-				{
-					if (IsNotBellDevice(device))
-					{
-						Disconnect();
-					}
-				}
+				Disconnect();
 			}
 		}
 
@@ -182,9 +171,9 @@ namespace Mobile.Core.Scanning.Droid
 				yield return CognexScanner.Name;
 			}
 
-			if (SocketScanner != null && SocketScanner.IsConnected)
+			if (CaptureSocketScanner != null && CaptureSocketScanner.IsConnected)
 			{
-				yield return SocketScanner.Name;
+				yield return CaptureSocketScanner.Name;
 			}
 
 			if (Tc55Scanner != null && Tc55Scanner.IsConnected)

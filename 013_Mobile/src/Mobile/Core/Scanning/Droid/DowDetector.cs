@@ -75,11 +75,13 @@ namespace Mobile.Core.Scanning.Droid
 				Buffer = new BufferedReader(Reader);
 
 				Timer.Start();
+				IsConnected = true;
 			}
 		}
 
 		public override void Disconnect()
 		{
+			IsConnected = false;
 			Timer?.Stop();
 			Socket?.Close();
 			Reader?.Close();

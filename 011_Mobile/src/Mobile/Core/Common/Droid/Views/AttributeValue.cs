@@ -13,9 +13,4 @@ namespace Mobile.Core.Common.Droid.Views
         Color DisplayColor { get; set; }
         Color ValueColor { get; set; }
     }
-
-    /// <summary>
-    /// Raised with whether the text was truncated.
-    /// </summary>
-    public delegate void EllipsizeEvent(bool ellipsized);
 }

@@ -4,7 +4,6 @@ using Android.Content;
 using Android.OS;
 using Android.Widget;
 using AndroidX.Fragment.App;
-using Mobile.Core.Common.Shared;
 using Debug = System.Diagnostics.Debug;
 using DialogFragment = AndroidX.Fragment.App.DialogFragment;
 

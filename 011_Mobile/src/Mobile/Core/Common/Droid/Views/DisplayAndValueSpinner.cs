@@ -4,7 +4,6 @@ using System.Linq;
 using Android.Content;
 using Android.Views;
 using Android.Widget;
-using Mobile.Core.Common.Shared;
 
 namespace Mobile.Core.Common.Droid.Views
 {

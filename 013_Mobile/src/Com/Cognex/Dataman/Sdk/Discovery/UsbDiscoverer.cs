@@ -12,7 +12,7 @@ namespace Com.Cognex.Dataman.Sdk.Discovery {
 	public partial class UsbDiscoverer : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/cognex/dataman/sdk/discovery/UsbDiscoverer", typeof (UsbDiscoverer));
 
-		internal new static nint class_ref {
+		internal static nint class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 

@@ -11,7 +11,7 @@ namespace Com.Cognex.Dataman.Sdk.Cognamer.Records {
 	public partial class CogNamerRecord : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/cognex/dataman/sdk/cognamer/records/CogNamerRecord", typeof (CogNamerRecord));
 
-		internal new static nint class_ref {
+		internal static nint class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
