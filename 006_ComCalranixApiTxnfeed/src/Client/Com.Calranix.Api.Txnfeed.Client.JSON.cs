@@ -56,9 +56,9 @@ namespace Com.Calranix.Api.Txnfeed.Client {
 			// Passing this.GetType() lets a managed subclass be created as its matching Java
 			// class. SetHandle must run before FinishCreateInstance, which calls the Java
 			// constructor on the object now bound to this wrapper.
-			global::Java.Interop.JniObjectReference o = ((global::Java.Interop.JniInstanceMethods) _members.InstanceMethods).StartCreateInstance ("()V", this.GetType (), null);
+			global::Java.Interop.JniObjectReference o = ((global::Java.Interop.JniPeerMembers.JniInstanceMethods) _members.InstanceMethods).StartCreateInstance ("()V", this.GetType (), null);
 			SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
-			((global::Java.Interop.JniInstanceMethods) _members.InstanceMethods).FinishCreateInstance ("()V", this, null);
+			((global::Java.Interop.JniPeerMembers.JniInstanceMethods) _members.InstanceMethods).FinishCreateInstance ("()V", this, null);
 		}
 
 		static Delegate? cb_deserialize_Ljava_lang_String_Ljava_lang_reflect_Type_;

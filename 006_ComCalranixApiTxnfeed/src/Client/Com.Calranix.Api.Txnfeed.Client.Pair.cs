@@ -54,11 +54,11 @@ namespace Com.Calranix.Api.Txnfeed.Client {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_name);
 				__args [1] = new JniArgumentValue (native_value);
-				global::Java.Interop.JniObjectReference o = ((global::Java.Interop.JniInstanceMethods) _members.InstanceMethods).StartCreateInstance ("(Ljava/lang/String;Ljava/lang/String;)V", this.GetType (), __args);
+				global::Java.Interop.JniObjectReference o = ((global::Java.Interop.JniPeerMembers.JniInstanceMethods) _members.InstanceMethods).StartCreateInstance ("(Ljava/lang/String;Ljava/lang/String;)V", this.GetType (), __args);
 				// The wrapper takes ownership of the new object's local reference before
 				// FinishCreateInstance runs the Java constructor.
 				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
-				((global::Java.Interop.JniInstanceMethods) _members.InstanceMethods).FinishCreateInstance ("(Ljava/lang/String;Ljava/lang/String;)V", this, __args);
+				((global::Java.Interop.JniPeerMembers.JniInstanceMethods) _members.InstanceMethods).FinishCreateInstance ("(Ljava/lang/String;Ljava/lang/String;)V", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_name);
 				JNIEnv.DeleteLocalRef (native_value);

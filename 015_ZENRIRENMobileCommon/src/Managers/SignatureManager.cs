@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Mobile.Core.BL.Managers;
@@ -22,6 +23,11 @@ namespace ZENRIREN.Mobile.Common
         {
             var signatures = await DbProxy.WhereAsync<Signature>(s => s.WorkOrderId == workOrderId && s.Type == type && s.FormName == null);
             return signatures.FirstOrDefault();
+        }
+
+        public List<Signature> GetFormSignatures(int workOrderId, string formName)
+        {
+            return DbProxy.Where<Signature>(s => s.WorkOrderId == workOrderId && s.FormName == formName);
         }
     }
 }

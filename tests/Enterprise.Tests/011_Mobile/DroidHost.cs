@@ -5,7 +5,7 @@ using Android.Content;
 using Android.Runtime;
 using Mobile.Core.Common.Droid;
 
-namespace Enterprise.Tests.Mobile
+namespace Enterprise.Tests.CommonDroid
 {
     /// <summary>
     /// Boots an application on the Android stand-in (unless one already runs) with the device
@@ -13,15 +13,17 @@ namespace Enterprise.Tests.Mobile
     /// </summary>
     static class DroidHost
     {
+        static DroidHost()
+        {
+            Context.DataDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "t011-" + Guid.NewGuid().ToString("N"))).FullName;
+        }
+
         public static TestScreen StartScreen()
         {
             lock (typeof(DroidHost))
             {
                 if (Application.Context == null)
-                {
-                    Context.DataDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "t011-" + Guid.NewGuid().ToString("N"))).FullName;
                     AndroidHost.Boot(typeof(TestApplication).Assembly, typeof(TestApplication));
-                }
             }
             return (TestScreen)AndroidHost.Start(new Intent(Application.Context, typeof(TestScreen)), Application.Context);
         }

@@ -9,7 +9,7 @@ using Mobile.Core.Common.Droid;
 using Mobile.Core.Utilities;
 using Xunit;
 
-namespace Enterprise.Tests.Mobile
+namespace Enterprise.Tests.CommonDroid
 {
     [Collection("Android host")]
     public class PlatformServicesTests

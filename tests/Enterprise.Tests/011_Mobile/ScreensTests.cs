@@ -16,7 +16,7 @@ using Mobile.Core.Common.Droid.Utility;
 using Mobile.Core.Common.Droid.Views;
 using Xunit;
 
-namespace Enterprise.Tests.Mobile
+namespace Enterprise.Tests.CommonDroid
 {
     [Collection("Android host")]
     public class ScreensTests

@@ -93,7 +93,6 @@ namespace Java.Interop
 			var r = Peers.Call (JniPeerTypeName, id, h, Peers.Decode (id, args));
 			return r is IntPtr p ? new JniObjectReference (p) : r;
 		}
-	}
 
 	public sealed unsafe class JniInstanceMethods
 	{
@@ -218,6 +217,7 @@ namespace Java.Interop
 		public void SetValue (string id, double v) => Set (id, null, v);
 		public void SetValue (string id, float v) => Set (id, null, v);
 		public void SetValue (string id, JniObjectReference v) => Set (id, null, v);
+	}
 	}
 
 	/// <summary>Package-to-type registrations of binding assemblies (kept, looked up by LookupTypeMapping).</summary>
