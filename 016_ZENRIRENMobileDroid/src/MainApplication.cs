@@ -1,6 +1,7 @@
 using System;
 using Android.App;
 using Android.Runtime;
+using Mobile.Core.Common.Droid;
 using Mobile.Core.Bus;
 using Mobile.Core.DL;
 using Mobile.Core.SAL;
@@ -27,8 +28,12 @@ namespace ZENRIREN.Mobile.Droid
             var container = TinyIoCContainer.Current;
             container.Register<IConfiguration>(new AppConfiguration());
             container.Register<ITinyMessengerHub, TinyMessengerHub>().AsSingleton();
-            // Logger and the database proxies work on files through IPathUtility, which the platform
-            // services of 011 provide once that part is in the build.
+            // the platform services of 011
+            container.Register<IPathUtility>(new PathUtility());
+            container.Register<IConnectivityStatus, AndroidConnectivityStatus>().AsSingleton();
+            container.Register<IDeviceUtility, DeviceUtility>().AsSingleton();
+            container.Register<IPreference, SPreferences>().AsSingleton();
+            container.Register<IRunWithConnectivity, AndroidRunWithConnectivity>().AsMultiInstance();
             container.Register<ILogger, Logger>().AsSingleton();
             container.Register<IRestClient, RestClient>().AsSingleton();
             container.Register<DatabaseProxy>().AsSingleton();

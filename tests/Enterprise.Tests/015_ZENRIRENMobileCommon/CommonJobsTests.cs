@@ -145,24 +145,24 @@ namespace Enterprise.Tests.ZENRIRENMobileCommon
             Assert.True(dates.MobileNumbersAndSentDates["2175550199"].ContactRetrieved);
         }
 
-        [Fact]
-        public async Task InspectionReport_FromAWorkOrder_WritesAPdfWithCustomerOrderAndSections()
+        [Theory]
+        [InlineData(false, "BILL-TO LOCATION GENERAL CONDITIONS PRODUCT PEST SUMMARY AREA EXCEPTIONS SITE")]
+        [InlineData(true, "Client: Service Material Summary Open Conditions Pest Device Area Inspections")]
+        public async Task InspectionReport_FromAWorkOrder_WritesAPdfWithCustomerOrderAndSections(bool dallanix, string sectionWords)
         {
             await using var host = await CommonHost.StartAsync();
             // As after sign-in: settings documents and logos are on the device.
             await host.DocumentManager.ClearAndDownloadDocuments();
             foreach (var logo in await host.CompanyLogoManager.GetCompanyLogoList())
                 await host.CompanyLogoManager.DownloadLogo(logo);
-            var report = new InspectionReport
-            {
-                DocumentManager = host.DocumentManager,
-                DownloadManager = host.DownloadManager,
-                SignatureManager = new SignatureManager(host.Db),
-                UserManager = host.UserManager,
-                CompanyLogoManager = host.CompanyLogoManager,
-                PathUtility = host.Paths,
-                ImageLoader = path => File.OpenRead(path)
-            };
+            ReportBase report = dallanix ? new InspectionReportDallanix() : new InspectionReport();
+            report.DocumentManager = host.DocumentManager;
+            report.DownloadManager = host.DownloadManager;
+            report.SignatureManager = new SignatureManager(host.Db);
+            report.UserManager = host.UserManager;
+            report.CompanyLogoManager = host.CompanyLogoManager;
+            report.PathUtility = host.Paths;
+            report.ImageLoader = path => File.OpenRead(path);
             report.LoadPrinterDefaults();
 
             await report.Generate(5001, "Detail With Prices");
@@ -170,11 +170,12 @@ namespace Enterprise.Tests.ZENRIRENMobileCommon
             report.Save(pdf);
 
             using var document = PdfDocument.Open(pdf.ToArray());
-            var text = string.Join("\n", document.GetPages().Select(p => string.Join(" ", p.GetWords().Select(w => w.Text))));
-            foreach (var expected in new[] { "Diner", "WO-5001", "BILL-TO", "LOCATION", "GENERAL", "CONDITIONS", "PRODUCT", "PEST", "SUMMARY", "AREA", "EXCEPTIONS", "SITE", "Roach", "Kitchen", "IL-4455", "127.50" })
-                Assert.Contains(expected, text);
+            var words = document.GetPages().SelectMany(p => p.GetWords().Select(w => w.Text)).ToList();
+            foreach (var expected in sectionWords.Split(' ').Concat(new[] { "Diner", "WO-5001", "Kitchen", "Roach", "IL-4455" }))
+                Assert.Contains(words, w => w.Contains(expected));
+            Assert.Contains(words, w => w.EndsWith("127.50"));
             // An expired licence is not printed.
-            Assert.DoesNotContain("IL-OLD", text);
+            Assert.DoesNotContain(words, w => w.Contains("IL-OLD"));
             Assert.NotEmpty(document.GetPage(1).GetImages());
         }
 

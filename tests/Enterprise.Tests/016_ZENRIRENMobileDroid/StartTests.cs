@@ -5,6 +5,7 @@ using Xunit;
 
 namespace Enterprise.Tests.MobileDroid
 {
+    [Collection("Android host")]
     public class StartTests
     {
         [Fact]
@@ -12,6 +13,7 @@ namespace Enterprise.Tests.MobileDroid
         {
             AndroidHost.Boot(typeof(ZENRIREN.Mobile.Droid.MainApplication).Assembly);
             Assert.StartsWith("http://127.0.0.1", TinyIoCContainer.Current.Resolve<IConfiguration>().BaseUrl);
+            Assert.NotNull(TinyIoCContainer.Current.Resolve<Mobile.Core.DL.DatabaseProxy>());
 
             AndroidHost.Start("RootDetectedActivity");
 

@@ -134,16 +134,28 @@ namespace Android.Runtime
 		internal static Type ViewType (string element, bool hasChildren)
 		{
 			var simple = element.Substring (element.LastIndexOf ('.') + 1);
-			var views = ViewTypes.Value;
+			var views = ViewTypes;
 			return views.FirstOrDefault (t => t.GetCustomAttribute<RegisterAttribute> (false)?.Name == element.Replace ('.', '/'))
 				?? views.FirstOrDefault (t => t.Name == simple)
 				?? views.Where (t => simple.EndsWith (t.Name)).OrderByDescending (t => t.Name.Length).FirstOrDefault ()
 				?? (hasChildren || simple.EndsWith ("Layout") ? typeof (ViewGroup) : typeof (View));
 		}
 
-		static readonly Lazy<List<Type>> ViewTypes = new Lazy<List<Type>> (() =>
-			typeof (View).Assembly.GetTypes ().Where (t => typeof (View).IsAssignableFrom (t) && !t.IsAbstract && t.IsPublic
-				&& t.GetConstructor (new [] { typeof (Context) }) != null).ToList ());
+		// the stand-in's views first, then the views of the parts loaded (their own views in their layouts)
+		static (int, List<Type>) viewTypes;
+		static List<Type> ViewTypes {
+			get {
+				var loaded = AppDomain.CurrentDomain.GetAssemblies ();
+				if (viewTypes.Item1 != loaded.Length)
+					viewTypes = (loaded.Length, FindViewTypes (loaded));
+				return viewTypes.Item2;
+			}
+		}
+
+		static List<Type> FindViewTypes (Assembly [] loaded) => new [] { typeof (View).Assembly }.Concat (loaded.Where (a => a != typeof (View).Assembly))
+			.SelectMany (a => { try { return a.GetTypes (); } catch (ReflectionTypeLoadException) { return Type.EmptyTypes; } })
+			.Where (t => typeof (View).IsAssignableFrom (t) && !t.IsAbstract && t.IsPublic
+				&& (t.GetConstructor (new [] { typeof (Context) }) != null || t.GetConstructor (new [] { typeof (Context), typeof (Android.Util.IAttributeSet) }) != null)).ToList ();
 
 		static string Unescape (string s)
 		{

@@ -116,7 +116,10 @@ namespace Android.Views
 			}
 			var hasChildren = e.Elements ().Any ();
 			var type = AndroidResources.ViewType (e.Name.LocalName, hasChildren);
-			var v = (View) Activator.CreateInstance (type, context);
+			// a part's own view is built as Android does, with the element's attributes
+			var v = (View) (type.GetConstructor (new [] { typeof (Context), typeof (Android.Util.IAttributeSet) }) is System.Reflection.ConstructorInfo withAttrs
+				? withAttrs.Invoke (new object [] { context, Android.Util.Xml.AsAttributeSet (e) })
+				: Activator.CreateInstance (type, context));
 			v.XmlName = e.Name.LocalName;
 			foreach (var a in e.Attributes ())
 				if (a.Name.NamespaceName.Length > 0 && a.Name.LocalName == "id")
@@ -142,7 +145,8 @@ namespace Android.Widget
 	{
 		public TextView (Context context) : base (context) { }
 		public TextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public virtual string Text { get; set; } = "";
+		string text = "";
+		public virtual string Text { get => text; set { var before = text; text = value ?? ""; TextSet (before); } }
 		public string Hint { get; set; }
 		public void SetText (int resId) => Text = Context.GetString (resId);
 
