@@ -4,7 +4,6 @@ using Android.Content.PM;
 using Android.OS;
 using AndroidX.RecyclerView.Widget;
 using Mobile.Core.Common.Droid;
-using Mobile.Core.Common.Droid.Helpers;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using Android.App;
 using Android.Graphics;
-using Android.Gestures;
 using Android.OS;
 using Android.Runtime;
 using Android.Text;
@@ -8,6 +7,7 @@ using Android.Views;
 using Android.Widget;
 using Java.Lang;
 using Mobile.Core.Forms.Common;
+using Mobile.Models.FormManager;
 using EvviRa.Annotations;
 using EvviRa.Document;
 using EvviRa.Forms;
@@ -308,7 +308,7 @@ namespace Mobile.Core.Forms.Droid
             {
                 return int.Parse(formElement.Name.Split('.').Last()) == formElement.RadioGroup.Count - 1;
             }
-            catch (Exception)
+            catch (System.Exception)
             {
                 return true;
             }
@@ -325,7 +325,7 @@ namespace Mobile.Core.Forms.Droid
             {
                 return int.Parse(formElement.Name.Split('.').Last()) == formElement.FormField.FormElements.Count - 1;
             }
-            catch (Exception)
+            catch (System.Exception)
             {
                 return true;
             }

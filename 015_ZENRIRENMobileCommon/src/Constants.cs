@@ -9,5 +9,16 @@ namespace ZENRIREN.Mobile.Common
 
         public const string PhoneNumberMainDesc = "Main";
         public const string PhoneNumberMobileDesc = "Mobile";
+
+        /// <summary>
+        /// Which of a location's areas an area list shows: all, those the order serviced, or
+        /// those it has not serviced yet.
+        /// </summary>
+        public enum AreaListFilter
+        {
+            All,
+            Serviced,
+            NotServiced
+        }
     }
 }

@@ -5,8 +5,15 @@ using Mobile.Core.Common.Droid;
 using Mobile.Core.Bus;
 using Mobile.Core.DL;
 using Mobile.Core.SAL;
+using Mobile.Core.Scanning.Droid;
 using Mobile.Core.Utilities;
 using TinyIoC;
+using ZENRIREN.Mobile.Common;
+using ZENRIREN.Mobile.Common.Managers;
+using ZENRIREN.Mobile.Common.Managers.BusinessReviews;
+using ZENRIREN.Mobile.Common.Managers.BusinessReviews.ReviewSending;
+using ZENRIREN.Mobile.Common.ServerAccess.Proxies;
+using ZENRIREN.Mobile.Common.Utilities;
 
 namespace ZENRIREN.Mobile.Droid
 {
@@ -34,10 +41,49 @@ namespace ZENRIREN.Mobile.Droid
             container.Register<IDeviceUtility, DeviceUtility>().AsSingleton();
             container.Register<IPreference, SPreferences>().AsSingleton();
             container.Register<IRunWithConnectivity, AndroidRunWithConnectivity>().AsMultiInstance();
+            container.Register<DeviceUtility>().AsSingleton();
             container.Register<ILogger, Logger>().AsSingleton();
             container.Register<IRestClient, RestClient>().AsSingleton();
             container.Register<DatabaseProxy>().AsSingleton();
             container.Register<RestDatabaseProxy>().AsSingleton();
+
+            // 015: the write queue, session, bus and caches, one each
+            container.Register<PersistentClient>().AsSingleton();
+            container.Register<UserManager>().AsSingleton();
+            container.Register<BusManager>().AsSingleton();
+            container.Register<DataCache>().AsSingleton();
+            container.Register<BreakProcessor>().AsSingleton();
+            // 015's managers and server proxies
+            container.Register<DocumentManager>().AsSingleton();
+            container.Register<LookupManager>().AsSingleton();
+            container.Register<CompanyLogoManager>().AsSingleton();
+            container.Register<DownloadManager>().AsSingleton();
+            container.Register<SignatureManager>().AsSingleton();
+            container.Register<TimeSheetManager>().AsSingleton();
+            container.Register<LeadDocumentManager>().AsSingleton();
+            container.Register<ConditionDocumentManager>().AsSingleton();
+            container.Register<TaskManager>().AsSingleton();
+            container.Register<BusinessReviewManager>().AsSingleton();
+            container.Register<IReviewManager>((c, p) => c.Resolve<BusinessReviewManager>());
+            container.Register<BusinessReviewContactService>().AsMultiInstance();
+            foreach (var proxy in new[] { typeof(DocumentProxy), typeof(DownloadProxy), typeof(LookupProxy), typeof(UserManagerProxy), typeof(CompanyLogoProxy),
+                                          typeof(BusinessReviewProxy), typeof(ConditionProxy), typeof(TaskProxy), typeof(InstructionProxy), typeof(MaterialProxy),
+                                          typeof(QuickAppProxy), typeof(SalesCenterProxy), typeof(LeadDocumentProxy), typeof(LeadProxy), typeof(LocationDocumentProxy),
+                                          typeof(NoteProxy), typeof(SchedulingProxy), typeof(TimeSheetProxy), typeof(WorkOrderAttributeProxy), typeof(WorkOrderLineProxy),
+                                          typeof(LeadLineProxy), typeof(PaymentApplicationProxy), typeof(PushNotificationProxy) })
+                container.Register(proxy, proxy);
+            // the app's own managers
+            container.Register<FormManager>().AsSingleton();
+            container.Register<WorkOrderManager>().AsSingleton();
+            container.Register<AppointmentManager>().AsSingleton();
+            container.Register<AreaManager>().AsSingleton();
+            container.Register<SmartTrapsManager>().AsSingleton();
+            // 013's scanner, one per screen that scans (ScannerUtil)
+            container.Register<ICaptureSocketScannerConfig>((AppConfiguration)container.Resolve<IConfiguration>());
+            container.Register<BarcodeScanner>().AsMultiInstance();
+
+            container.Resolve<PersistentClient>().Start(TimeSpan.FromSeconds(30));
+            container.Resolve<BreakProcessor>().Start();
         }
     }
 
@@ -45,7 +91,7 @@ namespace ZENRIREN.Mobile.Droid
     /// Endpoints and service keys from settings (environment variables ZENRIREN_*). The REST
     /// server defaults to this machine.
     /// </summary>
-    public class AppConfiguration : IConfiguration
+    public class AppConfiguration : IConfiguration, ICaptureSocketScannerConfig
     {
         static string Setting(string name, string defaultValue = null)
             => Environment.GetEnvironmentVariable("ZENRIREN_" + name) ?? defaultValue;
@@ -65,5 +111,8 @@ namespace ZENRIREN.Mobile.Droid
         public string FTNIBaseUrl { get; set; } = Setting("FTNI_BASE_URL", Setting("FTNI_TEST_URL"));
         public string FTNITestUrl => Setting("FTNI_TEST_URL");
         public string FTNIProdUrl => Setting("FTNI_PROD_URL");
+        public string AppId => Setting("SOCKET_APP_ID");
+        public string DeveloperId => Setting("SOCKET_DEVELOPER_ID");
+        public string AppKey => Setting("SOCKET_APP_KEY");
     }
 }

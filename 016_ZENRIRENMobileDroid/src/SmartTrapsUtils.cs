@@ -70,7 +70,7 @@ namespace ZENRIREN.Mobile.Droid
                     // A Bell trap counts as activated if either the trap object reports it or the
                     // stored device status does; only when both say no does it get the no-data
                     // icon.
-                    if (device.SmartTrapObject?.IsActivated != true && device.SmartTrapStatus != SmartTrapDeviceStatus.Activated)
+                    if (device.SmartTrapObject?.IsActivated != true && device.SmartTrapStatus != SmartTrapDeviceStatus.Active)
                     {
                         // No valid signal status -> set as not Activated icon
                         iconResource = Resource.Drawable.iconStNoDataDefaultCheckmark;
@@ -83,16 +83,16 @@ namespace ZENRIREN.Mobile.Droid
                         {
                             switch (device.SmartTrapObject.SignalStrengthIndicator)
                             {
-                                case BellSmartTrap.SignalStrengthEnum.No:
+                                case BellSmartTrap.SignalStrengthEnum.NO_LONGER_NEARBY:
                                     iconResource = Resource.Drawable.iconStHasAlarmsNoBars;
                                     break;
-                                case BellSmartTrap.SignalStrengthEnum.Low:
+                                case BellSmartTrap.SignalStrengthEnum.WEAK:
                                     iconResource = Resource.Drawable.iconStHasAlarmsOneBar;
                                     break;
-                                case BellSmartTrap.SignalStrengthEnum.Good:
+                                case BellSmartTrap.SignalStrengthEnum.GOOD:
                                     iconResource = Resource.Drawable.iconStHasAlarmsTwoBars;
                                     break;
-                                case BellSmartTrap.SignalStrengthEnum.Full:
+                                case BellSmartTrap.SignalStrengthEnum.VERY_STRONG:
                                     iconResource = Resource.Drawable.iconStHasAlarmsThreeBars;
                                     break;
                             }
@@ -103,16 +103,16 @@ namespace ZENRIREN.Mobile.Droid
                             // status is Activated, and then dereferencing it throws.
                             switch (device.SmartTrapObject.SignalStrengthIndicator)
                             {
-                                case BellSmartTrap.SignalStrengthEnum.No:
+                                case BellSmartTrap.SignalStrengthEnum.NO_LONGER_NEARBY:
                                     iconResource = Resource.Drawable.iconStHasDataNoBars;
                                     break;
-                                case BellSmartTrap.SignalStrengthEnum.Low:
+                                case BellSmartTrap.SignalStrengthEnum.WEAK:
                                     iconResource = Resource.Drawable.iconStHasDataOneBar;
                                     break;
-                                case BellSmartTrap.SignalStrengthEnum.Good:
+                                case BellSmartTrap.SignalStrengthEnum.GOOD:
                                     iconResource = Resource.Drawable.iconStHasDataTwoBars;
                                     break;
-                                case BellSmartTrap.SignalStrengthEnum.Full:
+                                case BellSmartTrap.SignalStrengthEnum.VERY_STRONG:
                                     iconResource = Resource.Drawable.iconStHasDataThreeBars;
                                     break;
                             }
@@ -124,7 +124,7 @@ namespace ZENRIREN.Mobile.Droid
             else if (device.SmartTrapVendor == VendorCode.Bayer)
             {
                 // Bayer icons depend only on the stored status and cloud events, not on Bluetooth.
-                if (device.SmartTrapStatus == SmartTrapDeviceStatus.Activated)
+                if (device.SmartTrapStatus == SmartTrapDeviceStatus.Active)
                 {
                     if (device.CloudSmartTrapObject?.HasEvents == true)
                     {

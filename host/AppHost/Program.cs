@@ -1,29 +1,80 @@
-// The start: boots the app's Application on the Android stand-in, starts the named activity with
-// the name=value pairs as intent extras, prints the window, performs each tap=<id> and prints again.
+// The start: boots the app's Application on the Android stand-in as a freshly installed app (its
+// own data folder, also the working folder), signs in as the user would on the login screen (not among the app's files):
+// the server's session is kept and the settings documents and logos downloaded. Then it starts the
+// named activity with the name=value pairs as intent extras, prints the window once it has
+// settled, and performs each tap=<id or text> and enter=<id>:<value> in order, printing again.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Net.Http;
+using System.Threading.Tasks;
 using Android.Runtime;
+using Mobile.Core.Utilities;
+using Newtonsoft.Json;
+using TinyIoC;
+using ZENRIREN.Mobile.Common;
 
 if (args.Length == 0)
 {
-    Console.Error.WriteLine("usage: AppHost <Screen> [name=value ...] [tap=<id> ...]");
+    Console.Error.WriteLine("usage: AppHost <Screen> [name=value ...] [tap=<id|text> ...] [enter=<id>:<value> ...]");
     return 2;
 }
 
 var pairs = args.Skip(1).Select(a => a.Split('=', 2)).Where(p => p.Length == 2).ToList();
-var extras = pairs.Where(p => p[0] != "tap").Select(p => new KeyValuePair<string, string>(p[0], p[1]));
-var taps = pairs.Where(p => p[0] == "tap").Select(p => p[1]);
+var extras = pairs.Where(p => p[0] != "tap" && p[0] != "enter").Select(p => new KeyValuePair<string, string>(p[0], p[1]));
+var actions = pairs.Where(p => p[0] == "tap" || p[0] == "enter").ToList();
 
 // The Java side of the Bell trap SDK: simulated traps from the file BELL_SIM_TRAPS names.
 BellSdk.BellSdkSimulator.Install();
+if (Environment.GetEnvironmentVariable(BellSdk.BellSdkSimulator.TrapsFileVariable) is string traps)
+    BellSdk.BellSdkSimulator.TrapsFile = Path.GetFullPath(traps);
+// The device: the app's own folder, also its working folder (where its personal files go).
+Android.Content.Context.DataDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "apphost-" + Guid.NewGuid().ToString("N"))).FullName;
+Directory.SetCurrentDirectory(Android.Content.Context.DataDirectory);
 AndroidHost.Boot(typeof(ZENRIREN.Mobile.Droid.MainApplication).Assembly);
+await SignIn();
 AndroidHost.Start(args[0], extras);
+AndroidHost.WaitIdle();
 Console.Write(AndroidHost.Print());
-foreach (var id in taps)
+foreach (var action in actions)
 {
-    Console.WriteLine($"-- tap {id}");
-    AndroidHost.Tap(id);
+    Console.WriteLine($"-- {action[0]} {action[1]}");
+    try
+    {
+        if (action[0] == "tap")
+            AndroidHost.Tap(action[1]);
+        else
+        {
+            var idAndValue = action[1].Split(':', 2);
+            AndroidHost.Enter(idAndValue[0], idAndValue.Length > 1 ? idAndValue[1] : "");
+        }
+    }
+    catch (ArgumentException e)
+    {
+        Console.Error.WriteLine(e.Message);
+        return 1;
+    }
+    AndroidHost.WaitIdle();
     Console.Write(AndroidHost.Print());
 }
 return 0;
+
+static async Task SignIn()
+{
+    var container = TinyIoCContainer.Current;
+    var baseUrl = container.Resolve<IConfiguration>().BaseUrl;
+    try
+    {
+        using (var http = new HttpClient { Timeout = TimeSpan.FromSeconds(10) })
+            container.Resolve<UserManager>().SaveSession(JsonConvert.DeserializeObject<UserSession>(await http.GetStringAsync(baseUrl + "/api/session")));
+        await container.Resolve<DocumentManager>().ClearAndDownloadDocuments();
+        var logos = container.Resolve<CompanyLogoManager>();
+        foreach (var logo in await logos.GetCompanyLogoList())
+            await logos.DownloadLogo(logo);
+    }
+    catch (Exception e) when (e is HttpRequestException || e is TaskCanceledException)
+    {
+        Console.Error.WriteLine($"(not signed in: no server at {baseUrl})");
+    }
+}

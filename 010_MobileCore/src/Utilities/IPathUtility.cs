@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using Mobile.Core.Forms.Common;
 
 namespace Mobile.Core.Utilities
 {
@@ -21,6 +22,11 @@ namespace Mobile.Core.Utilities
 
         string GetPath(DocumentPaths documentPath);
         string GetAbsolutePath(DocumentPaths documentPath, string fileName);
+        /// <summary>
+        /// Where a flattened copy of a form goes: completed forms and printed forms each have their
+        /// own folder.
+        /// </summary>
+        string GetPdfFlattenPath(FlattenType flattenType, string fileName);
         /// <summary>
         /// Overloads that take a DocumentPaths return the full path they used; the overloads that
         /// take only paths return nothing.
@@ -85,5 +91,17 @@ namespace Mobile.Core.Utilities
         /// <param name="error"></param>
         /// <returns>Boolean indicating if change was performed successfully or not.</returns>
         bool ChangeFileProtectionLevelToDefault(string filePath, out string error);
+    }
+}
+
+namespace Mobile.Core.Forms.Common
+{
+    /// <summary>
+    /// What a flattened form PDF is made for.
+    /// </summary>
+    public enum FlattenType
+    {
+        Completed,
+        Printed
     }
 }

@@ -7,21 +7,15 @@ using Android.Views;
 using Android.Widget;
 using Android.Runtime;
 
-using Company.Logger;
-using Company.MobileAppLibrary;
-
 using Newtonsoft.Json;
 
 using Mobile.Core.Common.Droid;
-using Mobile.Models.Exceptions;
 using Mobile.Models.SmartTraps;
 using Mobile.Models.SmartTraps.Bell;
 using Mobile.Models.SmartTraps.WizardData;
 
 using ZENRIREN.Mobile.Common.Managers;
 using ZENRIREN.Mobile.Common.Utilities;
-
-using ZENRIREN.Mobile.Customer.Customer;
 
 using TinyIoC;
 
@@ -115,7 +109,7 @@ namespace ZENRIREN.Mobile.Droid.Fragments
                 // device activation
                 if (DeviceUtility.IsEmulator())
                 {
-                    throw new SmartTrapException(SmartTrapErrorType.Unknown);
+                    throw new SmartTrapException(SmartTrapErrorType.ActivationError);
                 }
 
                 trap.Logger = Logger;
@@ -129,7 +123,7 @@ namespace ZENRIREN.Mobile.Droid.Fragments
                 {
                     // The result is built only after the user dismisses the success dialog, and
                     // that is also when the wizard closes.
-                    var result = new SmartTrapsResultBase(ResultType.Activation, sharedData.Vendor, sharedData.VendorBarcode, trap);
+                    var result = new SmartTrapsResultBase(ResultType.ActivationResult, sharedData.Vendor, sharedData.VendorBarcode, trap);
 
                     Logger.Info($"Trap Info After Activation: {JsonConvert.SerializeObject(trap)}");
                     Logger.Info($"Device Activation Successful. Dismissing Wizard.");

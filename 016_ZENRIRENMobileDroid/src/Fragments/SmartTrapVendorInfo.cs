@@ -11,15 +11,10 @@ using System.Linq;
 
 using AndroidX.Fragment.App;
 
-using Company.Logger;
-using Company.MobileAppLibrary;
-
 using Mobile.Models;
 using Mobile.Models.SmartTraps;
 using Mobile.Models.SmartTraps.Bayer;
 using Mobile.Models.SmartTraps.WizardData;
-
-using ZENRIREN.Mobile.Customer.Customer;
 
 using ZENRIREN.Mobile.Common.Managers;
 using ZENRIREN.Mobile.Common.Utilities;
@@ -286,7 +281,7 @@ namespace ZENRIREN.Mobile.Droid.Fragments
                         await SmartTrapsManager.DownloadActivationDataAsync(location, GetSelectedVendorCode().ToString());
 
                         var bayerTrap = new BayerSmartTrap(_etVendorBarcode.Text);
-                        var result = new SmartTrapsResultBase(ResultType.NoActivation,
+                        var result = new SmartTrapsResultBase(ResultType.NoActivationNeeded,
                             GetSelectedVendorCode(), _etVendorBarcode.Text, bayerTrap);
 
                         wizardActivity.FinishWithSuccess(result);

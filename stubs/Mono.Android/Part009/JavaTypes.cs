@@ -16,7 +16,7 @@ namespace Java.Math
 namespace Java.Lang
 {
 	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
-	public sealed class Class : Object
+	public sealed partial class Class : Object
 	{
 		public Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}

@@ -62,7 +62,12 @@ namespace Enterprise.Tests.MobileCore
         public string LibraryDirectory => Root;
         public string AppDirectory => Root;
         public string OSCacheDirectory => Root;
-        public void CreateFile(byte[] imageData, string filePath) => throw new NotSupportedException();
+        public void CreateFile(byte[] imageData, string filePath)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(filePath));
+            File.WriteAllBytes(filePath, imageData);
+        }
+        public string GetPdfFlattenPath(Mobile.Core.Forms.Common.FlattenType flattenType, string fileName) => throw new NotSupportedException();
         public string CreateFile(byte[] data, DocumentPaths documentPath, string filename) => throw new NotSupportedException();
         public void CreateFile(Stream data, string path) => throw new NotSupportedException();
         public string MoveFile(DocumentPaths documentPath, DocumentPaths newDocumentPath, string filename) => throw new NotSupportedException();

@@ -11,6 +11,7 @@ using Mobile.Core.SAL;
 using Mobile.Core.Utilities;
 using Newtonsoft.Json;
 using NLog;
+using Enterprise.Tests.MobileCore;
 using ZENRIREN.Mobile.Common;
 
 namespace Enterprise.Tests.ZENRIRENMobileCommon
@@ -24,10 +25,10 @@ namespace Enterprise.Tests.ZENRIRENMobileCommon
         readonly WebApplication server;
 
         public string BaseUrl { get; }
-        public TestPaths Paths { get; } = new TestPaths();
+        public TempPathUtility Paths { get; } = new TempPathUtility();
         public TestConfiguration Configuration { get; }
         public TestConnectivity Connectivity { get; } = new TestConnectivity();
-        public QuietLogger Logger { get; } = new QuietLogger();
+        public ListLogger Logger { get; } = new ListLogger();
         public RestClient RestClient { get; }
         public DatabaseProxy Db { get; }
         public TinyMessengerHub Hub { get; } = new TinyMessengerHub();
@@ -96,92 +97,5 @@ namespace Enterprise.Tests.ZENRIRENMobileCommon
     {
         public bool Online { get; set; } = true;
         public bool IsConnected() => Online;
-    }
-
-    class TestConfiguration : IConfiguration
-    {
-        public string BaseUrl { get; set; }
-        public string FTNIBaseUrl { get; set; }
-        public string MapsApiKey => null;
-        public string FlurryApiKeyAndroid => null;
-        public string FlurryApiKeyiOS => null;
-        public string StreetViewApiKey => null;
-        public string RayGunKeyAndroid => null;
-        public string RayGunKeyiOS => null;
-        public string AppCenterKeyAndroid => null;
-        public string AppCenterKeyiOS => null;
-        public string GoogleMapApiKeyAndroid => null;
-        public string GoogleMapApiKeyiOS => null;
-        public string EVVIRAKeyiOS => null;
-        public string FTNITestUrl => null;
-        public string FTNIProdUrl => null;
-    }
-
-    class QuietLogger : Mobile.Core.Utilities.ILogger
-    {
-        public List<string> Lines { get; } = new List<string>();
-        void Add(string text) { lock (Lines) Lines.Add(text); }
-        public void Log(string text, params object[] args) => Add(text);
-        public string GetLogFilePath() => null;
-        public string GetArchiveLogFilePath() => null;
-        public List<string> GetLastLogLines() => Lines;
-        public void SetMinLogLevel(LogLevel level) { }
-        public void SetUserId(string userId) { }
-        public void SetUniqueInstallId(Guid? uniqueInstallId) { }
-        public void Start() { }
-        public void Shutdown() { }
-        public void Enable() { }
-        public void Disable() { }
-        public void Trace(string text, params object[] args) => Add(text);
-        public void Debug(string text, params object[] args) => Add(text);
-        public void Info(string text, params object[] args) => Add(text);
-        public void Warn(string text, params object[] args) => Add(text);
-        public void Error(Exception e) => Add(e.Message);
-        public void Error(string text, params object[] args) => Add(text);
-        public void Error(string text, Exception e, params object[] args) => Add(text + " " + e.Message);
-        public void Fatal(string text, params object[] args) => Add(text);
-    }
-
-    /// <summary>Each DocumentPaths value is a folder under a fresh temp root.</summary>
-    class TestPaths : IPathUtility
-    {
-        public string Root { get; } = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "t015-" + Guid.NewGuid().ToString("N"))).FullName;
-
-        public string GetPath(DocumentPaths documentPath) => Directory.CreateDirectory(Path.Combine(Root, documentPath.ToString())).FullName;
-        public string GetAbsolutePath(DocumentPaths documentPath, string fileName) => Path.Combine(GetPath(documentPath), fileName);
-        public void CreateFile(byte[] imageData, string filePath)
-        {
-            Directory.CreateDirectory(Path.GetDirectoryName(filePath));
-            File.WriteAllBytes(filePath, imageData);
-        }
-        public bool FileExists(string path) => File.Exists(path);
-        public byte[] ReadFile(string filePath) => File.ReadAllBytes(filePath);
-        public void DeleteFile(string filePath) => File.Delete(filePath);
-
-        public string DocumentsDirectory => Root;
-        public string PublicDirectory => Root;
-        public string LibraryDirectory => Root;
-        public string AppDirectory => Root;
-        public string OSCacheDirectory => Root;
-        public string CreateFile(byte[] data, DocumentPaths documentPath, string filename) => throw new NotSupportedException();
-        public string CreateFile(string data, DocumentPaths documentPath, string filename) => throw new NotSupportedException();
-        public void CreateFile(Stream data, string path) => throw new NotSupportedException();
-        public string MoveFile(DocumentPaths documentPath, DocumentPaths newDocumentPath, string filename) => throw new NotSupportedException();
-        public string MoveFile(string filePath, DocumentPaths newDocumentPath, string filename) => throw new NotSupportedException();
-        public void MoveFile(string filePath, string newFilePath) => throw new NotSupportedException();
-        public void CopyFile(string filePath, string newFilePath) => throw new NotSupportedException();
-        public string CopyFile(string filePath, DocumentPaths newDocumentPath, string filename) => throw new NotSupportedException();
-        public string CreateZip(string zipName, params string[] filePaths) => throw new NotSupportedException();
-        public string GetPathToStore(string path) => throw new NotSupportedException();
-        public string GetAbsolutePathStored(string path) => throw new NotSupportedException();
-        public DateTime? GetFileLastModifiedDate(string path) => throw new NotSupportedException();
-        public void DeleteFiles(string directoryPath) => throw new NotSupportedException();
-        public string[] GetFilesInDirectory(string directoryPath) => throw new NotSupportedException();
-        public string FilePath(string fileName) => throw new NotSupportedException();
-        public string[] GetFilesDir(string path) => throw new NotSupportedException();
-        public long FileLength(string filePath) => throw new NotSupportedException();
-        public void AppendAllLinesToFile(string filePath, List<string> lines) => throw new NotSupportedException();
-        public bool IsFileProtected(string filePath, out string error) => throw new NotSupportedException();
-        public bool ChangeFileProtectionLevelToDefault(string filePath, out string error) => throw new NotSupportedException();
     }
 }

@@ -79,7 +79,7 @@ namespace Android.Views
 		/// <summary>
 		/// False means Gone, which frees the layout space; use Invisible to keep the space.
 		/// </summary>
-		public static View Visible(this View view, bool isVisible)
+		public static View Visible(this View view, bool isVisible = true)
 		{
 			if (isVisible)
 				view.Visibility = ViewStates.Visible;

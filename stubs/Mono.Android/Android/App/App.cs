@@ -58,6 +58,8 @@ namespace Android.Content
 		public long GetLongExtra (string name, long defaultValue) => Extras.GetLong (name, defaultValue);
 		public bool GetBooleanExtra (string name, bool defaultValue) => Extras.GetBoolean (name, defaultValue);
 		public double GetDoubleExtra (string name, double defaultValue) => Extras.GetDouble (name, defaultValue);
+		public Intent PutExtra (string name, string [] value) => Put (name, value);
+		public string [] GetStringArrayExtra (string name) => Extras.GetStringArray (name);
 	}
 }
 
@@ -101,6 +103,10 @@ namespace Android.OS
 		public long GetLong (string key, long defaultValue = 0) => Read (key, defaultValue);
 		public bool GetBoolean (string key, bool defaultValue = false) => Read (key, defaultValue);
 		public double GetDouble (string key, double defaultValue = 0) => Read (key, defaultValue);
+		public void PutStringArray (string key, string [] value) => map [key] = value;
+		/// <summary>An array; a plain text value (an extra typed on the host's command line) is read as comma-separated.</summary>
+		public string [] GetStringArray (string key)
+			=> map.TryGetValue (key, out var v) ? v as string [] ?? (v is string s ? s.Split (',', StringSplitOptions.RemoveEmptyEntries) : null) : null;
 	}
 
 	[Register ("android/os/Looper", DoNotGenerateAcw = true)]
@@ -157,7 +163,7 @@ namespace Android.App
 	}
 
 	[AttributeUsage (AttributeTargets.Class)]
-	public sealed class ActivityAttribute : Attribute
+	public sealed partial class ActivityAttribute : Attribute
 	{
 		public string Label { get; set; }
 		public string Theme { get; set; }
@@ -204,8 +210,44 @@ namespace Android.App
 		protected virtual void OnStop () { }
 		protected virtual void OnDestroy () { }
 
-		internal void RunCreate (Bundle state) { OnCreate (state); OnStart (); OnResume (); }
-		internal void RunFinish () { OnPause (); OnStop (); OnDestroy (); }
+		/// <summary>The fragments added to this activity (AndroidX), in the order added.</summary>
+		internal readonly List<AndroidX.Fragment.App.Fragment> Fragments = new List<AndroidX.Fragment.App.Fragment> ();
+		internal bool IsStartedState { get; private set; }
+		internal bool IsResumedState { get; private set; }
+		/// <summary>Intents this activity sent out of the app (viewers, browser, dialer...).</summary>
+		internal readonly List<Intent> OutsideIntents = new List<Intent> ();
+		public Result ResultCode { get; private set; } = Result.Canceled;
+		public Intent ResultData { get; private set; }
+
+		AndroidX.Fragment.App.Fragment [] Hosted () { lock (Fragments) return Fragments.ToArray (); }
+
+		internal void RunCreate (Bundle state)
+		{
+			OnCreate (state);
+			OnStart ();
+			IsStartedState = true;
+			foreach (var f in Hosted ()) f.RunStart ();
+			OnResume ();
+			IsResumedState = true;
+			foreach (var f in Hosted ()) f.RunResume ();
+			InvalidateOptionsMenu ();
+		}
+
+		internal void RunFinish ()
+		{
+			IsResumedState = false;
+			foreach (var f in Hosted ()) f.RunPause ();
+			OnPause ();
+			IsStartedState = false;
+			foreach (var f in Hosted ()) f.RunStop ();
+			OnStop ();
+			foreach (var f in Hosted ()) f.RunDestroy ();
+			lock (Fragments) Fragments.Clear ();
+			OnDestroy ();
+		}
+
+		public void SetResult (Result resultCode) => SetResult (resultCode, null);
+		public void SetResult (Result resultCode, Intent data) { ResultCode = resultCode; ResultData = data; }
 
 		public virtual void SetContentView (int layoutResID) => content = LayoutInflater.Inflate (layoutResID, null);
 		public virtual void SetContentView (View view) => content = view;
@@ -236,11 +278,22 @@ namespace Android.App
 		public void SetTitle (string title) => Title = title;
 		public void SetContentView (View view) => ContentView = view;
 		public void SetContentView (int layoutResID) => ContentView = new LayoutInflater (Context).Inflate (layoutResID, null);
-		public virtual void Show () { IsShowing = true; AndroidHost.Current?.Dialogs.Add (this); }
-		public virtual void Dismiss () { IsShowing = false; foreach (var a in AndroidHost.Activities) a.Dialogs.Remove (this); }
+		/// <summary>A list dialog's choices, and what choosing one (by index) runs.</summary>
+		public List<string> Items { get; } = new List<string> ();
+		public Action<int> ItemChosen { get; set; }
+		public virtual void Show ()
+		{
+			IsShowing = true;
+			var current = AndroidHost.Current;
+			if (current != null)
+				lock (current.Dialogs) current.Dialogs.Add (this);
+		}
+		public virtual void Dismiss () { IsShowing = false; foreach (var a in AndroidHost.Activities) lock (a.Dialogs) a.Dialogs.Remove (this); }
 		public void Cancel () => Dismiss ();
 		/// <summary>Presses the button with that text, as the user would.</summary>
-		public void Press (string text) { Buttons [text]?.Invoke (); Dismiss (); }
+		public void Press (string text) { Dismiss (); Buttons [text]?.Invoke (); }
+		/// <summary>Chooses the list item with that text, as the user would.</summary>
+		public void Choose (string text) { var i = Items.IndexOf (text); Dismiss (); ItemChosen?.Invoke (i); }
 	}
 }
 
@@ -254,6 +307,11 @@ namespace Android.Widget
 		string text;
 		public static Toast MakeText (Context context, string text, ToastLength duration) => new Toast { text = text };
 		public static Toast MakeText (Context context, int resId, ToastLength duration) => new Toast { text = context.GetString (resId) };
-		public void Show () => AndroidHost.Current?.Toasts.Add (text);
+		public void Show ()
+		{
+			var current = AndroidHost.Current;
+			if (current != null)
+				lock (current.Toasts) current.Toasts.Add (text);
+		}
 	}
 }

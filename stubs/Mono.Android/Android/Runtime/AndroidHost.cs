@@ -50,8 +50,13 @@ namespace Android.Runtime
 		/// <summary>Runs the activity the intent names through OnCreate/OnStart/OnResume; it becomes the current window.</summary>
 		public static Activity Start (Intent intent, Context from)
 		{
-			if (intent.Component == null)
-				return null; // implicit intents (browser, dialer...) lead out of the app
+			if (intent.Component == null) {
+				// implicit intents (viewer, browser, dialer...) lead out of the app: kept on the window that sent them
+				var sender = from as Activity ?? Current;
+				if (sender != null)
+					lock (sender.OutsideIntents) sender.OutsideIntents.Add (intent);
+				return null;
+			}
 			var previous = Current;
 			var activity = (Activity) Activator.CreateInstance (intent.Component, true);
 			activity.Intent = intent;
@@ -66,6 +71,17 @@ namespace Android.Runtime
 		{
 			a.RunFinish ();
 			lock (stack) stack.Remove (a);
+			LastFinished = a;
+		}
+
+		/// <summary>The activity that finished last (its ResultCode and ResultData stay readable).</summary>
+		public static Activity LastFinished { get; private set; }
+
+		/// <summary>Intents the activity sent out of the app.</summary>
+		public static IReadOnlyList<Intent> OutsideIntents (Activity activity = null)
+		{
+			activity ??= Current;
+			lock (activity.OutsideIntents) return activity.OutsideIntents.ToList ();
 		}
 
 		/// <summary>The window as text: the activity, its view tree (type, #id, text), open dialogs and toasts.</summary>
@@ -73,17 +89,63 @@ namespace Android.Runtime
 		{
 			activity ??= Current;
 			var sb = new StringBuilder ();
-			if (activity == null)
-				return "(no activity)\n";
+			if (activity == null) {
+				var last = LastFinished;
+				return "(no activity)" + (last == null ? "" : $" {last.GetType ().Name} finished: {last.ResultCode}" + Extras (last.ResultData)) + "\n";
+			}
 			sb.AppendLine ($"== {activity.GetType ().Name}" + (activity.Title != null ? $" \"{activity.Title}\"" : ""));
+			foreach (var m in activity.MenuItems)
+				sb.AppendLine ($"  [menu] \"{m.TitleFormatted}\"" + (m.IsEnabled ? "" : " (disabled)"));
 			Write (sb, activity.ContentView, 1, activity);
-			foreach (var d in activity.Dialogs) {
+			Dialog [] dialogs;
+			lock (activity.Dialogs) dialogs = activity.Dialogs.ToArray ();
+			foreach (var d in dialogs) {
 				sb.AppendLine ($"  [dialog] \"{d.Title}\" \"{d.Message}\"" + string.Concat (d.Buttons.Keys.Select (b => $" [{b}]")));
+				foreach (var item in d.Items)
+					sb.AppendLine ($"    - \"{item}\"");
 				Write (sb, d.ContentView, 2, activity);
 			}
-			foreach (var t in activity.Toasts)
-				sb.AppendLine ($"  [toast] \"{t}\"");
+			lock (activity.Toasts)
+				foreach (var t in activity.Toasts)
+					sb.AppendLine ($"  [toast] \"{t}\"");
+			foreach (var i in OutsideIntents (activity))
+				sb.AppendLine ($"  [intent] {i.Action} {i.Data}");
 			return sb.ToString ();
+		}
+
+		/// <summary>The result's extras, each value cut at 200 characters.</summary>
+		static string Extras (Intent data)
+			=> data == null ? "" : string.Concat (data.Extras.KeySet ().Select (k => $" {k}={Cut (data.Extras.GetStringArray (k) is string [] a ? string.Join (",", a) : data.Extras.GetString (k))}"));
+
+		static string Cut (string s) => s == null || s.Length <= 200 ? s : s.Substring (0, 200) + "…";
+
+		/// <summary>
+		/// Waits until the window has settled: no busy dialog (one without buttons or choices that
+		/// cannot be cancelled) and the same print for a while; gives up after the timeout.
+		/// </summary>
+		public static void WaitIdle (int quietMs = 600, int timeoutMs = 60000)
+		{
+			var watch = System.Diagnostics.Stopwatch.StartNew ();
+			string last = null;
+			var quietSince = watch.ElapsedMilliseconds;
+			while (watch.ElapsedMilliseconds < timeoutMs) {
+				System.Threading.Thread.Sleep (50);
+				string now;
+				bool busy;
+				try {
+					now = Print ();
+					var current = Current;
+					lock (current?.Dialogs ?? new List<Dialog> ())
+						busy = current != null && current.Dialogs.Any (d => d.IsShowing && !d.Cancelable && d.Buttons.Count == 0 && d.Items.Count == 0);
+				} catch (InvalidOperationException) {
+					continue; // the window changed while printing
+				}
+				if (busy || now != last) {
+					last = now;
+					quietSince = watch.ElapsedMilliseconds;
+				} else if (watch.ElapsedMilliseconds - quietSince >= quietMs)
+					return;
+			}
 		}
 
 		static void Write (StringBuilder sb, View v, int depth, Context context)
@@ -101,15 +163,72 @@ namespace Android.Runtime
 				Write (sb, c, depth + 1, context);
 		}
 
-		/// <summary>Taps the view whose Resource.Id name is given, in the current window (dialogs first).</summary>
+		/// <summary>
+		/// Taps, in the current window, the view whose Resource.Id name is given (dialogs first),
+		/// else the open dialog's button or list item with that text, else the menu item with that
+		/// title, else the view showing that text.
+		/// </summary>
 		public static void Tap (string idName, Activity activity = null)
 		{
 			activity ??= Current;
+			Dialog [] dialogs;
+			lock (activity.Dialogs) dialogs = activity.Dialogs.ToArray ();
+			if (FindView (idName, activity, dialogs) is View view) {
+				view.PerformClick ();
+				return;
+			}
+			if (dialogs.LastOrDefault (d => d.Buttons.ContainsKey (idName)) is Dialog withButton) {
+				withButton.Press (idName);
+				return;
+			}
+			if (dialogs.LastOrDefault (d => d.Items.Contains (idName)) is Dialog withItem) {
+				withItem.Choose (idName);
+				return;
+			}
+			if (activity.MenuItems.FirstOrDefault (m => m.TitleFormatted == idName) is IMenuItem item) {
+				activity.SelectMenuItem (item);
+				return;
+			}
+			// a view showing that text: the tap goes to it or the nearest parent that takes taps (a list row)
+			for (var v = dialogs.Select (d => WithText (d.ContentView, idName)).LastOrDefault (x => x != null) ?? WithText (activity.ContentView, idName); v != null; v = v.Parent)
+				if (v.PerformClick ())
+					return;
+			throw new ArgumentException ($"No view #{idName}, dialog choice, menu item or text \"{idName}\" on {activity.GetType ().Name}");
+		}
+
+		static View WithText (View v, string text)
+			=> v == null || v.Visibility != ViewStates.Visible ? null
+				: v is Android.Widget.TextView t && t.Text == text ? v
+				: v.Shown.Select (c => WithText (c, text)).FirstOrDefault (x => x != null);
+
+		/// <summary>Enters a value as the user would: text into a text field, the item with that text in a spinner, true/false into a check box.</summary>
+		public static void Enter (string idName, string value, Activity activity = null)
+		{
+			activity ??= Current;
+			Dialog [] dialogs;
+			lock (activity.Dialogs) dialogs = activity.Dialogs.ToArray ();
+			switch (FindView (idName, activity, dialogs) ?? throw new ArgumentException ($"No view #{idName} on {activity.GetType ().Name}")) {
+			case Android.Widget.Spinner spinner:
+				var position = Enumerable.Range (0, spinner.Adapter?.Count ?? 0).FirstOrDefault (i => spinner.ItemText (i) == value, -1);
+				if (position < 0)
+					throw new ArgumentException ($"#{idName} has no item \"{value}\"");
+				spinner.SetSelection (position);
+				break;
+			case Android.Widget.CompoundButton check:
+				check.Checked = bool.Parse (value);
+				break;
+			case Android.Widget.TextView text:
+				text.Text = value;
+				break;
+			default:
+				throw new ArgumentException ($"#{idName} takes no value");
+			}
+		}
+
+		static View FindView (string idName, Activity activity, Dialog [] dialogs)
+		{
 			var id = AndroidResources.IdByName (idName, activity);
-			var view = activity.Dialogs.Select (d => d.ContentView?.FindViewById (id)).LastOrDefault (x => x != null)
-				?? activity.FindViewById (id)
-				?? throw new ArgumentException ($"No view #{idName} on {activity.GetType ().Name}");
-			view.PerformClick ();
+			return dialogs.Select (d => d.ContentView?.FindViewById (id)).LastOrDefault (x => x != null) ?? activity.FindViewById (id);
 		}
 	}
 }

@@ -146,7 +146,7 @@ namespace Android.Widget
 		public TextView (Context context) : base (context) { }
 		public TextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		string text = "";
-		public virtual string Text { get => text; set { var before = text; text = value ?? ""; TextSet (before); } }
+		public virtual string Text { get => text; set { var before = text; text = value ?? ""; TextSet (before); AfterTextSet (); } }
 		public string Hint { get; set; }
 		public void SetText (int resId) => Text = Context.GetString (resId);
 
@@ -157,7 +157,7 @@ namespace Android.Widget
 			else base.Apply (name, value, resolve);
 		}
 
-		internal protected override string Describe () => $"\"{Text}\"" + (string.IsNullOrEmpty (Hint) ? "" : $" hint=\"{Hint}\"");
+		internal protected override string Describe () => $"\"{Text}\"" + (string.IsNullOrEmpty (Hint) ? "" : $" hint=\"{Hint}\"") + (Error == null ? "" : $" error=\"{Error}\"");
 	}
 
 	[Register ("android/widget/Button", DoNotGenerateAcw = true)]

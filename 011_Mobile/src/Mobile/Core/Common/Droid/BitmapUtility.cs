@@ -1,4 +1,6 @@
+using Android.Content;
 using Android.Graphics;
+using AndroidX.Core.Content;
 
 namespace Mobile.Core.Common.Droid
 {
@@ -43,6 +45,41 @@ namespace Mobile.Core.Common.Droid
             options.InSampleSize = CalculateInSampleSize(options, reqWidth, reqHeight);
             options.InJustDecodeBounds = false;
             return BitmapFactory.DecodeFile(path, options);
+        }
+
+        /// <summary>
+        /// Width and height of the image file, read from its header without decoding it.
+        /// </summary>
+        public static int[] GetImageDimension(string path)
+        {
+            var options = new BitmapFactory.Options { InJustDecodeBounds = true };
+            BitmapFactory.DecodeFile(path, options);
+            return new[] { options.OutWidth, options.OutHeight };
+        }
+
+        /// <summary>
+        /// The image on a background of the colour, with the given margins around it.
+        /// </summary>
+        public static Bitmap CreateBackgroundImageWithOffset(Bitmap image, int left, int right, int top, int bottom, Color color)
+        {
+            var result = Bitmap.CreateBitmap(image.Width + left + right, image.Height + top + bottom, Bitmap.Config.Argb8888);
+            var canvas = new Canvas(result);
+            canvas.DrawColor(color);
+            canvas.DrawBitmap(image, left, top, null);
+            return result;
+        }
+
+        /// <summary>
+        /// A drawable resource (vector or not) drawn into a bitmap of its intrinsic size.
+        /// </summary>
+        public static Bitmap GetBitmapFromVectorDrawable(Context context, int drawableId)
+        {
+            var drawable = ContextCompat.GetDrawable(context, drawableId);
+            var bitmap = Bitmap.CreateBitmap(drawable.IntrinsicWidth, drawable.IntrinsicHeight, Bitmap.Config.Argb8888);
+            var canvas = new Canvas(bitmap);
+            drawable.SetBounds(0, 0, canvas.Width, canvas.Height);
+            drawable.Draw(canvas);
+            return bitmap;
         }
 
         /// <summary>

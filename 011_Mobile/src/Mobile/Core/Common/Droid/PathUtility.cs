@@ -2,6 +2,7 @@ using Android.App;
 using Android.Content;
 using Android.Text;
 using Java.Util.Zip;
+using Mobile.Core.Forms.Common;
 using Mobile.Core.Utilities;
 using System;
 using System.Collections.Generic;
@@ -167,6 +168,11 @@ namespace Mobile.Core.Common.Droid
         {
             // The file name goes through ParseFileName before it is combined with the folder.
             return Path.Combine(GetPath(documentPath), fileName.ParseFileName());
+        }
+
+        public string GetPdfFlattenPath(FlattenType flattenType, string fileName)
+        {
+            return GetAbsolutePath(flattenType == FlattenType.Printed ? DocumentPaths.FormManagerPrintedForm : DocumentPaths.FormManagerCompletedForm, fileName);
         }
 
         public string CreateFile(byte[] data, DocumentPaths documentPath, string filename)

@@ -4,6 +4,16 @@ namespace Mobile.Core.Common.Droid.Utility.Actions
 {
     public static class IntentActionsUtility
     {
+        /// <summary>
+        /// Shows the PDF file in the device's PDF viewer.
+        /// </summary>
+        public static void OpenPDFPresenter(string path, Context context)
+        {
+            var intent = new Intent(Intent.ActionView);
+            intent.SetDataAndType(Android.Net.Uri.FromFile(new Java.IO.File(path)), "application/pdf");
+            context.StartActivity(intent);
+        }
+
         const string GoogleMapsPackage = "com.google.android.apps.maps";
 
         /// <summary>

@@ -1,0 +1,90 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using System.Threading.Tasks;
+using Android.Runtime;
+using Newtonsoft.Json;
+using TinyIoC;
+using Xunit;
+using ZENRIREN.Mobile.Common;
+
+namespace Enterprise.Tests.MobileDroid
+{
+    /// <summary>
+    /// The screens share the activity stack, the app's container and the simulated Bell SDK, so
+    /// they run alone, after the tests that run in parallel.
+    /// </summary>
+    [CollectionDefinition("Android host", DisableParallelization = true)]
+    public class AndroidHostCollection
+    {
+    }
+
+    /// <summary>
+    /// The app as a user has it: booted on a fresh device folder against the server stand-in
+    /// (started in-process on a free loopback port with the shipped seed), signed in, settings
+    /// documents and logos downloaded. Started once; the screens are left closed after each test.
+    /// </summary>
+    static class DroidApp
+    {
+        static Task started;
+
+        public static Task StartAsync()
+        {
+            lock (typeof(DroidApp))
+                return started ??= Start();
+        }
+
+        static async Task Start()
+        {
+            var seed = Path.Combine(AppContext.BaseDirectory, "data", "seed.json");
+            var server = Server.Program.Build(new[] { "--urls", "http://127.0.0.1:0", "--seed", seed, "--Logging:LogLevel:Default=Warning" });
+            await server.StartAsync();
+            var baseUrl = server.Urls.First();
+            Environment.SetEnvironmentVariable("ZENRIREN_BASE_URL", baseUrl);
+            Android.Content.Context.DataDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "t016-" + Guid.NewGuid().ToString("N"))).FullName;
+            BellSdk.BellSdkSimulator.Install();
+            AndroidHost.Boot(typeof(ZENRIREN.Mobile.Droid.MainApplication).Assembly);
+
+            using (var http = new HttpClient())
+                Resolve<UserManager>().SaveSession(JsonConvert.DeserializeObject<UserSession>(await http.GetStringAsync(baseUrl + "/api/session")));
+            await Resolve<DocumentManager>().ClearAndDownloadDocuments();
+            var logos = Resolve<CompanyLogoManager>();
+            foreach (var logo in await logos.GetCompanyLogoList())
+                await logos.DownloadLogo(logo);
+        }
+
+        public static T Resolve<T>() where T : class => TinyIoCContainer.Current.Resolve<T>();
+
+        /// <summary>Changes the signed-in user's rights.</summary>
+        public static void SetRights(Action<Mobile.Models.AccessRights> change)
+        {
+            var users = Resolve<UserManager>();
+            var session = users.GetCurrentSession();
+            change(session.AccessRights);
+            users.SaveSession(session);
+        }
+
+        public static Android.App.Activity Open(string screen, params (string Name, string Value)[] extras)
+        {
+            var activity = AndroidHost.Start(screen, extras.Select(e => new System.Collections.Generic.KeyValuePair<string, string>(e.Name, e.Value)));
+            AndroidHost.WaitIdle(300);
+            return activity;
+        }
+
+        public static void Tap(params string[] names)
+        {
+            foreach (var name in names)
+            {
+                AndroidHost.Tap(name);
+                AndroidHost.WaitIdle(300);
+            }
+        }
+
+        public static void CloseAll()
+        {
+            foreach (var activity in AndroidHost.Activities.Reverse())
+                activity.Finish();
+        }
+    }
+}
