@@ -52,7 +52,7 @@ namespace ZENRIREN.Mobile.Droid
             }
             catch (Exception e)
             {
-                container.Resolve<ILogger>().Error("Report failed", e); System.Console.Error.WriteLine(e);
+                container.Resolve<ILogger>().Error("Report failed", e);
                 activity.RunOnUiThread(() => Toast.MakeText(activity, Resource.String.UNABLE_TO_LOAD_REPORT, ToastLength.Short).Show());
             }
             finally

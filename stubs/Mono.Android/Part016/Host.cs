@@ -49,6 +49,9 @@ namespace Android.App
 {
 	public partial class Activity
 	{
+		static readonly Android.Print.PrintManager printManager = new Android.Print.PrintManager ();
+		public override Java.Lang.Object GetSystemService (string name) => name == PrintService ? printManager : base.GetSystemService (name);
+
 		public virtual void OnRequestPermissionsResult (int requestCode, string [] permissions, Permission [] grantResults) { }
 		internal void RunRequestPermissionsResult (int requestCode, string [] permissions, Permission [] grantResults) => OnRequestPermissionsResult (requestCode, permissions, grantResults);
 	}

@@ -43,6 +43,7 @@ namespace Enterprise.Tests.MobileDroid
             var baseUrl = server.Urls.First();
             Environment.SetEnvironmentVariable("ZENRIREN_BASE_URL", baseUrl);
             Android.Content.Context.DataDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "t016-" + Guid.NewGuid().ToString("N"))).FullName;
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { Directory.Delete(Android.Content.Context.DataDirectory, true); } catch (IOException) { } };
             BellSdk.BellSdkSimulator.Install();
             AndroidHost.Boot(typeof(ZENRIREN.Mobile.Droid.MainApplication).Assembly);
 

@@ -89,6 +89,7 @@ namespace Android.OS
 		public void Remove (string key) => map.Remove (key);
 		public void PutAll (Bundle b) { foreach (var kv in b.map) map [kv.Key] = kv.Value; }
 		internal void Put (string key, object value) => map [key] = value;
+		internal object Value (string key) => map.TryGetValue (key, out var v) ? v : null;
 		public Java.Lang.Object Get (string key) => map.TryGetValue (key, out var v) ? Java.Lang.Object.GetObject<Java.Lang.Object> (Java.Interop.Peers.Handle (v, "java/lang/Object"), JniHandleOwnership.DoNotTransfer) : null;
 		T Read<T> (string key, T def)
 			=> map.TryGetValue (key, out var v) && v != null ? (T) Convert.ChangeType (v, typeof (T), CultureInfo.InvariantCulture) : def;

@@ -84,7 +84,10 @@ namespace Android.Runtime
 			lock (activity.OutsideIntents) return activity.OutsideIntents.ToList ();
 		}
 
-		/// <summary>The window as text: the activity, its view tree (type, #id, text), open dialogs and toasts.</summary>
+		/// <summary>
+		/// The window as text: the activity, its menu, its view tree (type, #id, text), open dialogs
+		/// and toasts, intents it sent out of the app; with no window, the result of the last one finished.
+		/// </summary>
 		public static string Print (Activity activity = null)
 		{
 			activity ??= Current;
@@ -115,7 +118,7 @@ namespace Android.Runtime
 
 		/// <summary>The result's extras, each value cut at 200 characters.</summary>
 		static string Extras (Intent data)
-			=> data == null ? "" : string.Concat (data.Extras.KeySet ().Select (k => $" {k}={Cut (data.Extras.GetStringArray (k) is string [] a ? string.Join (",", a) : data.Extras.GetString (k))}"));
+			=> data == null ? "" : string.Concat (data.Extras.KeySet ().Select (k => $" {k}={Cut (data.Extras.Value (k) is string [] a ? string.Join (",", a) : data.Extras.GetString (k))}"));
 
 		static string Cut (string s) => s == null || s.Length <= 200 ? s : s.Substring (0, 200) + "…";
 
