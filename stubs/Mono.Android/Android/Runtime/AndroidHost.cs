@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Text;
+using System.Threading;
 using Android.App;
 using Android.Content;
 using Android.Views;
@@ -38,6 +39,7 @@ namespace Android.Runtime
 		/// <summary>Starts the app's activity with that class name, the pairs as string extras.</summary>
 		public static Activity Start (string activityName, IEnumerable<KeyValuePair<string, string>> extras = null)
 		{
+			using var ui = UiThread.Enter ();
 			var type = (AppAssembly ?? throw new InvalidOperationException ("Boot the app first")).GetTypes ()
 				.FirstOrDefault (t => t.Name == activityName && typeof (Activity).IsAssignableFrom (t))
 				?? throw new ArgumentException ("No activity " + activityName);
@@ -50,6 +52,7 @@ namespace Android.Runtime
 		/// <summary>Runs the activity the intent names through OnCreate/OnStart/OnResume; it becomes the current window.</summary>
 		public static Activity Start (Intent intent, Context from)
 		{
+			using var ui = UiThread.Enter ();
 			if (intent.Component == null) {
 				// implicit intents (viewer, browser, dialer...) lead out of the app: kept on the window that sent them
 				var sender = from as Activity ?? Current;
@@ -139,7 +142,9 @@ namespace Android.Runtime
 					now = Print ();
 					var current = Current;
 					lock (current?.Dialogs ?? new List<Dialog> ())
-						busy = current != null && current.Dialogs.Any (d => d.IsShowing && !d.Cancelable && d.Buttons.Count == 0 && d.Items.Count == 0);
+						busy = current != null && current.Dialogs.Any (d => d.IsShowing && !d.Cancelable && d.Buttons.Count == 0 && d.Items.Count == 0)
+							// the app's async handlers still running, unless one waits for a choice in a dialog
+							|| UiThread.Busy && !current.Dialogs.Any (d => d.IsShowing && (d.Buttons.Count > 0 || d.Items.Count > 0));
 				} catch (InvalidOperationException) {
 					continue; // the window changed while printing
 				}
@@ -173,6 +178,7 @@ namespace Android.Runtime
 		/// </summary>
 		public static void Tap (string idName, Activity activity = null)
 		{
+			using var ui = UiThread.Enter ();
 			activity ??= Current;
 			Dialog [] dialogs;
 			lock (activity.Dialogs) dialogs = activity.Dialogs.ToArray ();
@@ -207,6 +213,7 @@ namespace Android.Runtime
 		/// <summary>Enters a value as the user would: text into a text field, the item with that text in a spinner, true/false into a check box.</summary>
 		public static void Enter (string idName, string value, Activity activity = null)
 		{
+			using var ui = UiThread.Enter ();
 			activity ??= Current;
 			Dialog [] dialogs;
 			lock (activity.Dialogs) dialogs = activity.Dialogs.ToArray ();
@@ -232,6 +239,44 @@ namespace Android.Runtime
 		{
 			var id = AndroidResources.IdByName (idName, activity);
 			return dialogs.Select (d => d.ContentView?.FindViewById (id)).LastOrDefault (x => x != null) ?? activity.FindViewById (id);
+		}
+	}
+
+	/// <summary>
+	/// The app's UI thread as its async code sees it: the async handlers started from a lifecycle
+	/// call, tap or entry are counted until they end, and their continuations are posted to the pool.
+	/// </summary>
+	sealed class UiThread : SynchronizationContext
+	{
+		static readonly UiThread instance = new UiThread ();
+		static int pending;
+
+		internal static bool Busy => Volatile.Read (ref pending) > 0;
+
+		public override void OperationStarted () => Interlocked.Increment (ref pending);
+		public override void OperationCompleted () => Interlocked.Decrement (ref pending);
+
+		public override void Post (SendOrPostCallback d, object state)
+		{
+			Interlocked.Increment (ref pending);
+			ThreadPool.QueueUserWorkItem (_ => {
+				using var ui = Enter ();
+				try { d (state); } finally { Interlocked.Decrement (ref pending); }
+			});
+		}
+
+		internal static Restore Enter ()
+		{
+			var before = Current;
+			SetSynchronizationContext (instance);
+			return new Restore (before);
+		}
+
+		internal readonly struct Restore : IDisposable
+		{
+			readonly SynchronizationContext before;
+			public Restore (SynchronizationContext before) { this.before = before; }
+			public void Dispose () => SetSynchronizationContext (before);
 		}
 	}
 }
