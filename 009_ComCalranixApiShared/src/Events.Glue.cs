@@ -6,7 +6,7 @@ namespace Com.Calranix.Api.Shared {
 	public sealed partial class Events : global::Java.Lang.Object {
 		// The grouping interfaces of Events: each only joins the single-callback interfaces its
 		// invoker forwards.
-		[Register ("com/calranix/api/shared/Events$Log", "", "Com.Calranix.Api.Shared.Events/ILogInvoker")]
+		[Register ("com/calranix/api/shared/Events$Log", "", "")]
 		public interface ILog : IDeviceLogsReady, IOnMessageLogged {
 		}
 

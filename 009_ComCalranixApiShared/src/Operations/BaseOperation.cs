@@ -27,7 +27,7 @@ namespace Com.Calranix.Api.Shared.Operations {
 		protected BaseOperation (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		public abstract global::Com.Calranix.Api.Shared.Operations.Operations Type {
-			[Register ("getType", "()Lcom/calranix/api/shared/operations/Operations;", "GetGetTypeHandler")] get;
+			[Register ("getType", "()Lcom/calranix/api/shared/operations/Operations;", "")] get;
 		}
 	}
 
@@ -54,7 +54,7 @@ namespace Com.Calranix.Api.Shared.Operations {
 		public BaseOperationInvoker (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		public override unsafe global::Com.Calranix.Api.Shared.Operations.Operations Type {
-			[Register ("getType", "()Lcom/calranix/api/shared/operations/Operations;", "GetGetTypeHandler")]
+			[Register ("getType", "()Lcom/calranix/api/shared/operations/Operations;", "")]
 			get {
 				const string __id = "getType.()Lcom/calranix/api/shared/operations/Operations;";
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);

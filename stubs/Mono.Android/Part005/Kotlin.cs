@@ -5,16 +5,10 @@ using Android.Runtime;
 namespace Kotlin.Jvm.Functions
 {
 	[Register ("kotlin/jvm/functions/Function1", DoNotGenerateAcw = true)]
-	public interface IFunction1 : IJavaObject
-	{
-		Java.Lang.Object Invoke (Java.Lang.Object p0);
-	}
+	public interface IFunction1 : IJavaObject { }
 
 	[Register ("kotlin/jvm/functions/Function2", DoNotGenerateAcw = true)]
-	public interface IFunction2 : IJavaObject
-	{
-		Java.Lang.Object Invoke (Java.Lang.Object p0, Java.Lang.Object p1);
-	}
+	public interface IFunction2 : IJavaObject { }
 }
 
 namespace Kotlin.Coroutines

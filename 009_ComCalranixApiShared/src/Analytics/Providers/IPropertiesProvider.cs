@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace Com.Calranix.Api.Shared.Analytics.Providers
 {
-    [Register("com/calranix/api/shared/analytics/providers/PropertiesProvider", "", "Com.Calranix.Api.Shared.Analytics.Providers.IPropertiesProviderInvoker")]
+    [Register("com/calranix/api/shared/analytics/providers/PropertiesProvider", "", "")]
     public interface IPropertiesProvider : IJavaObject, IDisposable, Java.Interop.IJavaPeerable
     {
     }

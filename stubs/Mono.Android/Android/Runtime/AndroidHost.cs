@@ -144,7 +144,7 @@ namespace Android.Runtime
 					lock (current?.Dialogs ?? new List<Dialog> ())
 						busy = current != null && current.Dialogs.Any (d => d.IsShowing && !d.Cancelable && d.Buttons.Count == 0 && d.Items.Count == 0)
 							// the app's async handlers still running, unless one waits for a choice in a dialog
-							|| UiThread.Busy && !current.Dialogs.Any (d => d.IsShowing && (d.Buttons.Count > 0 || d.Items.Count > 0));
+							|| UiThread.Busy && !(current?.Dialogs.Any (d => d.IsShowing && (d.Buttons.Count > 0 || d.Items.Count > 0)) ?? false);
 				} catch (InvalidOperationException) {
 					continue; // the window changed while printing
 				}

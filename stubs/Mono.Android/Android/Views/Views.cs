@@ -12,15 +12,15 @@ namespace Android.Views
 {
 	public enum ViewStates { Visible = 0, Invisible = 4, Gone = 8 }
 
-	[Register ("android/view/View$OnClickListener", DoNotGenerateAcw = true)]
-	public interface IOnClickListener : IJavaObject
-	{
-		void OnClick (View v);
-	}
-
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
 	public partial class View : Java.Lang.Object
 	{
+		[Register ("android/view/View$OnClickListener", DoNotGenerateAcw = true)]
+		public interface IOnClickListener : IJavaObject
+		{
+			void OnClick (View v);
+		}
+
 		IOnClickListener clickListener;
 
 		public View (Context context) { Context = context; }

@@ -6,7 +6,7 @@ namespace Com.Calranix.Api.Paymentsdk.Emv.Pax.Pinprompt.Dialogs
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.calranix.api.paymentsdk.emv.pax.pinprompt.dialogs']/class[@name='CustomAlertDialog']"
 	[global::Android.Runtime.Register("com/calranix/api/paymentsdk/emv/pax/pinprompt/dialogs/CustomAlertDialog", DoNotGenerateAcw = true)]
-	public class CustomAlertDialog : global::Android.App.Dialog, global::Android.Views.IOnClickListener, global::Com.Calranix.Api.Paymentsdk.Emv.Pax.Util.TickTimer.ITickTimerListener
+	public class CustomAlertDialog : global::Android.App.Dialog, global::Android.Views.View.IOnClickListener, global::Com.Calranix.Api.Paymentsdk.Emv.Pax.Util.TickTimer.ITickTimerListener
 	{
 
 		/// <summary>

@@ -7,7 +7,7 @@ namespace Mobile.Core.Common.Droid.Listeners
     /// Runs the action on a click, ignoring further clicks for delayMs after it so a double tap
     /// does not run it twice.
     /// </summary>
-    public class ViewOnClickListener : Java.Lang.Object, IOnClickListener
+    public class ViewOnClickListener : Java.Lang.Object, View.IOnClickListener
     {
         private readonly Action Action;
         private readonly int DelayMs;
