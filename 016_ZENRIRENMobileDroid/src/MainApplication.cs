@@ -38,10 +38,9 @@ namespace ZENRIREN.Mobile.Droid
             // the platform services of 011
             container.Register<IPathUtility>(new PathUtility());
             container.Register<IConnectivityStatus, AndroidConnectivityStatus>().AsSingleton();
-            container.Register<IDeviceUtility, DeviceUtility>().AsSingleton();
+            container.Register<DeviceUtility>().AsSingleton();
             container.Register<IPreference, SPreferences>().AsSingleton();
             container.Register<IRunWithConnectivity, AndroidRunWithConnectivity>().AsMultiInstance();
-            container.Register<DeviceUtility>().AsSingleton();
             container.Register<ILogger, Logger>().AsSingleton();
             container.Register<IRestClient, RestClient>().AsSingleton();
             container.Register<DatabaseProxy>().AsSingleton();

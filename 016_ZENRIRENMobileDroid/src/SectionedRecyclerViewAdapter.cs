@@ -8,8 +8,8 @@ namespace ZENRIREN.Mobile.Droid
 {
     /// <summary>
     /// Shows items in titled sections: a header row per section, then its items, which the base
-    /// adapter creates and binds as one list in section order. A header adapter may draw the
-    /// headers; without one they are the SectionHeader row showing the title.
+    /// adapter creates and binds as one list in section order. The headers are the SectionHeader
+    /// row showing the title (the one caller gives no header adapter).
     /// </summary>
     public class SectionedRecyclerViewAdapter<T> : RecyclerView.Adapter, IAdapterWrapper
     {
@@ -19,15 +19,12 @@ namespace ZENRIREN.Mobile.Droid
         private List<(string Title, int Item)> Rows { get; set; } = new List<(string, int)>();
 
         public BaseListAdapter<T> BaseAdapter { get; }
-        private RecyclerView.Adapter HeaderAdapter { get; }
 
         public List<RegistryItem> ViewTypeRegistry { get; set; } = new List<RegistryItem>();
 
         public SectionedRecyclerViewAdapter(BaseListAdapter<T> baseAdapter, RecyclerView.Adapter headerAdapter)
         {
             BaseAdapter = baseAdapter;
-            HeaderAdapter = headerAdapter;
-            ViewTypeRegistry.Add(new RegistryItem { ViewType = HeaderViewType, Adapter = headerAdapter });
         }
 
         /// <summary>
@@ -49,7 +46,7 @@ namespace ZENRIREN.Mobile.Droid
             }
             BaseAdapter.SetItemsWithoutSorting(items);
             Rows = rows;
-            ViewTypeRegistry.RemoveAll(r => r.ViewType != HeaderViewType);
+            ViewTypeRegistry.Clear();
             foreach (var type in rows.Where(r => r.Item >= 0).Select(r => BaseAdapter.GetItemViewType(r.Item)).Distinct())
                 ViewTypeRegistry.Add(new RegistryItem { ViewType = type, Adapter = BaseAdapter });
         }
@@ -76,10 +73,8 @@ namespace ZENRIREN.Mobile.Droid
             var row = Rows[position];
             if (row.Item >= 0)
                 BaseAdapter.OnBindViewHolder(holder, row.Item);
-            else if (holder is HeaderViewHolder header)
-                header.Title.Text = row.Title;
             else
-                HeaderAdapter.OnBindViewHolder(holder, Rows.Take(position).Count(r => r.Item < 0));
+                ((HeaderViewHolder)holder).Title.Text = row.Title;
         }
 
         private class HeaderViewHolder : RecyclerView.ViewHolder

@@ -26,7 +26,7 @@ namespace BellSdk {
 		const string DeviceClass = Models + "BellDeviceImpl";
 		const string EventClass = Models + "BellEventImpl";
 
-		static readonly string [] errorNames = { "AUTHORIZATION_EXPIRED", "AUTHORIZATION_FAILED", "CONNECTION_FAILED", "INVALID_STATE", "INVALID_TYPE", "UNSUPPORTED_DEVICE", "TIMEOUT" };
+		static readonly string [] errorNames = { "AUTHORIZATION_EXPIRED", "AUTHORIZATION_FAILED", "CONNECTION_FAILED", "INVALID_STATE", "INVALID_TYPE", "UNSUPPORTED_DEVICE" };
 		static readonly string [] typeNames = { "BellExpressIQ", "BellAmbushIQ", "BellTwentyFourSevenIQ", "BellTRexIQ", "BellLandscapeIQ", "BellPulseMouseIQ", "BellMouseTrapIQ", "BellPulseRatIQ",
 			"MotomcoTitanIQ", "MotomcoBulletIQ", "MotomcoLiveCatchIQ", "MotomcoRatTrapIQ", "MotomcoOutpostIQ", "MotomcoMouseTrapIQ" };
 

@@ -1,5 +1,5 @@
 // Stand-in for the App Center SDK (a crash-reporting service): nothing leaves the process. It keeps
-// what is reported (tracked errors, events, crashes with their attachments) so it can be inspected.
+// what is reported (tracked errors, crashes with their attachments) so it can be inspected.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -17,13 +17,10 @@ namespace Microsoft.AppCenter
 
         public static string UserId { get; private set; }
 
-        public static IReadOnlyList<Type> StartedServices { get; private set; } = new List<Type>();
-
         public static void Start(string appSecret, params Type[] services)
         {
             AppSecret = appSecret;
             Configured = true;
-            StartedServices = services.ToList();
             if (services.Contains(typeof(Crashes.Crashes)))
                 Crashes.Crashes.Enable();
         }
@@ -36,15 +33,9 @@ namespace Microsoft.AppCenter
 
 namespace Microsoft.AppCenter.Analytics
 {
+    /// <summary>Only named as a service in AppCenter.Start.</summary>
     public static class Analytics
     {
-        public static List<(string Name, IDictionary<string, string> Properties)> TrackedEvents { get; } = new List<(string, IDictionary<string, string>)>();
-
-        public static void TrackEvent(string name, IDictionary<string, string> properties = null)
-        {
-            lock (TrackedEvents)
-                TrackedEvents.Add((name, properties));
-        }
     }
 }
 
@@ -52,13 +43,7 @@ namespace Microsoft.AppCenter.Crashes
 {
     public class ErrorReport
     {
-        public string Id { get; } = Guid.NewGuid().ToString();
-
-        public DateTimeOffset AppErrorTime { get; } = DateTimeOffset.UtcNow;
-
         public Exception Exception { get; internal set; }
-
-        public string StackTrace => Exception?.ToString();
     }
 
     public class ErrorAttachmentLog

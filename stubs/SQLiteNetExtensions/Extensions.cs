@@ -1,11 +1,8 @@
 // Replacement for the SQLiteNetExtensions package (not served on NuGet): the "WithChildren" calls.
 // API (namespace SQLiteNetExtensions.Extensions):
 //   SQLiteConnection.InsertOrReplaceWithChildren(object element, bool recursive = false)
-//   SQLiteConnection.InsertOrReplaceAllWithChildren(IEnumerable elements, bool recursive = false)
-//   SQLiteConnection.GetWithChildren<T>(object pk, bool recursive = false)        (throws if absent)
 //   SQLiteConnection.GetAllWithChildren<T>(Expression<Func<T, bool>> filter = null, bool recursive = false)
 //   SQLiteConnection.GetChildren<T>(T element, bool recursive = false)            (fills a loaded row)
-//   SQLiteAsyncConnection: the same names with an Async suffix.
 // Rules: [TextBlob("X")] properties are written as JSON (Newtonsoft) into the string column X before
 // saving and read back from it after loading; plain sqlite-net Insert/Get leave them alone.
 // [OneToMany] lists are loaded from the child table by the child's [ForeignKey(typeof(Parent))]
@@ -19,7 +16,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
-using System.Threading.Tasks;
 using Newtonsoft.Json;
 using SQLite;
 using SQLiteNetExtensions.Attributes;
@@ -31,26 +27,6 @@ namespace SQLiteNetExtensions.Extensions
         public static void InsertOrReplaceWithChildren(this SQLiteConnection conn, object element, bool recursive = false)
         {
             conn.RunInTransaction(() => Save(conn, element, recursive, new HashSet<object>(ReferenceEqualityComparer.Instance)));
-        }
-
-        public static void InsertOrReplaceAllWithChildren(this SQLiteConnection conn, IEnumerable elements, bool recursive = false)
-        {
-            conn.RunInTransaction(() =>
-            {
-                var saved = new HashSet<object>(ReferenceEqualityComparer.Instance);
-                foreach (var element in elements)
-                    Save(conn, element, recursive, saved);
-            });
-        }
-
-        public static Task InsertOrReplaceWithChildrenAsync(this SQLiteAsyncConnection conn, object element, bool recursive = false)
-        {
-            return conn.RunInTransactionAsync(c => c.InsertOrReplaceWithChildren(element, recursive));
-        }
-
-        public static Task InsertOrReplaceAllWithChildrenAsync(this SQLiteAsyncConnection conn, IEnumerable elements, bool recursive = false)
-        {
-            return conn.RunInTransactionAsync(c => c.InsertOrReplaceAllWithChildren(elements, recursive));
         }
 
         static void Save(SQLiteConnection conn, object element, bool recursive, HashSet<object> saved)
@@ -84,13 +60,6 @@ namespace SQLiteNetExtensions.Extensions
 
     public static class ReadOperations
     {
-        public static T GetWithChildren<T>(this SQLiteConnection conn, object pk, bool recursive = false) where T : new()
-        {
-            var element = conn.Get<T>(pk);
-            conn.GetChildren(element, recursive);
-            return element;
-        }
-
         public static List<T> GetAllWithChildren<T>(this SQLiteConnection conn, Expression<Func<T, bool>> filter = null, bool recursive = false) where T : new()
         {
             var query = conn.Table<T>();
@@ -103,31 +72,6 @@ namespace SQLiteNetExtensions.Extensions
         public static void GetChildren<T>(this SQLiteConnection conn, T element, bool recursive = false)
         {
             Load(conn, element, recursive, 0, new HashSet<object>(ReferenceEqualityComparer.Instance));
-        }
-
-        public static Task<T> GetWithChildrenAsync<T>(this SQLiteAsyncConnection conn, object pk, bool recursive = false) where T : new()
-        {
-            return Locked(conn, c => c.GetWithChildren<T>(pk, recursive));
-        }
-
-        public static Task<List<T>> GetAllWithChildrenAsync<T>(this SQLiteAsyncConnection conn, Expression<Func<T, bool>> filter = null, bool recursive = false) where T : new()
-        {
-            return Locked(conn, c => c.GetAllWithChildren(filter, recursive));
-        }
-
-        public static Task GetChildrenAsync<T>(this SQLiteAsyncConnection conn, T element, bool recursive = false)
-        {
-            return Locked(conn, c => { c.GetChildren(element, recursive); return true; });
-        }
-
-        static Task<TResult> Locked<TResult>(SQLiteAsyncConnection conn, Func<SQLiteConnection, TResult> read)
-        {
-            return Task.Run(() =>
-            {
-                var c = conn.GetConnection();
-                using (c.Lock())
-                    return read(c);
-            });
         }
 
         // depth 0 is the requested row: its lists are always loaded; deeper ones only when recursive.

@@ -7,6 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
@@ -149,8 +150,8 @@ namespace Server
                             .Select(s => (DateTime?)Store.Property(s, "SentDate")).Max();
                         history.Add(new JObject
                         {
-                            ["ErrorCode"] = 200,
-                            ["OkToSend"] = true,
+                            // 415: the address or number is malformed
+                            ["ErrorCode"] = WellFormed(type, contact) ? 200 : 415,
                             ["LastSentDate"] = last,
                             ["Type"] = type,
                             ["Contact"] = contact
@@ -181,6 +182,17 @@ namespace Server
             {
                 string leadGuid = request.Query["leadGuid"];
                 return Json(new JArray(store.Items("note").OfType<JObject>().Where(n => Store.SameValue(Store.Property(n, "LeadGuid"), leadGuid))));
+            });
+
+            // A form printed by the server: the file stored for the location's form with that guid.
+            app.MapGet("/api/form/print", (HttpRequest request) =>
+            {
+                string mobileGuid = request.Query["mobileGuid"];
+                var form = store.Items("location").OfType<JObject>()
+                    .SelectMany(l => (Store.Property(l, "Forms") as JArray ?? new JArray()).OfType<JObject>())
+                    .FirstOrDefault(f => Store.SameValue(Store.Property(f, "MobileGuid"), mobileGuid));
+                var file = form == null ? null : store.File("form", mobileGuid);
+                return file == null ? Results.NotFound() : Results.File(file, "application/octet-stream", Store.Property(form, "Name") + ".pdf");
             });
 
             // Everything else: the collection named by the path.
@@ -266,6 +278,14 @@ namespace Server
                         return Results.BadRequest();
                     return Json(store.Upsert(path, fromQuery));
             }
+        }
+
+        /// <summary>An e-mail address as name@domain.tld; a number of 7 to 15 digits, separators and a leading + aside.</summary>
+        private static bool WellFormed(string type, string contact)
+        {
+            if (type == "email")
+                return Regex.IsMatch(contact, @"^[^@\s]+@[^@\s]+\.[^@\s]+$");
+            return Regex.IsMatch(Regex.Replace(contact, @"[\s().-]", string.Empty), @"^\+?\d{7,15}$");
         }
 
         private static JObject QueryObject(HttpRequest request)

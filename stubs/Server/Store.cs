@@ -109,15 +109,6 @@ namespace Server
             }
         }
 
-        /// <summary>Stores a single-object collection, replacing what was there.</summary>
-        public void Set(string collection, JToken value)
-        {
-            lock (locker)
-            {
-                collections[collection] = value;
-            }
-        }
-
         /// <summary>
         /// Removes the items whose fields equal every scalar field of the criteria that the item
         /// also has; returns how many went.

@@ -1,6 +1,6 @@
 // Stand-in for the Socket Mobile Capture client as 013's CaptureSocketScanner calls it. Plain: the
-// client opens and closes (results are the SDK's codes: negative is an error); no scanner is
-// attached on this machine, so DecodedData is never raised.
+// client opens (given an app id and key) and closes (results are the SDK's codes: negative is an
+// error); no scanner is attached on this machine, so DecodedData is never raised.
 using System;
 using System.Text;
 using System.Threading.Tasks;
@@ -10,6 +10,8 @@ namespace SocketMobile.Capture
 	public static class SktErrors
 	{
 		public const long ESKT_NOERROR = 0;
+		/// <summary>The client did not start (CaptureSocketScanner's value before it opens).</summary>
+		public const long ESKT_NOTINITIALIZED = -27;
 
 		public static bool SKTSUCCESS (long result) => result >= 0;
 	}
@@ -41,8 +43,11 @@ namespace SocketMobile.Capture
 		public bool DoNotUseWebSocket { get; set; }
 		public bool IsOpen { get; private set; }
 
+		/// <summary>Opens the client; without an app id or app key it does not start.</summary>
 		public Task<long> OpenAsync (string appId, string developerId, string appKey)
 		{
+			if (string.IsNullOrEmpty (appId) || string.IsNullOrEmpty (appKey))
+				return Task.FromResult (SktErrors.ESKT_NOTINITIALIZED);
 			IsOpen = true;
 			return Task.FromResult (SktErrors.ESKT_NOERROR);
 		}

@@ -27,7 +27,7 @@ namespace TinyIoC
         public static NamedParameterOverloads Default => new NamedParameterOverloads();
     }
 
-    public sealed class TinyIoCContainer : IDisposable
+    public sealed class TinyIoCContainer
     {
         /// <summary>
         /// How one registration makes its object. Type registrations are singletons unless
@@ -72,14 +72,8 @@ namespace TinyIoC
         public RegisterOptions Register<TRegister, TImplementation>() where TRegister : class where TImplementation : class, TRegister
             => Register(typeof(TRegister), typeof(TImplementation));
 
-        public RegisterOptions Register<TRegister, TImplementation>(TImplementation instance) where TRegister : class where TImplementation : class, TRegister
-            => Register(typeof(TRegister), (object)instance);
-
         public RegisterOptions Register<TRegister>(Func<TinyIoCContainer, NamedParameterOverloads, TRegister> factory) where TRegister : class
             => Add(typeof(TRegister), new Registration { Factory = c => factory(c, NamedParameterOverloads.Default) });
-
-        public RegisterOptions Register<TRegister>(Func<TinyIoCContainer, TRegister> factory) where TRegister : class
-            => Add(typeof(TRegister), new Registration { Factory = factory });
 
         public RegisterOptions Register(Type registerType, object instance)
         {
@@ -121,23 +115,6 @@ namespace TinyIoC
         public bool CanResolve<T>() where T : class => CanResolve(typeof(T));
 
         public bool CanResolve(Type type) => CanResolve(type, new HashSet<Type>());
-
-        public bool TryResolve<T>(out T resolved) where T : class
-        {
-            if (CanResolve(typeof(T)))
-            {
-                try
-                {
-                    resolved = Resolve<T>();
-                    return true;
-                }
-                catch (TinyIoCResolutionException)
-                {
-                }
-            }
-            resolved = null;
-            return false;
-        }
 
         /// <summary>
         /// Sets every writable [Inject] property the container can resolve; the others are left as they are.
@@ -248,15 +225,5 @@ namespace TinyIoC
 
         private static IEnumerable<ConstructorInfo> Constructors(Type type) =>
             type.GetConstructors(BindingFlags.Public | BindingFlags.Instance).OrderByDescending(c => c.GetParameters().Length);
-
-        public void Dispose()
-        {
-            lock (registrationsLock)
-            {
-                foreach (var disposable in registrations.Values.Select(r => r.Instance).OfType<IDisposable>().Where(d => !ReferenceEquals(d, this)).Distinct())
-                    disposable.Dispose();
-                registrations.Clear();
-            }
-        }
     }
 }

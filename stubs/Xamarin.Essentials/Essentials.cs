@@ -14,9 +14,6 @@ namespace Xamarin.Essentials
         private DevicePlatform(string name) => this.name = name;
 
         public static DevicePlatform Android { get; } = new DevicePlatform("Android");
-        public static DevicePlatform iOS { get; } = new DevicePlatform("iOS");
-        public static DevicePlatform UWP { get; } = new DevicePlatform("UWP");
-        public static DevicePlatform Unknown { get; } = new DevicePlatform("Unknown");
 
         public bool Equals(DevicePlatform other) => string.Equals(name, other.name, StringComparison.Ordinal);
         public override bool Equals(object obj) => obj is DevicePlatform other && Equals(other);
@@ -45,8 +42,6 @@ namespace Xamarin.Essentials
                 Opened.Add(uri);
             return Task.CompletedTask;
         }
-
-        public static Task OpenAsync(string uri) => OpenAsync(new Uri(uri));
     }
 
     public static class Platform

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Threading.Tasks;
 
 namespace Mobile.Core.Bus
@@ -26,15 +27,15 @@ namespace Mobile.Core.Bus
         }
 
         /// <summary>
-        /// With weak references the hub does not keep the action (nor its target) alive; once it
-        /// is collected the subscription stops delivering.
+        /// With weak references the hub keeps the action's method but not its target alive; once
+        /// the target is collected the subscription stops delivering.
         /// </summary>
         private class Subscription<TMessage> : ITinyMessageSubscription where TMessage : class, ITinyMessage
         {
             private readonly Action<TMessage> strongAction;
             private readonly Func<TMessage, bool> strongFilter;
-            private readonly WeakReference<Action<TMessage>> weakAction;
-            private readonly WeakReference<Func<TMessage, bool>> weakFilter;
+            private readonly (MethodInfo Method, WeakReference Target) weakAction;
+            private readonly (MethodInfo Method, WeakReference Target) weakFilter;
 
             public TinyMessageSubscriptionToken SubscriptionToken { get; }
 
@@ -53,14 +54,20 @@ namespace Mobile.Core.Bus
                 }
                 else
                 {
-                    weakAction = new WeakReference<Action<TMessage>>(deliveryAction);
-                    weakFilter = new WeakReference<Func<TMessage, bool>>(messageFilter);
+                    weakAction = (deliveryAction.Method, deliveryAction.Target == null ? null : new WeakReference(deliveryAction.Target));
+                    weakFilter = (messageFilter.Method, messageFilter.Target == null ? null : new WeakReference(messageFilter.Target));
                 }
             }
 
-            private Action<TMessage> Action => strongAction ?? (weakAction.TryGetTarget(out var a) ? a : null);
+            private Action<TMessage> Action => strongAction ?? Revive<Action<TMessage>>(weakAction);
 
-            private Func<TMessage, bool> Filter => strongFilter ?? (weakFilter.TryGetTarget(out var f) ? f : null);
+            private Func<TMessage, bool> Filter => strongFilter ?? Revive<Func<TMessage, bool>>(weakFilter);
+
+            private static T Revive<T>((MethodInfo Method, WeakReference Target) weak) where T : Delegate
+            {
+                var target = weak.Target?.Target;
+                return weak.Target != null && target == null ? null : (T)Delegate.CreateDelegate(typeof(T), target, weak.Method);
+            }
 
             public bool ShouldAttemptDelivery(ITinyMessage message)
             {
@@ -101,7 +108,7 @@ namespace Mobile.Core.Bus
             if (proxy == null)
                 throw new ArgumentNullException(nameof(proxy));
 
-            var token = new TinyMessageSubscriptionToken(this, typeof(TMessage));
+            var token = new TinyMessageSubscriptionToken();
             var subscription = new Subscription<TMessage>(token, deliveryAction, messageFilter, useStrongReferences);
             lock (subscriptionsLock)
             {

@@ -54,7 +54,6 @@ namespace Mobile.Core.Utilities
         [EnumString("TempMedia")]               TempMedia,
         [EnumString("TempPicture")]             TempPicture,
         [EnumString("TempVideo")]               TempVideo,
-        [EnumString("TenantFiles")]             TenantFiles,
         [EnumString("Token")]                   Token,
         [EnumString("TrackVisits")]             TrackVisits,
         [EnumString("Visit")]                   Visit

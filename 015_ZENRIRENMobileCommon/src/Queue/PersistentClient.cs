@@ -11,7 +11,8 @@ namespace Mobile.Core.SAL
     /// <summary>
     /// The offline write queue: each request is saved in the local database first and sent to the
     /// server in the order it was queued whenever there is a connection. A request the server
-    /// refuses (4xx) is dropped; one that cannot reach it, or a 5xx, stays for the next try.
+    /// refuses (4xx, or a 3xx the handler did not follow) is dropped; one that cannot reach it,
+    /// or a 5xx, stays for the next try.
     /// </summary>
     public class PersistentClient
     {

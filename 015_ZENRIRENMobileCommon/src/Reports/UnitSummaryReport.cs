@@ -32,8 +32,7 @@ namespace ZENRIREN.Mobile.Common.Reports
             FontBold = false;
 
             var y = 0.7;
-            y = Section("Units Serviced", WorkOrder.AreaActivities == null ? Enumerable.Empty<string>()
-                : Location.Areas.UnitsServiced(WorkOrder).Select(u => $"{Location.Areas.FullName(u.Area.MobileGuid)}  {u.AreaActivity.Comment}".Trim()), y);
+            y = Section("Units Serviced", Location.Areas.UnitsServiced(WorkOrder).Select(u => $"{Location.Areas.FullName(u.Area.MobileGuid)}  {u.AreaActivity.Comment}".Trim()), y);
             Section("Units Not Serviced", Location.Areas.UnitsNotServiced(WorkOrder).Select(u => Location.Areas.FullName(u.MobileGuid)), y + LineHeight);
         }
 

@@ -149,10 +149,7 @@ namespace Android.OS
 		public static string Brand => "standin";
 		public static string Device => "standin";
 		public static string Fingerprint => "standin/standin/standin:13/TQ3A/1:user/release-keys";
-		public static string Hardware => "standin";
-		public static string Manufacturer => "Stand-in";
 		public static string Model => "Stand-in Phone";
-		public static string Product => "standin";
 	}
 
 	public enum BatteryProperty { ChargeCounter = 1, CurrentNow = 2, CurrentAverage = 3, Capacity = 4, EnergyCounter = 5 }
@@ -305,10 +302,15 @@ namespace Android.App
 	{
 		public bool IsDestroyed => IsFinishing && !AndroidHost.Activities.Contains (this);
 
-		/// <summary>Starts the activity. No result comes back yet: nothing calls OnActivityResult when it finishes.</summary>
-		public virtual void StartActivityForResult (Intent intent, int requestCode) => AndroidHost.Start (intent, this);
+		/// <summary>The activity that started this one for a result, and its request code.</summary>
+		internal (Activity caller, int requestCode)? ResultTo;
+
+		/// <summary>Starts the activity; when it finishes, its result comes back to OnActivityResult with the request code.</summary>
+		public virtual void StartActivityForResult (Intent intent, int requestCode) => AndroidHost.Start (intent, this, requestCode);
 
 		protected virtual void OnActivityResult (int requestCode, Result resultCode, Intent data) { }
+
+		internal void DeliverResult (int requestCode, Result resultCode, Intent data) => OnActivityResult (requestCode, resultCode, data);
 	}
 
 	public partial class Dialog

@@ -69,11 +69,7 @@ namespace Xfinium.Pdf.Graphics
         Courier,
         CourierBold,
         CourierOblique,
-        CourierBoldOblique,
-        TimesRoman,
-        TimesBold,
-        TimesItalic,
-        TimesBoldItalic
+        CourierBoldOblique
     }
 
     public abstract class PdfFont

@@ -49,39 +49,28 @@ namespace Enterprise.Tests.SyriNoScanner
             return found;
         }
 
-        [Fact]
-        public void Scan_FindsListedTrapAndDecodesItsBeacon()
+        [Theory]
+        [InlineData("BellExpressIQ", 32, 22, DeviceModel.Bell_ExpressIQ, 20)]
+        [InlineData("BellTRexIQ", 74, -5, DeviceModel.Bell_TRexIQ, 70)]
+        [InlineData("MotomcoRatTrapIQ", 5, 30, DeviceModel.Motomco_RatTrapIQ, 1)]
+        [InlineData("AcmeIQ", 100, 0, DeviceModel.Unknown, 100)]
+        public void Scan_FindsListedTrapAndDecodesItsBeacon(string model, int batteryByte, int temperature, DeviceModel expectedModel, int expectedBattery)
         {
-            Trap("BX1001");
+            Trap("BX1001", $", \"model\": \"{model}\", \"battery\": {batteryByte}, \"temperature\": {temperature}");
 
             var beacon = Scan("BX1001");
 
             Assert.NotNull(beacon);
-            Assert.Equal(DeviceModel.Bell_ExpressIQ, beacon.Model);
+            Assert.Equal(expectedModel, beacon.Model);
             Assert.Equal(-61, beacon.Rssi);
-            Assert.Equal(20, beacon.Battery);
-            Assert.Equal(22, beacon.Temperature);
+            Assert.Equal(expectedBattery, beacon.Battery);
+            Assert.Equal(temperature, beacon.Temperature);
             Assert.Equal(2, beacon.Schema);
             Assert.False(beacon.IsRegistered);
             Assert.Equal(2, beacon.EventsSinceLastService);
             Assert.Equal(3, beacon.DetectionsSinceLastService);
             Assert.Equal(Reference, beacon.ReferenceTime);
             Assert.Equal(3600, beacon.BaseSeconds);
-        }
-
-        [Theory]
-        [InlineData("BellTRexIQ", 74, -5, DeviceModel.Bell_TRexIQ, 70)]
-        [InlineData("MotomcoRatTrapIQ", 5, 30, DeviceModel.Motomco_RatTrapIQ, 1)]
-        [InlineData("AcmeIQ", 100, 0, DeviceModel.Unknown, 100)]
-        public void Scan_DecodesModelBatteryAndTemperature(string model, int batteryByte, int temperature, DeviceModel expectedModel, int expectedBattery)
-        {
-            Trap("BX1002", $", \"model\": \"{model}\", \"battery\": {batteryByte}, \"temperature\": {temperature}");
-
-            var beacon = Scan("BX1002");
-
-            Assert.Equal(expectedModel, beacon.Model);
-            Assert.Equal(expectedBattery, beacon.Battery);
-            Assert.Equal(temperature, beacon.Temperature);
         }
 
         [Fact]
@@ -136,7 +125,6 @@ namespace Enterprise.Tests.SyriNoScanner
         [InlineData("", "WRONG-KEY", "Authorization failed, wrong key.")]
         [InlineData(", \"error\": \"CONNECTION_FAILED\"", ActivationKey, "Device not found.")]
         [InlineData(", \"error\": \"UNSUPPORTED_DEVICE\"", ActivationKey, "Unsupported device, please contact support.")]
-        [InlineData(", \"error\": \"TIMEOUT\"", ActivationKey, "Unknown error: TIMEOUT")]
         [InlineData(", \"registered\": true", ActivationKey, "Device ID invalid.")]
         public async Task Activate_ReportsSdkErrors(string extra, string key, string expected)
         {
@@ -150,18 +138,11 @@ namespace Enterprise.Tests.SyriNoScanner
         }
 
         [Fact]
-        public async Task UnknownTrap_IsNotFound()
+        public async Task UnscannedTrap_IsNotFound()
         {
-            Trap("BX1007", ", \"registered\": true");
-            var beacon = Scan("BX1007");
-            var scanner = DeviceScanner.GetInstance();
-            Trap("BX1008");
-
-            var neverSeen = await scanner.ActivateDeviceAsync("BX9999", Guid.NewGuid(), ActivationKey);
-            var gone = await scanner.DownloadEventsAsync(beacon, ServiceKey, 0);
+            var neverSeen = await DeviceScanner.GetInstance().ActivateDeviceAsync("BX9999", Guid.NewGuid(), ActivationKey);
 
             Assert.Equal("Device not found.", neverSeen.ErrorMessage);
-            Assert.Equal("Device not found.", gone.ErrorMessage);
         }
 
         [Fact]

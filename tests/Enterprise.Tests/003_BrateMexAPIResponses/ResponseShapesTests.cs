@@ -1,20 +1,13 @@
 using BrateMex.API.Responses;
+using Mobile.Core.Serializer;
 using Mobile.Models;
-using Mobile.Models.Interfaces;
 using Newtonsoft.Json;
-using Newtonsoft.Json.Converters;
 using Xunit;
 
 namespace Enterprise.Tests.BrateMexAPIResponses
 {
     public class ResponseShapesTests
     {
-        // the app reads "deviceActivities" items through a converter of its own (015)
-        class PlainDeviceActivities : CustomCreationConverter<IDeviceActivity>
-        {
-            public override IDeviceActivity Create(System.Type objectType) => new DeviceActivity();
-        }
-
         [Fact]
         public void DownloadResponse_ReadsServerJsonIntoModels()
         {
@@ -22,7 +15,7 @@ namespace Enterprise.Tests.BrateMexAPIResponses
                      + "\"lines\":[{\"code\":\"GP\",\"taxable\":true}],\"deviceActivities\":[{\"deviceGuid\":\"d1\"}]}],"
                      + "\"Locations\":[{\"id\":3,\"address\":{\"city\":\"Springfield\"},\"phoneNumbers\":[{\"description\":\"Main\",\"number\":\"555\"}]}],\"BillTos\":[]}";
 
-            var response = JsonConvert.DeserializeObject<DownloadResponse>(json, new PlainDeviceActivities());
+            var response = JsonConvert.DeserializeObject<DownloadResponse>(json, new DeviceActivityConverter());
 
             var order = response.Orders[0];
             Assert.Equal((12, "1007", "77", "25.50"), (order.WorkOrderId, order.Number, order.Payment.CheckNumber, order.Payment.Amount));

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using Mobile.Core.Bus;
 using Mobile.Core.Bus.CommonEvents;
@@ -39,7 +40,7 @@ namespace Enterprise.Tests.MobileCore
         }
 
         [Fact]
-        public void FailingSubscriberDoesNotStopOthersAndDisposedTokenUnsubscribes()
+        public void FailingSubscriberDoesNotStopOthers()
         {
             var hub = new TinyMessengerHub();
             var received = 0;
@@ -47,10 +48,30 @@ namespace Enterprise.Tests.MobileCore
             var token = hub.Subscribe<Ping>(p => received++);
 
             hub.Publish(new Ping(this));
-            token.Dispose();
+            hub.Unsubscribe<Ping>(token);
             hub.Publish(new Ping(this));
 
             Assert.Equal(1, received);
+        }
+
+        int weakPings;
+        void OnPing(Ping p) => weakPings++;
+
+        // In its own frame, so nothing on the test's stack keeps the subscribed delegate alive.
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        void SubscribeWeakly(ITinyMessengerHub hub) => hub.Subscribe<Ping>(OnPing, false);
+
+        [Fact]
+        public void WeakSubscriptionDeliversWhileItsSubscriberLives()
+        {
+            var hub = new TinyMessengerHub();
+            SubscribeWeakly(hub);
+
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            hub.Publish(new Ping(this));
+
+            Assert.Equal(1, weakPings);
         }
 
         [Fact]

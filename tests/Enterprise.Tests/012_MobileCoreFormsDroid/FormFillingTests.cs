@@ -79,11 +79,45 @@ namespace Enterprise.Tests.FormsDroid
             viewer.ClickedListener.OnFormElementClicked(service.FindField(fields[5]));
             var selector = Assert.IsType<ListSelectorWithSearch>(AndroidHost.Current);
             selector.FindViewById<RecyclerView>(Mobile.Core.Forms.Droid.Resource.Id.RecyclerView).GetChildAt(1).PerformClick();
-            editor.Deliver(BaseFormEditor.ItemSelectorRequestCode, selector);
 
             Assert.Equal(new[] { 1 }, service.FindField(fields[5]).JavaCast<ComboBoxFormElement>().SelectedIndexes.Select(i => i.IntValue()));
             Assert.Equal("Termites", fields[5].FieldValue);
             Assert.True(service.HasChanges);
+            editor.Finish();
+        }
+
+        [Theory]
+        [InlineData(FlattenType.Completed, "FormManagerCompletedForm")]
+        [InlineData(FlattenType.Printed, "FormManagerPrintedForm")]
+        public void TheFlattenedCopyIsProcessedFromTheDocumentIntoTheFolderOfItsKind(FlattenType flattenType, string folder)
+        {
+            const string task = "com/evvira/document/processor/PdfProcessorTask";
+            var flatten = JavaSide.New(task + "$AnnotationProcessingMode");
+            JavaSide.SetStatic(task + "$AnnotationProcessingMode", "FLATTEN", flatten);
+            JavaSide.Register(task, "fromDocument.(Lcom/evvira/document/PdfDocument;)Lcom/evvira/document/processor/PdfProcessorTask;",
+                (self, args) => { var t = JavaSide.New(task); JavaSide.Set(t, "document", args[0]); return t; });
+            JavaSide.Register(task, "changeAllAnnotations.(Lcom/evvira/document/processor/PdfProcessorTask$AnnotationProcessingMode;)Lcom/evvira/document/processor/PdfProcessorTask;",
+                (self, args) => { JavaSide.Set(self, "mode", args[0]); return self; });
+            var processed = new List<(IJavaObject document, IJavaObject mode, bool oldFileLeft)>();
+            JavaSide.Register("com/evvira/document/processor/PdfProcessor", "processDocument.(Lcom/evvira/document/processor/PdfProcessorTask;Ljava/io/File;)V", (self, args) =>
+            {
+                var path = ((Java.IO.File)args[1]).Path;
+                processed.Add(((IJavaObject)JavaSide.Get((IJavaObject)args[0], "document"), (IJavaObject)JavaSide.Get((IJavaObject)args[0], "mode"), File.Exists(path)));
+                File.WriteAllText(path, "flattened");
+                return null;
+            });
+            var (editor, viewer, _) = OpenForm();
+            var paths = TinyIoCContainer.Current.Resolve<IPathUtility>();
+            var expected = Path.Combine(paths.AppDirectory, folder, "visit.pdf");
+            Directory.CreateDirectory(Path.GetDirectoryName(expected));
+            File.WriteAllText(expected, "old");
+
+            Assert.Equal(expected, editor.PdfWrapperService.SaveFlattenPdf(paths, flattenType, "visit.pdf"));
+
+            var (document, mode, oldFileLeft) = Assert.Single(processed);
+            Assert.Equal((viewer.Document.Handle, flatten.Handle, false), (document.Handle, mode.Handle, oldFileLeft));
+            Assert.Equal("flattened", File.ReadAllText(expected));
+            File.Delete(expected);
             editor.Finish();
         }
 

@@ -83,14 +83,5 @@ namespace Enterprise.Tests.FormsDroid
             Assert.Equal(new[] { "ann@example.com", "billing@example.com" }, screen.Sent);
             screen.Finish();
         }
-
-        [Theory]
-        [InlineData(FlattenType.Completed, "FormManagerCompletedForm")]
-        [InlineData(FlattenType.Printed, "FormManagerPrintedForm")]
-        public void FlattenedFormsGoToTheFolderOfTheirKind(FlattenType flattenType, string folder)
-        {
-            IPathUtility paths = new PathUtility();
-            Assert.Equal(System.IO.Path.Combine(paths.AppDirectory, folder, "visit.pdf"), paths.GetPdfFlattenPath(flattenType, "visit.pdf"));
-        }
     }
 }

@@ -81,9 +81,6 @@ namespace Enterprise.Tests.FormsDroid
             PdfWrapperService.TechRoles = new List<string> { "Technician" };
             PdfWrapperService.InitPdf(Android.Net.Uri.Parse("file:///forms/inspection.pdf"));
         }
-
-        /// <summary>What Android does when an activity started for a result finishes.</summary>
-        public void Deliver(int requestCode, Activity finished) => OnActivityResult(requestCode, finished.ResultCode, finished.ResultData);
     }
 
     /// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using Mobile.Core.DL;
 using Mobile.Models;
 using Mobile.Models.Common;
 using Mobile.Models.Documents;
@@ -173,6 +174,26 @@ namespace Enterprise.Tests.MobileModels
 
             lead.SetFirstAndLastName(first, last, LeadsVersion.LeadsManagement);
             Assert.Equal((first, last), (lead.FirstName, lead.LastName));
+        }
+
+        [Fact]
+        public void WorkOrder_BlobsAndChildrenSurviveSaveAndLoad()
+        {
+            using var db = new DatabaseProxy(new Enterprise.Tests.MobileCore.TempPathUtility());
+            var order = new WorkOrder { WorkOrderId = 7, TaxCode = new TaxCode { Id = 1, TaxRate = 8.25m }, Payment = new Mobile.Models.Common.Payment { Amount = "10.00", CheckNumber = "55" } };
+            order.Lines.Add(new WorkOrderLine { Code = "GP", UnitPrice = 80m });
+            order.MaterialApplications.Add(new MaterialApplication().From(order));
+            order.DeviceActivities.Add(new DeviceActivity { DeviceGuid = "d1", PestFindings = { new PestFinding { NumCaught = 3 } } });
+            db.SaveWithChildren(order);
+
+            var loaded = db.FirstOrDefault<WorkOrder>(w => w.WorkOrderId == 7);
+            Assert.Equal(("GP", 8.25m, "55"), (loaded.Lines.Single().Code, loaded.TaxCode.TaxRate, loaded.Payment.CheckNumber));
+            Assert.Equal(order.MaterialApplications[0].Id, loaded.MaterialApplications.Single().Id);
+            Assert.Equal(3, loaded.DeviceActivities.Single().PestFindings.Single().NumCaught);
+
+            loaded.DeviceActivities.Clear();
+            db.SaveWithChildren(loaded);
+            Assert.Empty(db.Where<WorkOrder>(w => w.WorkOrderId == 7).Single().DeviceActivities);
         }
     }
 }

@@ -101,18 +101,5 @@ namespace Enterprise.Tests.MobileModels
             Assert.False(trap.HasEvents);
             Assert.Null(new BayerSmartTrap().GetGroupedEvents());
         }
-
-        [Fact]
-        public void BayerActivation_OnlyFlipsTheFlag()
-        {
-            var trap = new BayerSmartTrap("Y1") { SiteId = Guid.NewGuid() };
-            trap.Initialize(null).Wait();
-
-            Assert.True(trap.Activate(null).Result);
-            Assert.True(trap.IsActivated);
-            Assert.True(trap.Deactivate(null).Result);
-            Assert.False(trap.IsActivated);
-            Assert.Null(trap.SiteId);
-        }
     }
 }

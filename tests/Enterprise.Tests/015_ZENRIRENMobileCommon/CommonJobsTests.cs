@@ -180,6 +180,32 @@ namespace Enterprise.Tests.ZENRIRENMobileCommon
         }
 
         [Fact]
+        public async Task UnitSummaryReport_ListsServicedAndNotServicedUnits()
+        {
+            await using var host = await CommonHost.StartAsync();
+            // The seed order made multi-unit in the local database: two units assigned, one serviced.
+            var order = await host.DownloadManager.GetWorkOrderAsync(5001);
+            var location = await host.DownloadManager.GetLocationAsync(order.LocationId);
+            location.Areas.Add(new Area { Title = "Tower", MobileGuid = "u0", Category = "Area", Areas = {
+                new Area { Title = "Unit-101", MobileGuid = "u1", Category = "Unit" }, new Area { Title = "Unit-102", MobileGuid = "u2", Category = "Unit" } } });
+            order.Areas = new List<string> { "u1", "u2" };
+            order.AreaActivities.Add(new AreaActivity { Id = Guid.NewGuid(), AreaGuid = "u1", Comment = "Sprayed" });
+            host.Db.SaveWithChildren(location);
+            host.Db.SaveWithChildren(order);
+
+            var report = new UnitSummaryReport { DownloadManager = host.DownloadManager };
+            await report.Generate(5001, null);
+            var pdf = new MemoryStream();
+            report.Save(pdf);
+
+            using var document = PdfDocument.Open(pdf.ToArray());
+            var words = document.GetPages().SelectMany(p => p.GetWords().Select(w => w.Text)).ToList();
+            var notServiced = words.IndexOf("Not");
+            Assert.Equal(new[] { "Unit-101", "Sprayed" }, words.Take(notServiced).Where(w => w.StartsWith("Unit-") || w == "Sprayed"));
+            Assert.Equal(new[] { "Unit-102" }, words.Skip(notServiced).Where(w => w.StartsWith("Unit-")));
+        }
+
+        [Fact]
         public async Task DataCache_LoadsTheAppointmentsOrderAndLocationAndClears()
         {
             await using var host = await CommonHost.StartAsync();
@@ -259,6 +285,15 @@ namespace Enterprise.Tests.ZENRIRENMobileCommon
             };
 
             Assert.Equal(expected, ConversionUtils.UserToUser(qty, fromUnit, toUnit, doc));
+        }
+
+        [Theory]
+        [InlineData("Percent", 8)]
+        [InlineData("Non-Taxable", 0)]
+        [InlineData("Table", 0)]
+        public void Tax_IsTheRateUnlessTheCodeIsNonTaxableOrATable(string type, int expected)
+        {
+            Assert.Equal((decimal)expected, TaxUtils.GetTax(100m, new TaxCode { Type = type, TaxRate = 8m }));
         }
     }
 }

@@ -80,6 +80,21 @@ namespace Enterprise.Tests.MobileDroid
                 Assert.Contains(words, w => w.Contains(expected));
         }
 
+        [Theory]
+        [InlineData("Termite Graph Form", "Termite Graph Form WO-5001")]
+        [InlineData("Invoice", "Invoice WO-5001")]
+        public void PrintReport_TapOnAFormOrServerReportDownloadsItsPdfFromTheServer(string row, string text)
+        {
+            DroidApp.SetRights(r => r.ShowPrices = true);
+            DroidApp.Open("CompleteOrder", (ExtraId.WORKORDER_ID, "5001"));
+
+            DroidApp.Tap(row);
+
+            var shown = AndroidHost.OutsideIntents().Single();
+            using var pdf = PdfDocument.Open(new Uri(shown.Data.ToString()).LocalPath);
+            Assert.Equal(text, string.Join(" ", pdf.GetPage(1).GetWords().Select(w => w.Text)));
+        }
+
         static void Trap(string serial)
         {
             var path = Path.Combine(Android.Content.Context.DataDirectory, "traps.json");

@@ -1,3 +1,4 @@
+using System.Threading.Tasks;
 using Android.Runtime;
 using Mobile.Core.Utilities;
 using TinyIoC;
@@ -9,15 +10,16 @@ namespace Enterprise.Tests.MobileDroid
     public class StartTests
     {
         [Fact]
-        public void BootRegistersConfigurationAndRootScreenShowsItsMessage()
+        public async Task BootRegistersConfigurationAndRootScreenShowsItsMessage()
         {
-            AndroidHost.Boot(typeof(ZENRIREN.Mobile.Droid.MainApplication).Assembly);
+            await DroidApp.StartAsync();
             Assert.StartsWith("http://127.0.0.1", TinyIoCContainer.Current.Resolve<IConfiguration>().BaseUrl);
             Assert.NotNull(TinyIoCContainer.Current.Resolve<Mobile.Core.DL.DatabaseProxy>());
 
             AndroidHost.Start("RootDetectedActivity");
 
             Assert.Contains("#tv_root_message \"This device appears to be rooted. For your security, ZENRIREN cannot", AndroidHost.Print());
+            DroidApp.CloseAll();
         }
     }
 }

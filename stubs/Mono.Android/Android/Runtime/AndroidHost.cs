@@ -49,8 +49,11 @@ namespace Android.Runtime
 			return Start (intent, Application.Context);
 		}
 
-		/// <summary>Runs the activity the intent names through OnCreate/OnStart/OnResume; it becomes the current window.</summary>
-		public static Activity Start (Intent intent, Context from)
+		/// <summary>
+		/// Runs the activity the intent names through OnCreate/OnStart/OnResume; it becomes the current window.
+		/// With a request code (0 or more) from an activity, its result goes back to that activity when it finishes.
+		/// </summary>
+		public static Activity Start (Intent intent, Context from, int requestCode = -1)
 		{
 			using var ui = UiThread.Enter ();
 			if (intent.Component == null) {
@@ -63,6 +66,8 @@ namespace Android.Runtime
 			var previous = Current;
 			var activity = (Activity) Activator.CreateInstance (intent.Component, true);
 			activity.Intent = intent;
+			if (requestCode >= 0 && from is Activity caller)
+				activity.ResultTo = (caller, requestCode);
 			lock (stack) stack.Add (activity);
 			if (previous?.GetType ().GetCustomAttribute<ActivityAttribute> ()?.NoHistory == true)
 				previous.Finish ();
@@ -75,6 +80,9 @@ namespace Android.Runtime
 			a.RunFinish ();
 			lock (stack) stack.Remove (a);
 			LastFinished = a;
+			if (a.ResultTo is (Activity caller, int requestCode) && !caller.IsFinishing)
+				using (UiThread.Enter ())
+					caller.DeliverResult (requestCode, a.ResultCode, a.ResultData);
 		}
 
 		/// <summary>The activity that finished last (its ResultCode and ResultData stay readable).</summary>

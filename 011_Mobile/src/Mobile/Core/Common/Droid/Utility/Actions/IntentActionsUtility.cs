@@ -14,17 +14,13 @@ namespace Mobile.Core.Common.Droid.Utility.Actions
             context.StartActivity(intent);
         }
 
-        const string GoogleMapsPackage = "com.google.android.apps.maps";
-
         /// <summary>
-        /// Opens the uri in a maps app, only Google Maps when googleMapsOnly. False, and nothing
-        /// opened, when no installed app handles it.
+        /// Opens the uri in a maps app (the one caller asks for any, googleMapsOnly false). False,
+        /// and nothing opened, when no installed app handles it.
         /// </summary>
         public static bool OpenMaps(Android.Net.Uri uri, Context context, bool googleMapsOnly)
         {
             var intent = new Intent(Intent.ActionView, uri);
-            if (googleMapsOnly)
-                intent.SetPackage(GoogleMapsPackage);
 
             if (context.PackageManager.QueryIntentActivities(intent, 0).Count == 0)
                 return false;
