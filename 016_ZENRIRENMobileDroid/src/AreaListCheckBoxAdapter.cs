@@ -60,7 +60,7 @@ namespace ZENRIREN.Mobile.Droid
             var area = Items[position];
             areaHolder.Area = null;
             areaHolder.Title.Text = area.Title;
-            areaHolder.CheckBox.Visibility = Mode == AreaMode.Normal ? ViewStates.Gone : ViewStates.Visible;
+            areaHolder.CheckBox.Visible(Mode != AreaMode.Normal);
             areaHolder.CheckBox.Checked = SelectedAreaGuids.Contains(area.MobileGuid);
             areaHolder.Area = area;
         }

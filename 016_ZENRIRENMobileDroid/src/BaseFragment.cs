@@ -1,10 +1,10 @@
 using System;
 using System.Threading.Tasks;
 using Android.Content;
-using Android.OS;
 using AndroidX.AppCompat.App;
 using AndroidX.Fragment.App;
 using Mobile.Core.Common.Droid;
+using Mobile.Core.Common.Droid.Utility.Extensions;
 using Mobile.Core.Utilities;
 using TinyIoC;
 
@@ -25,13 +25,7 @@ namespace ZENRIREN.Mobile.Droid
             TinyIoCContainer.Current.BuildUp(this);
         }
 
-        public void EnsureRunOnUiThread(Action action)
-        {
-            if (Looper.MyLooper() == Looper.MainLooper)
-                action();
-            else
-                Activity?.RunOnUiThread(action);
-        }
+        public void EnsureRunOnUiThread(Action action) => Activity?.EnsureInvokeOnUIThread(action);
 
         public Task RunWithProgressDialog(int titleResource, Action action, int messageResource = 0)
         {

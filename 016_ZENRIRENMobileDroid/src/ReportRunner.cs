@@ -3,9 +3,10 @@ using System.IO;
 using System.Net.Http;
 using System.Threading.Tasks;
 using Android.App;
-using Android.Content;
+using Mobile.Core.SAL;
 using Android.Widget;
 using Mobile.Core.Common.Droid;
+using Mobile.Core.Common.Droid.Utility.Actions;
 using Mobile.Core.Utilities;
 using TinyIoC;
 using ZENRIREN.Mobile.Common;
@@ -45,10 +46,9 @@ namespace ZENRIREN.Mobile.Droid
                 await report.Generate(id, param);
 
                 var path = pathUtility.GetAbsolutePath(DocumentPaths.Reports, $"{report.ReportName} {id}.pdf");
-                Directory.CreateDirectory(Path.GetDirectoryName(path));
                 using (var file = File.Create(path))
                     report.Save(file);
-                activity.RunOnUiThread(() => View(activity, path));
+                activity.RunOnUiThread(() => IntentActionsUtility.OpenPDFPresenter(path, activity));
             }
             catch (Exception e)
             {
@@ -70,23 +70,14 @@ namespace ZENRIREN.Mobile.Droid
             if (string.IsNullOrEmpty(url))
                 throw new ArgumentException("The report has no url.", nameof(url));
             var container = TinyIoCContainer.Current;
-            var address = new Uri(new Uri(container.Resolve<IConfiguration>().BaseUrl), url);
-            byte[] content;
-            using (var client = new HttpClient())
-                content = client.GetByteArrayAsync(address).GetAwaiter().GetResult();
-
-            var name = Path.GetFileNameWithoutExtension(address.AbsolutePath);
-            var path = container.Resolve<IPathUtility>().GetAbsolutePath(DocumentPaths.Reports, $"{name}.pdf");
-            Directory.CreateDirectory(Path.GetDirectoryName(path));
-            File.WriteAllBytes(path, content);
-            activity.RunOnUiThread(() => View(activity, path));
-        }
-
-        private static void View(Activity activity, string path)
-        {
-            var intent = new Intent(Intent.ActionView);
-            intent.SetDataAndType(Android.Net.Uri.FromFile(new Java.IO.File(path)), "application/pdf");
-            activity.StartActivity(intent);
+            string path;
+            using (var request = new HttpRequestMessage(HttpMethod.Get, url))
+            {
+                var content = container.Resolve<IRestClient>().RequestBinaryAsync(request).GetAwaiter().GetResult().Content;
+                var name = Path.GetFileNameWithoutExtension(request.RequestUri.AbsolutePath);
+                path = container.Resolve<IPathUtility>().CreateFile(content, DocumentPaths.Reports, $"{name}.pdf");
+            }
+            activity.RunOnUiThread(() => IntentActionsUtility.OpenPDFPresenter(path, activity));
         }
     }
 }

@@ -7,6 +7,7 @@ using System.Threading.Tasks;
 using Mobile.Core.BL.Managers;
 using Mobile.Core.DL;
 using Mobile.Core.SAL;
+using Mobile.Core.SAL.Extensions;
 using Mobile.Core.Utilities;
 using Mobile.Models;
 using Mobile.Models.Attributes;
@@ -40,25 +41,20 @@ namespace ZENRIREN.Mobile.Common.Managers
         private const string ActivationDataEndpoint = "/api/smarttrap/activationdata";
 
         private ILogger Logger { get; }
-        private IConfiguration Configuration { get; }
         private IRestClient RestClient { get; }
         private DatabaseProxy DbProxy { get; }
 
-        public SmartTrapsManager(ILogger logger, IConfiguration configuration, IRestClient restClient, DatabaseProxy dbProxy)
+        public SmartTrapsManager(ILogger logger, IRestClient restClient, DatabaseProxy dbProxy)
         {
             Logger = logger;
-            Configuration = configuration;
             RestClient = restClient;
             DbProxy = dbProxy;
         }
 
         public async Task<List<SmartTrapVendor>> GetVendorListAsync()
         {
-            using (var request = new HttpRequestMessage(HttpMethod.Get, Configuration.BaseUrl + VendorsEndpoint))
-            {
-                var response = await RestClient.RequestAsync<List<SmartTrapVendorConfigDTO>>(request);
-                return response.Data.Select(v => new SmartTrapVendor { VendorId = v.VendorID, VendorName = v.VendorName, VendorCode = v.VendorCode }).ToList();
-            }
+            var vendors = await RestClient.GetAsync<List<SmartTrapVendorConfigDTO>>(VendorsEndpoint);
+            return vendors.Select(v => new SmartTrapVendor { VendorId = v.VendorID, VendorName = v.VendorName, VendorCode = v.VendorCode }).ToList();
         }
 
         /// <summary>
@@ -66,7 +62,7 @@ namespace ZENRIREN.Mobile.Common.Managers
         /// </summary>
         public async Task DownloadActivationDataAsync(Location location, string vendor)
         {
-            var url = $"{Configuration.BaseUrl}{ActivationDataEndpoint}?LocationId={location.LocationId}&Vendor={Uri.EscapeDataString(vendor)}";
+            var url = $"{ActivationDataEndpoint}?LocationId={location.LocationId}&Vendor={Uri.EscapeDataString(vendor)}";
             List<SmartTrapActivationDTO> sites;
             using (var request = new HttpRequestMessage(HttpMethod.Get, url))
                 sites = (await RestClient.RequestAsync<List<SmartTrapActivationDTO>>(request, new SmartTrapVendorActivationDataConverter())).Data;

@@ -101,7 +101,7 @@ namespace ZENRIREN.Mobile.Droid
             FindViewById<TextView>(Resource.Id.tvBottomButtonText).Text = step?.BottomButtonText;
             var icon = FindViewById<ImageView>(Resource.Id.imgBottomButtonDrawable);
             icon.SetImageResource(step?.BottomButtonDrawableResource ?? 0);
-            icon.Visibility = step?.BottomButtonDrawableResource > 0 ? ViewStates.Visible : ViewStates.Gone;
+            icon.Visible(step?.BottomButtonDrawableResource > 0);
         }
     }
 }

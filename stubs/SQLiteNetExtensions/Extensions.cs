@@ -12,6 +12,7 @@
 // Every call runs in one transaction (nested calls use a savepoint).
 using System;
 using System.Collections;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
@@ -136,7 +137,12 @@ namespace SQLiteNetExtensions.Extensions
             }
         }
 
-        static IEnumerable<(PropertyInfo blob, PropertyInfo text)> TextBlobs(Type type)
+        static readonly ConcurrentDictionary<Type, (PropertyInfo blob, PropertyInfo text)[]> textBlobs = new ConcurrentDictionary<Type, (PropertyInfo blob, PropertyInfo text)[]>();
+        static readonly ConcurrentDictionary<Type, Relation[]> oneToMany = new ConcurrentDictionary<Type, Relation[]>();
+
+        static (PropertyInfo blob, PropertyInfo text)[] TextBlobs(Type type) => textBlobs.GetOrAdd(type, t => FindTextBlobs(t).ToArray());
+
+        static IEnumerable<(PropertyInfo blob, PropertyInfo text)> FindTextBlobs(Type type)
         {
             foreach (var p in type.GetProperties(BindingFlags.Public | BindingFlags.Instance))
             {
@@ -149,7 +155,10 @@ namespace SQLiteNetExtensions.Extensions
             }
         }
 
-        public static IEnumerable<Relation> OneToMany(SQLiteConnection conn, Type type)
+        // a table's mapping is the same on every connection, so the first one's is kept
+        public static Relation[] OneToMany(SQLiteConnection conn, Type type) => oneToMany.GetOrAdd(type, t => FindOneToMany(conn, t).ToArray());
+
+        static IEnumerable<Relation> FindOneToMany(SQLiteConnection conn, Type type)
         {
             foreach (var p in type.GetProperties(BindingFlags.Public | BindingFlags.Instance))
             {

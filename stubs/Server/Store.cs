@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 namespace Server
@@ -24,7 +25,9 @@ namespace Server
         /// </summary>
         public void Load(string seedPath)
         {
-            var seed = JObject.Parse(System.IO.File.ReadAllText(seedPath));
+            JObject seed;
+            using (var json = new JsonTextReader(new StreamReader(seedPath)) { DateParseHandling = DateParseHandling.None })
+                seed = JObject.Load(json);
             lock (locker)
             {
                 foreach (var property in seed.Properties())
@@ -84,7 +87,7 @@ namespace Server
 
         public static bool SameValue(JToken a, string b)
         {
-            return a != null && string.Equals(a.Type == JTokenType.Date ? a.ToObject<DateTime>().ToString("o") : a.ToString(), b, StringComparison.OrdinalIgnoreCase);
+            return a != null && string.Equals(a.ToString(), b, StringComparison.OrdinalIgnoreCase);
         }
 
         /// <summary>Replaces the item with the same identity, or appends it.</summary>

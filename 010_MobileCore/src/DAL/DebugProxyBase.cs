@@ -26,7 +26,7 @@ namespace Mobile.Core.DAL
 
         public virtual async Task AddDebugFileAsync(byte[] data, string fileName)
         {
-            using (var request = new HttpRequestMessage(HttpMethod.Post, Configuration.BaseUrl + DebugFileEndpoint))
+            using (var request = new HttpRequestMessage(HttpMethod.Post, DebugFileEndpoint))
             {
                 var file = new ByteArrayContent(data);
                 file.Headers.ContentType = new MediaTypeHeaderValue("application/zip");

@@ -36,9 +36,9 @@ namespace ZENRIREN.Mobile.Common
             DownloadProxy = downloadProxy;
         }
 
-        public WorkOrder GetWorkOrder(int workOrderId) => DbProxy.Where<WorkOrder>(w => w.WorkOrderId == workOrderId).FirstOrDefault();
+        public WorkOrder GetWorkOrder(int workOrderId) => DbProxy.FirstOrDefault<WorkOrder>(w => w.WorkOrderId == workOrderId);
 
-        public Location GetLocation(int locationId) => DbProxy.Where<Location>(l => l.LocationId == locationId).FirstOrDefault();
+        public Location GetLocation(int locationId) => DbProxy.FirstOrDefault<Location>(l => l.LocationId == locationId);
 
         public async Task<WorkOrder> GetWorkOrderAsync(int workOrderId)
         {
@@ -57,7 +57,7 @@ namespace ZENRIREN.Mobile.Common
         /// </summary>
         public async Task<BillTo> GetBillToAsync(int billToId)
         {
-            return (await DbProxy.WhereAsync<BillTo>(b => b.BillToId == billToId)).FirstOrDefault();
+            return await DbProxy.FirstOrDefaultAsync<BillTo>(b => b.BillToId == billToId);
         }
 
         /// <summary>

@@ -21,8 +21,7 @@ namespace ZENRIREN.Mobile.Common
 
         public async Task<Signature> GetSignatureAsync(int workOrderId, SignatureTypes type)
         {
-            var signatures = await DbProxy.WhereAsync<Signature>(s => s.WorkOrderId == workOrderId && s.Type == type && s.FormName == null);
-            return signatures.FirstOrDefault();
+            return await DbProxy.FirstOrDefaultAsync<Signature>(s => s.WorkOrderId == workOrderId && s.Type == type && s.FormName == null);
         }
 
         public List<Signature> GetFormSignatures(int workOrderId, string formName)

@@ -1,4 +1,3 @@
-using System.IO;
 using System.Text;
 using BrateMex.API.Responses;
 using Mobile.Core.BL.Managers;
@@ -62,9 +61,7 @@ namespace ZENRIREN.Mobile.Common
             lock (locker)
             {
                 Logger.Info("UserManager: saving session for tenant " + session.TenantId);
-                var path = PathUtility.GetAbsolutePath(DocumentPaths.Settings, SessionFileName);
-                Directory.CreateDirectory(Path.GetDirectoryName(path));
-                PathUtility.CreateFile(Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(session)), path);
+                PathUtility.CreateFile(JsonConvert.SerializeObject(session), DocumentPaths.Settings, SessionFileName);
                 cachedSession = session;
             }
         }

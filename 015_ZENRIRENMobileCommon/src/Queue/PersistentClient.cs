@@ -59,10 +59,9 @@ namespace Mobile.Core.SAL
             await sendLock.WaitAsync().ConfigureAwait(false);
             try
             {
-                while (ConnectivityStatus.IsConnected())
+                foreach (var next in DbProxy.Where<QueuableHttpMessage>(m => true).OrderBy(m => m.Sequence).ToList())
                 {
-                    var next = DbProxy.Where<QueuableHttpMessage>(m => true).OrderBy(m => m.Sequence).FirstOrDefault();
-                    if (next == null)
+                    if (!ConnectivityStatus.IsConnected())
                         break;
 
                     RestResponse response;

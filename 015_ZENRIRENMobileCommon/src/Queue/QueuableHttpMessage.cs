@@ -17,7 +17,6 @@ namespace Mobile.Core.DL
     {
         [Indexed]
         public long Sequence { get; set; }
-        public DateTime QueuedDate { get; set; }
         public string Url { get; set; }
         public string Method { get; set; }
         public string Body { get; set; }
@@ -46,7 +45,6 @@ namespace Mobile.Core.DL
         public QueuableHttpMessage()
         {
             Id = Guid.NewGuid();
-            QueuedDate = DateTime.UtcNow;
         }
 
         public QueuableHttpMessage(string url, HttpMethod method) : this(url, method, null, null, null, null, null)

@@ -20,12 +20,10 @@ namespace AndroidX.Fragment.App
 
 		public View View { get; private set; }
 		public Context Context => Activity;
-		public bool IsAdded => Activity != null;
 		public bool IsResumed => IsResumedState;
 		public string Tag { get; private set; }
 
 		public Android.App.Activity RequireActivity () => Activity ?? throw new Java.Lang.RuntimeException ($"Fragment {GetType ().Name} not attached to an activity.");
-		public Context RequireContext () => RequireActivity ();
 
 		/// <summary>Setting it while the activity shows rebuilds the activity's options menu.</summary>
 		public bool HasOptionsMenu {
@@ -96,7 +94,6 @@ namespace AndroidX.Fragment.App
 		public IList<Fragment> Fragments { get { lock (activity.Fragments) return activity.Fragments.ToList (); } }
 		public FragmentTransaction BeginTransaction () => new FragmentTransaction (this);
 		public Fragment FindFragmentById (int id) => Fragments.LastOrDefault (f => f.ContainerId == id);
-		public Fragment FindFragmentByTag (string tag) => Fragments.LastOrDefault (f => f.Tag == tag);
 
 		internal void Add (Fragment f, int containerId, string tag)
 		{
@@ -145,7 +142,5 @@ namespace AndroidX.Fragment.App
 		});
 
 		public int Commit () { foreach (var op in ops) op (); ops.Clear (); return 0; }
-		public int CommitAllowingStateLoss () => Commit ();
-		public void CommitNow () => Commit ();
 	}
 }

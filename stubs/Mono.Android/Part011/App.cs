@@ -1,5 +1,5 @@
 // Stand-in for the app-model members 011 calls: the app's cache and external folders (under
-// Context.DataDirectory), system services (network, battery, keyboard), styled attributes (plain:
+// Context.DataDirectory), system services (network, battery, keyboard, usb, print), styled attributes (plain:
 // every attribute reads its default), display metrics of a 1080x1920 phone, colour/drawable/raw
 // resources of the parts, starting for a result, alert and date dialogs (kept, shown in the window print),
 // the package manager (only the app's own activities are installed).
@@ -44,17 +44,16 @@ namespace Android.Content
 		public Resources.Theme Theme => new Resources.Theme ();
 		public PackageManager PackageManager => new PackageManager ();
 		public TypedArray ObtainStyledAttributes (int resid, int [] attrs) => new TypedArray ();
-	}
 
-	public partial class ContextWrapper
-	{
 		static readonly Dictionary<string, Java.Lang.Object> services = new Dictionary<string, Java.Lang.Object> {
 			[ConnectivityService] = new Android.Net.ConnectivityManager (),
 			[BatteryService] = new BatteryManager (),
 			[InputMethodService] = new Android.Views.InputMethods.InputMethodManager (),
+			[UsbService] = new Android.Hardware.Usb.UsbManager (),
+			[PrintService] = new Android.Print.PrintManager (),
 		};
 
-		public override Java.Lang.Object GetSystemService (string name) => services.TryGetValue (name, out var s) ? s : base.GetSystemService (name);
+		public virtual Java.Lang.Object GetSystemService (string name) => services.TryGetValue (name, out var s) ? s : null;
 	}
 
 	public partial class Intent

@@ -327,8 +327,6 @@ namespace AndroidX.RecyclerView.Widget
 		public RecyclerView (Context context) : base (context) { }
 		public RecyclerView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public Adapter GetAdapter () => adapter;
-		public LayoutManager GetLayoutManager () => layoutManager;
 		public void SetLayoutManager (LayoutManager layout) => layoutManager = layout;
 
 		public virtual void SetAdapter (Adapter adapter)
@@ -367,9 +365,6 @@ namespace AndroidX.RecyclerView.Widget
 			public abstract void OnBindViewHolder (ViewHolder holder, int position);
 			public virtual int GetItemViewType (int position) => 0;
 			public void NotifyDataSetChanged () { foreach (var r in Attached.ToArray ()) r.Bind (); }
-			public void NotifyItemChanged (int position) => NotifyDataSetChanged ();
-			public void NotifyItemInserted (int position) => NotifyDataSetChanged ();
-			public void NotifyItemRemoved (int position) => NotifyDataSetChanged ();
 			public void NotifyItemRangeChanged (int positionStart, int itemCount) => NotifyDataSetChanged ();
 			public void NotifyItemRangeRemoved (int positionStart, int itemCount) => NotifyDataSetChanged ();
 		}
@@ -381,7 +376,6 @@ namespace AndroidX.RecyclerView.Widget
 			public View ItemView { get; }
 			internal int Position { get; set; } = -1;
 			public int BindingAdapterPosition => Position;
-			public int AdapterPosition => Position;
 			public int LayoutPosition => Position;
 		}
 

@@ -228,7 +228,6 @@ namespace Android.Widget
 	{
 		ICharSequence formatted;
 		TextPaint paint;
-		int textVersion;
 
 		public TextView (Context context, IAttributeSet attrs) : this (context) { }
 		public TextView (Context context, IAttributeSet attrs, int defStyleAttr) : this (context) { }
@@ -252,12 +251,8 @@ namespace Android.Widget
 		public ICharSequence TextFormatted {
 			get => formatted?.ToString () == Text ? formatted : new Java.Lang.String (Text);
 			set {
-				var before = Text;
-				var version = textVersion;
 				Text = value?.ToString () ?? "";
 				formatted = value;
-				if (version == textVersion)
-					TextSet (before);
 			}
 		}
 
@@ -273,7 +268,6 @@ namespace Android.Widget
 		/// <summary>What a change of Text runs, as on Android: OnTextChanged, then the TextChanged handlers.</summary>
 		internal void TextSet (string before)
 		{
-			textVersion++;
 			var text = Text ?? "";
 			before ??= "";
 			OnTextChanged (new Java.Lang.String (text), 0, before.Length, text.Length);

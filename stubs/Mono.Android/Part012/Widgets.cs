@@ -1,6 +1,6 @@
 // Stand-in for the AndroidX and third-party widgets 012 names: AppCompat image views, list
 // decorations (kept on the list; nothing is drawn), a list's layout pass when the window is walked,
-// and the Blurry library (plain: it keeps what it was asked to blur, nothing is drawn).
+// and the Blurry library (plain: nothing is blurred or drawn).
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -57,17 +57,13 @@ namespace JP.Wasabeef.BlurryLib
 	{
 		public static Composer With (Context context) => new Composer (context);
 
-		/// <summary>What Onto was asked to blur, with the radius and sampling.</summary>
-		public static (ViewGroup view, int radius, int sampling)? LastBlurred { get; private set; }
-
 		[Register ("jp/wasabeef/blurry/Blurry$Composer", DoNotGenerateAcw = true)]
 		public partial class Composer : Java.Lang.Object
 		{
-			int radius = 25, sampling = 1;
 			internal Composer (Context context) { }
-			public Composer Radius (int radius) { this.radius = radius; return this; }
-			public Composer Sampling (int sampling) { this.sampling = sampling; return this; }
-			public void Onto (ViewGroup parent) => LastBlurred = (parent, radius, sampling);
+			public Composer Radius (int radius) => this;
+			public Composer Sampling (int sampling) => this;
+			public void Onto (ViewGroup parent) { }
 		}
 	}
 }

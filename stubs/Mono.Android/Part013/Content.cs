@@ -1,6 +1,6 @@
 // Stand-in for the Android app-model pieces 013 (the scanners) calls: broadcast receivers and
 // intent filters (a broadcast reaches, inline, every receiver whose filter names its action),
-// system services, shared preferences kept in memory, pending intents, the OS version.
+// the usb service name, shared preferences kept in memory, pending intents, the OS version.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -36,8 +36,6 @@ namespace Android.Content
 			foreach (var r in matching)
 				r.receiver.OnReceive (r.context, intent);
 		}
-
-		public virtual Java.Lang.Object GetSystemService (string name) => name == UsbService ? new UsbManager () : null;
 
 		public ISharedPreferences GetSharedPreferences (string name, FileCreationMode mode)
 		{

@@ -1,6 +1,6 @@
 // Stand-in for the host pieces 016's screens call besides the core: runtime permissions (the app is
 // installed with all it asks for: every check is granted, a request answers granted), Java class
-// simple names, the print service and a web view that keep what they were given (nothing is
+// simple names, the print service and a web view that keeps the page it was given (nothing is
 // rendered or printed), and array adapters as spinner adapters (items handed to Java wrapped).
 using System;
 using System.Collections.Generic;
@@ -49,9 +49,6 @@ namespace Android.App
 {
 	public partial class Activity
 	{
-		static readonly Android.Print.PrintManager printManager = new Android.Print.PrintManager ();
-		public override Java.Lang.Object GetSystemService (string name) => name == PrintService ? printManager : base.GetSystemService (name);
-
 		public virtual void OnRequestPermissionsResult (int requestCode, string [] permissions, Permission [] grantResults) { }
 		internal void RunRequestPermissionsResult (int requestCode, string [] permissions, Permission [] grantResults) => OnRequestPermissionsResult (requestCode, permissions, grantResults);
 	}
@@ -85,22 +82,14 @@ namespace Android.Print
 	[Register ("android/print/PrintJob", DoNotGenerateAcw = true)]
 	public sealed partial class PrintJob : Java.Lang.Object
 	{
-		internal PrintJob (string name, PrintDocumentAdapter document) { Name = name; Document = document; }
-		public string Name { get; }
-		public PrintDocumentAdapter Document { get; }
+		internal PrintJob () { }
 	}
 
-	/// <summary>Keeps the jobs handed to it; no printer is attached.</summary>
+	/// <summary>No printer is attached: a job is taken and nothing comes out.</summary>
 	[Register ("android/print/PrintManager", DoNotGenerateAcw = true)]
 	public sealed partial class PrintManager : Java.Lang.Object
 	{
-		public static List<PrintJob> Jobs { get; } = new List<PrintJob> ();
-		public PrintJob Print (string printJobName, PrintDocumentAdapter documentAdapter, PrintAttributes attributes)
-		{
-			var job = new PrintJob (printJobName, documentAdapter);
-			lock (Jobs) Jobs.Add (job);
-			return job;
-		}
+		public PrintJob Print (string printJobName, PrintDocumentAdapter documentAdapter, PrintAttributes attributes) => new PrintJob ();
 	}
 }
 
@@ -113,14 +102,9 @@ namespace Android.Webkit
 		public WebView (Context context) : base (context) { }
 		public string Html { get; private set; }
 		public void LoadDataWithBaseURL (string baseUrl, string data, string mimeType, string encoding, string historyUrl) => Html = data;
-		public Android.Print.PrintDocumentAdapter CreatePrintDocumentAdapter (string documentName) => new PageDocument (documentName, Html);
+		public Android.Print.PrintDocumentAdapter CreatePrintDocumentAdapter (string documentName) => new PageDocument ();
 
-		sealed class PageDocument : Android.Print.PrintDocumentAdapter
-		{
-			public PageDocument (string name, string html) { Name = name; Html = html; }
-			public string Name { get; }
-			public string Html { get; }
-		}
+		sealed class PageDocument : Android.Print.PrintDocumentAdapter { }
 	}
 }
 

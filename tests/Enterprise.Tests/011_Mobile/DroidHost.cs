@@ -13,18 +13,34 @@ namespace Enterprise.Tests.CommonDroid
     /// </summary>
     static class DroidHost
     {
-        static DroidHost()
+        static bool device;
+
+        /// <summary>Points the device storage at a fresh temp folder, once, before any application boots.</summary>
+        public static void EnsureDevice()
         {
-            Context.DataDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "t011-" + Guid.NewGuid().ToString("N"))).FullName;
+            lock (typeof(DroidHost))
+            {
+                if (device)
+                    return;
+                device = true;
+                Context.DataDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "tdroid-" + Guid.NewGuid().ToString("N"))).FullName;
+                AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { Directory.Delete(Context.DataDirectory, true); } catch (IOException) { } };
+            }
+        }
+
+        public static void Boot()
+        {
+            lock (typeof(DroidHost))
+            {
+                EnsureDevice();
+                if (Application.Context == null)
+                    AndroidHost.Boot(typeof(TestApplication).Assembly, typeof(TestApplication));
+            }
         }
 
         public static TestScreen StartScreen()
         {
-            lock (typeof(DroidHost))
-            {
-                if (Application.Context == null)
-                    AndroidHost.Boot(typeof(TestApplication).Assembly, typeof(TestApplication));
-            }
+            Boot();
             return (TestScreen)AndroidHost.Start(new Intent(Application.Context, typeof(TestScreen)), Application.Context);
         }
     }

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Linq;
-using System.Threading;
 using Android.App;
 using Android.Runtime;
 using Android.Widget;
@@ -43,9 +41,8 @@ namespace Enterprise.Tests.FormsDroid
             Assert.Equal(3, list.ChildCount);
 
             AndroidHost.Enter("SearchText", "bee", selector);
-            var watch = Stopwatch.StartNew();
-            while (list.ChildCount != 2 && watch.ElapsedMilliseconds < 5000)
-                Thread.Sleep(20);
+            AndroidHost.WaitIdle();
+            Assert.Equal(2, list.ChildCount);
             Assert.Equal("Beetles", list.GetChildAt(1).FindViewById<TextView>(Mobile.Core.Common.Droid.Resource.Id.Title).Text);
             list.GetChildAt(1).PerformClick();
 

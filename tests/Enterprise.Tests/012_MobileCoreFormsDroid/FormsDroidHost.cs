@@ -28,8 +28,7 @@ namespace Enterprise.Tests.FormsDroid
         {
             lock (typeof(FormsDroidHost))
             {
-                if (Application.Context == null)
-                    AndroidHost.Boot(typeof(FormsTestApplication).Assembly, typeof(FormsTestApplication));
+                CommonDroid.DroidHost.Boot();
                 if (!TinyIoCContainer.Current.CanResolve<IPathUtility>())
                     TinyIoCContainer.Current.Register<IPathUtility>(new PathUtility());
             }
@@ -57,11 +56,6 @@ namespace Enterprise.Tests.FormsDroid
             System.IO.File.WriteAllBytes(path, bytes);
             return path;
         }
-    }
-
-    public class FormsTestApplication : Application
-    {
-        public FormsTestApplication(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
     }
 
     /// <summary>The app's editor as a subclass would be: the form comes from the test.</summary>

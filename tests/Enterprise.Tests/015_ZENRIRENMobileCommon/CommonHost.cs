@@ -54,9 +54,7 @@ namespace Enterprise.Tests.ZENRIRENMobileCommon
 
         public static async Task<CommonHost> StartAsync(bool signIn = true)
         {
-            var seed = Path.Combine(AppContext.BaseDirectory, "data", "seed.json");
-            var server = Server.Program.Build(new[] { "--urls", "http://127.0.0.1:0", "--seed", seed, "--Logging:LogLevel:Default=Warning" });
-            await server.StartAsync();
+            var server = await TestServer.StartAsync();
             var host = new CommonHost(server, server.Urls.First());
             if (signIn)
                 host.UserManager.SaveSession(await host.GetAsync<UserSession>("/api/session"));
@@ -90,6 +88,17 @@ namespace Enterprise.Tests.ZENRIRENMobileCommon
             await server.DisposeAsync();
             Db.Dispose();
             try { Directory.Delete(Paths.Root, true); } catch (IOException) { }
+        }
+    }
+
+    /// <summary>The server stand-in started in-process on a free loopback port with the shipped seed.</summary>
+    static class TestServer
+    {
+        public static async Task<WebApplication> StartAsync()
+        {
+            var server = Server.Program.Build(new[] { "--urls", "http://127.0.0.1:0", "--Logging:LogLevel:Default=Warning" });
+            await server.StartAsync();
+            return server;
         }
     }
 

@@ -37,13 +37,10 @@ namespace Enterprise.Tests.MobileDroid
 
         static async Task Start()
         {
-            var seed = Path.Combine(AppContext.BaseDirectory, "data", "seed.json");
-            var server = Server.Program.Build(new[] { "--urls", "http://127.0.0.1:0", "--seed", seed, "--Logging:LogLevel:Default=Warning" });
-            await server.StartAsync();
+            var server = await ZENRIRENMobileCommon.TestServer.StartAsync();
             var baseUrl = server.Urls.First();
             Environment.SetEnvironmentVariable("ZENRIREN_BASE_URL", baseUrl);
-            Android.Content.Context.DataDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "t016-" + Guid.NewGuid().ToString("N"))).FullName;
-            AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { Directory.Delete(Android.Content.Context.DataDirectory, true); } catch (IOException) { } };
+            CommonDroid.DroidHost.EnsureDevice();
             BellSdk.BellSdkSimulator.Install();
             AndroidHost.Boot(typeof(ZENRIREN.Mobile.Droid.MainApplication).Assembly);
 

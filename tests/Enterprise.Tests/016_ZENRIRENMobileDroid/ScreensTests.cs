@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Android.Content;
 using Android.Runtime;
@@ -35,19 +36,14 @@ namespace Enterprise.Tests.MobileDroid
             return Task.CompletedTask;
         }
 
-        static List<string> Texts(Android.Views.View root, int id)
+        /// <summary>The texts of the #id views under the #list view, as the window's print shows them.</summary>
+        static List<string> Texts(Android.App.Activity screen, string list, string id)
         {
-            var texts = new List<string>();
-            void Walk(Android.Views.View v)
-            {
-                if (v is TextView t && v.Id == id)
-                    texts.Add(t.Text);
-                if (v is Android.Views.ViewGroup g)
-                    for (var i = 0; i < g.ChildCount; i++)
-                        Walk(g.GetChildAt(i));
-            }
-            Walk(root);
-            return texts;
+            var lines = AndroidHost.Print(screen).Split('\n');
+            var start = Array.FindIndex(lines, l => Regex.IsMatch(l, $" #{list}\\b"));
+            var depth = lines[start].Length - lines[start].TrimStart().Length;
+            return lines.Skip(start + 1).TakeWhile(l => l.Length - l.TrimStart().Length > depth)
+                .Select(l => Regex.Match(l, $" #{id} \"([^\"]*)\"")).Where(m => m.Success).Select(m => m.Groups[1].Value).ToList();
         }
 
         [Theory]
@@ -60,7 +56,7 @@ namespace Enterprise.Tests.MobileDroid
             var screen = DroidApp.Open("CompleteOrder", (ExtraId.WORKORDER_ID, "5001"));
 
             // the override report, the other order's form and the server copy of an offline report are not offered
-            Assert.Equal(expected.Split('|'), Texts(screen.FindViewById(R.Id.recyclerview_report), R.Id.text));
+            Assert.Equal(expected.Split('|'), Texts(screen, nameof(R.Id.recyclerview_report), nameof(R.Id.text)));
         }
 
         [Fact]
@@ -188,7 +184,7 @@ namespace Enterprise.Tests.MobileDroid
             Assert.Equal(new[] { "RB", "GL" }, tapped);
             Assert.False(list.GetChildAt(0).Selected);
             Assert.True(list.GetChildAt(1).Selected);
-            Assert.Equal(new[] { "RB", "GL" }, Texts(list, R.Id.sketchPadToolbarLabelCodeTextView));
+            Assert.Equal(new[] { "RB", "GL" }, new[] { 0, 1 }.Select(i => list.GetChildAt(i).FindViewById<TextView>(R.Id.sketchPadToolbarLabelCodeTextView).Text));
         }
 
         [Theory]

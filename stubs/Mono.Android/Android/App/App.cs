@@ -45,19 +45,15 @@ namespace Android.Content
 		public Type Component { get; set; }
 		public string Action { get; set; }
 		public Bundle Extras { get; private set; } = new Bundle ();
-		public bool HasExtra (string name) => Extras.ContainsKey (name);
 		public Intent PutExtra (string name, string value) => Put (name, value);
 		public Intent PutExtra (string name, int value) => Put (name, value);
 		public Intent PutExtra (string name, long value) => Put (name, value);
 		public Intent PutExtra (string name, bool value) => Put (name, value);
 		public Intent PutExtra (string name, double value) => Put (name, value);
-		public Intent PutExtras (Bundle extras) { Extras.PutAll (extras); return this; }
 		Intent Put (string name, object value) { Extras.Put (name, value); return this; }
 		public string GetStringExtra (string name) => Extras.GetString (name);
 		public int GetIntExtra (string name, int defaultValue) => Extras.GetInt (name, defaultValue);
-		public long GetLongExtra (string name, long defaultValue) => Extras.GetLong (name, defaultValue);
 		public bool GetBooleanExtra (string name, bool defaultValue) => Extras.GetBoolean (name, defaultValue);
-		public double GetDoubleExtra (string name, double defaultValue) => Extras.GetDouble (name, defaultValue);
 		public Intent PutExtra (string name, string [] value) => Put (name, value);
 		public string [] GetStringArrayExtra (string name) => Extras.GetStringArray (name);
 	}
@@ -97,14 +93,12 @@ namespace Android.OS
 		public void PutInt (string key, int value) => map [key] = value;
 		public void PutLong (string key, long value) => map [key] = value;
 		public void PutBoolean (string key, bool value) => map [key] = value;
-		public void PutDouble (string key, double value) => map [key] = value;
 		public string GetString (string key) => map.TryGetValue (key, out var v) ? v?.ToString () : null;
 		public string GetString (string key, string defaultValue) => GetString (key) ?? defaultValue;
 		public int GetInt (string key, int defaultValue = 0) => Read (key, defaultValue);
 		public long GetLong (string key, long defaultValue = 0) => Read (key, defaultValue);
 		public bool GetBoolean (string key, bool defaultValue = false) => Read (key, defaultValue);
 		public double GetDouble (string key, double defaultValue = 0) => Read (key, defaultValue);
-		public void PutStringArray (string key, string [] value) => map [key] = value;
 		/// <summary>An array; a plain text value (an extra typed on the host's command line) is read as comma-separated.</summary>
 		public string [] GetStringArray (string key)
 			=> map.TryGetValue (key, out var v) ? v as string [] ?? (v is string s ? s.Split (',', StringSplitOptions.RemoveEmptyEntries) : null) : null;
@@ -185,7 +179,6 @@ namespace Android.App
 		public static Context Context { get; internal set; }
 		public override Context ApplicationContext => this;
 		public virtual void OnCreate () { }
-		public virtual void OnTerminate () { }
 	}
 
 	[Register ("android/app/Activity", DoNotGenerateAcw = true)]

@@ -19,6 +19,8 @@ namespace Android.Runtime
 		{
 			public readonly Assembly Assembly;
 			readonly Dictionary<string, Dictionary<string, int>> ids = new Dictionary<string, Dictionary<string, int>> ();
+			readonly Dictionary<string, Dictionary<int, string>> names = new Dictionary<string, Dictionary<int, string>> ();
+			readonly ConcurrentDictionary<string, XDocument> xml = new ConcurrentDictionary<string, XDocument> ();
 			Dictionary<string, string> strings;
 
 			internal Res (Assembly a, Type resource)
@@ -28,19 +30,23 @@ namespace Android.Runtime
 					ids [kind.Name] = kind.GetFields (BindingFlags.Public | BindingFlags.Static)
 						.Where (f => f.IsLiteral && f.FieldType == typeof (int))
 						.ToDictionary (f => f.Name, f => (int) f.GetRawConstantValue ());
+				foreach (var kv in ids) {
+					var byId = names [kv.Key] = new Dictionary<int, string> ();
+					foreach (var field in kv.Value)
+						byId.TryAdd (field.Value, field.Key);
+				}
 			}
 
 			public int IdOf (string kind, string name)
 				=> ids.TryGetValue (kind, out var d) && d.TryGetValue (name, out var v) ? v : 0;
 
 			public string NameOf (string kind, int id)
-				=> ids.TryGetValue (kind, out var d) ? d.FirstOrDefault (kv => kv.Value == id).Key : null;
+				=> names.TryGetValue (kind, out var d) && d.TryGetValue (id, out var n) ? n : null;
 
-			internal XDocument Xml (string path)
-			{
-				using var s = Assembly.GetManifestResourceStream (path);
+			internal XDocument Xml (string path) => xml.GetOrAdd (path, p => {
+				using var s = Assembly.GetManifestResourceStream (p);
 				return s == null ? null : XDocument.Load (s);
-			}
+			});
 
 			internal string String (string name)
 			{
@@ -58,7 +64,7 @@ namespace Android.Runtime
 			}
 
 			/// <summary>An attribute value: "@string/x" resolved, else the literal text.</summary>
-			internal string Text (string value, Context context)
+			internal string Text (string value)
 				=> value.StartsWith ("@string/") ? StringByName (value.Substring (8), this) : value;
 		}
 
@@ -85,10 +91,16 @@ namespace Android.Runtime
 		/// <summary>The context's own part first, then the app's, then every loaded part.</summary>
 		static IEnumerable<Res> Parts (Context context)
 		{
+			var loaded = AppDomain.CurrentDomain.GetAssemblies ();
+			var all = loadedParts;
+			if (all == null || all.Item1 != loaded.Length)
+				loadedParts = all = Tuple.Create (loaded.Length, loaded.Where (a => !a.IsDynamic).Select (Part).Where (p => p != null).ToList ());
 			var first = new [] { context?.GetType ().Assembly, AndroidHost.AppAssembly };
-			return first.Concat (AppDomain.CurrentDomain.GetAssemblies ()).Where (a => a != null && !a.IsDynamic)
-				.Distinct ().Select (Part).Where (p => p != null);
+			return first.Where (a => a != null && !a.IsDynamic).Select (Part).Where (p => p != null).Concat (all.Item2).Distinct ();
 		}
+
+		// the parts of the loaded assemblies, found again only when more are loaded
+		static Tuple<int, List<Res>> loadedParts;
 
 		static (Res, string) Find (string kind, int id, Context context)
 		{

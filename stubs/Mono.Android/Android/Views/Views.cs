@@ -125,7 +125,7 @@ namespace Android.Views
 				if (a.Name.NamespaceName.Length > 0 && a.Name.LocalName == "id")
 					v.Id = res.ViewId (a.Value);
 				else if (a.Name.NamespaceName.EndsWith ("/android"))
-					v.Apply (a.Name.LocalName, a.Value, s => res.Text (s, context));
+					v.Apply (a.Name.LocalName, a.Value, s => res.Text (s));
 			if (v is ViewGroup g)
 				foreach (var c in e.Elements ())
 					g.AddView (Build (c, res));

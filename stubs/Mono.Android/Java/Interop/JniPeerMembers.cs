@@ -108,11 +108,7 @@ namespace Java.Interop
 		/// <summary>Runs the Java constructor: a Java-side implementation registered for the signature, if any.</summary>
 		public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters)
 		{
-			var e = Peers.Get (self.PeerReference.Handle);
-			JavaSideMethod impl;
-			lock (Peers.Impls)
-				Peers.Impls.TryGetValue (m.JniPeerTypeName + "|" + constructorSignature, out impl);
-			impl?.Invoke (self as Java.Lang.Object, Peers.Decode (constructorSignature, parameters));
+			Peers.Find (m.JniPeerTypeName, constructorSignature)?.Invoke (self as Java.Lang.Object, Peers.Decode (constructorSignature, parameters));
 		}
 
 		public void InvokeVirtualVoidMethod (string id, IJavaPeerable self, JniArgumentValue* a) => m.Call (id, self, a);

@@ -3,6 +3,7 @@
 // implementation registered by a stand-in, else a bean accessor, else the default of the return type.
 using System;
 using System.Collections;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -18,7 +19,7 @@ namespace Java.Interop
 		/// <summary>javaClass is the JNI name ("a/b/C"); memberId is the id the glue passes ("name.(sig)R", or the ctor signature).</summary>
 		public static void Register (string javaClass, string memberId, JavaSideMethod impl)
 		{
-			lock (Peers.Impls) Peers.Impls [javaClass + "|" + memberId] = impl;
+			lock (Peers.Impls) Peers.Impls [Peers.Key (javaClass, memberId)] = impl;
 		}
 
 		/// <summary>A plain Java object of that class, with no Java-side code: its getters read what was Set.</summary>
@@ -155,17 +156,27 @@ namespace Java.Interop
 			if (e != null) {
 				AddWithSupers (e.Class);
 				var t = (e.Peer ?? e.Value)?.GetType ();
-				for (var b = t; b != null; b = b.BaseType)
-					if (b.GetCustomAttribute<RegisterAttribute> (false) is RegisterAttribute r)
-						AddWithSupers (r.Name);
 				if (t != null)
-					foreach (var i in t.GetInterfaces ())
-						if (i.GetCustomAttribute<RegisterAttribute> (false) is RegisterAttribute r)
-							AddWithSupers (r.Name);
+					foreach (var n in Registered (t))
+						AddWithSupers (n);
 			}
 			AddWithSupers (extra);
 			return l;
 		}
+
+		static readonly ConcurrentDictionary<Type, string []> registered = new ConcurrentDictionary<Type, string []> ();
+
+		/// <summary>The [Register] names of a type's bases (most derived first), then of its interfaces.</summary>
+		static string [] Registered (Type t) => registered.GetOrAdd (t, x => {
+			var names = new List<string> ();
+			for (var b = x; b != null; b = b.BaseType)
+				if (b.GetCustomAttribute<RegisterAttribute> (false) is RegisterAttribute r)
+					names.Add (r.Name);
+			foreach (var i in x.GetInterfaces ())
+				if (i.GetCustomAttribute<RegisterAttribute> (false) is RegisterAttribute r)
+					names.Add (r.Name);
+			return names.ToArray ();
+		});
 
 		internal static bool IsInstanceOf (IntPtr h, string cls)
 		{
@@ -173,12 +184,19 @@ namespace Java.Interop
 			return e != null && (cls == "java/lang/Object" || Chain (e, null).Contains (cls));
 		}
 
+		internal static string Key (string cls, string id) => cls + "|" + id;
+
+		/// <summary>The Java-side implementation registered for that class and member id.</summary>
+		internal static JavaSideMethod Find (string cls, string id)
+		{
+			lock (Impls) return Impls.TryGetValue (Key (cls, id), out var m) ? m : null;
+		}
+
 		static JavaSideMethod Find (IEnumerable<string> chain, string id)
 		{
-			lock (Impls)
-				foreach (var c in chain)
-					if (Impls.TryGetValue (c + "|" + id, out var m))
-						return m;
+			foreach (var c in chain)
+				if (Find (c, id) is JavaSideMethod m)
+					return m;
 			return null;
 		}
 
@@ -227,7 +245,7 @@ namespace Java.Interop
 					}
 					if (ret.StartsWith ("L") && e.Peer != null) { // fluent x(value) returns this
 						fields [name] = args [0];
-						return e.Peer ?? e.Value;
+						return e.Peer;
 					}
 				}
 			}
@@ -336,7 +354,11 @@ namespace Java.Interop
 			return ctor.Invoke (new object [] { h, JniHandleOwnership.DoNotTransfer });
 		}
 
-		static Type Invoker (Type t)
+		static readonly ConcurrentDictionary<Type, Type> invokers = new ConcurrentDictionary<Type, Type> ();
+
+		static Type Invoker (Type t) => invokers.GetOrAdd (t, FindInvoker);
+
+		static Type FindInvoker (Type t)
 		{
 			if (!t.IsInterface && !t.IsAbstract)
 				return t;

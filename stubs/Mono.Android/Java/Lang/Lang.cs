@@ -131,11 +131,8 @@ namespace Java.Util.Logging
 		readonly string name;
 		Logger (string name) { this.name = name; }
 		public static Logger Global { get; } = new Logger ("global");
-		public static Logger GetLogger (string name) => new Logger (name);
 		void Write (string level, string msg) => Console.Error.WriteLine ($"{level} {name}: {msg}");
 		public void Info (string msg) => Write ("INFO", msg);
 		public void Warning (string msg) => Write ("WARNING", msg);
-		public void Severe (string msg) => Write ("SEVERE", msg);
-		public void Fine (string msg) => Write ("FINE", msg);
 	}
 }

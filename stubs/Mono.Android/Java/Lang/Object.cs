@@ -67,8 +67,6 @@ namespace Java.Lang
 				?? $"{e?.Class?.Replace ('/', '.')}@{(long) handle:x}";
 		}
 
-		public virtual string ToJavaString () => ToString ();
-
 		public static implicit operator Object (string value) => value == null ? null : new String (value);
 		public static implicit operator Object (int value) => new Integer (value);
 		public static implicit operator Object (bool value) => new Boolean (value);
@@ -97,15 +95,11 @@ namespace Java.Lang
 		public virtual JniPeerMembers JniPeerMembers => _members;
 		protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected virtual Type ThresholdType => typeof (Throwable);
-		public virtual Throwable Cause => InnerException as Throwable;
-		public virtual string LocalizedMessage => Message;
 
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
 			handle = Peers.Bind (value, this);
 		}
-
-		public static Throwable FromException (System.Exception e) => e as Throwable ?? new Throwable (e.Message, null);
 
 		public void Dispose () { Dispose (true); }
 		protected virtual void Dispose (bool disposing) { }

@@ -5,6 +5,7 @@ using Android.OS;
 using Android.Views;
 using Android.Widget;
 using AndroidX.AppCompat.App;
+using Mobile.Core.Common.Droid.Utility.Extensions;
 using Toolbar = AndroidX.AppCompat.Widget.Toolbar;
 
 namespace Mobile.Core.Common.Droid
@@ -56,13 +57,7 @@ namespace Mobile.Core.Common.Droid
         /// <summary>
         /// Runs the action at once when called on the UI thread, else posts it there.
         /// </summary>
-        public void EnsureRunOnUiThread(Action action)
-        {
-            if (Looper.MyLooper() == Looper.MainLooper)
-                action();
-            else
-                RunOnUiThread(action);
-        }
+        public void EnsureRunOnUiThread(Action action) => this.EnsureInvokeOnUIThread(action);
 
         /// <summary>
         /// Density-independent pixels to pixels of this screen, rounded.
