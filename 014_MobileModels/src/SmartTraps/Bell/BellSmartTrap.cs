@@ -263,10 +263,8 @@ namespace Mobile.Models.SmartTraps.Bell
             Rssi                      = beacon.Rssi;
             RssiReference             = beacon.RssiReference;
             IsActivated               = beacon.IsRegistered;
-            LastSeen                  = DateTime.UtcNow;
-            // Must come after LastSeen is set, because the setter checks HasBeenSeen and IsStale
-            // to decide whether to average.
             SignalStrength            = beacon.Rssi;
+            LastSeen                  = DateTime.UtcNow;
         }
 
         public void UpdateActivationResponseInfo(DeviceActivationResult response)
