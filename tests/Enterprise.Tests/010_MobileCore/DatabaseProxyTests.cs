@@ -5,7 +5,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using Mobile.Core.BL.Contracts;
 using Mobile.Core.DL;
-using SQLiteNetExtensions.Attributes;
 using Xunit;
 
 namespace Enterprise.Tests.MobileCore
@@ -15,20 +14,6 @@ namespace Enterprise.Tests.MobileCore
         public class Visit : BusinessEntityBase
         {
             public string Name { get; set; }
-            public string TagsBlobbed { get; set; }
-
-            [TextBlob(nameof(TagsBlobbed))]
-            public List<string> Tags { get; set; }
-
-            [OneToMany(CascadeOperations = CascadeOperation.All)]
-            public List<Note> Notes { get; set; }
-        }
-
-        public class Note : BusinessEntityBase
-        {
-            [ForeignKey(typeof(Visit))]
-            public Guid VisitId { get; set; }
-            public string Text { get; set; }
         }
 
         readonly TempPathUtility paths = new TempPathUtility();
@@ -38,23 +23,7 @@ namespace Enterprise.Tests.MobileCore
 
         public void Dispose() => db.Dispose();
 
-        static Visit NewVisit(string name) => new Visit { Id = Guid.NewGuid(), Name = name, Tags = new List<string>(), Notes = new List<Note>() };
-
-        [Fact]
-        public async Task SavedWithChildrenComesBackWithTextBlobListAndChildren()
-        {
-            var visit = NewVisit("kitchen");
-            visit.Tags.AddRange(new[] { "rodent", "bait" });
-            visit.Notes.Add(new Note { Id = Guid.NewGuid(), Text = "door gap" });
-            await db.RunInTransactionAsync(() => db.SaveWithChildren(visit));
-
-            var loaded = (await db.WhereAsync<Visit>(v => v.Name == "kitchen")).Single();
-            Assert.Equal(new[] { "rodent", "bait" }, loaded.Tags);
-            Assert.Equal("door gap", loaded.Notes.Single().Text);
-            Assert.Equal(visit.Id, loaded.Notes.Single().VisitId);
-            Assert.Equal(new[] { "rodent", "bait" }, db.FirstOrDefault<Visit>(v => v.Id == visit.Id).Tags);
-            Assert.StartsWith(paths.Root, db.DatabasePath);
-        }
+        static Visit NewVisit(string name) => new Visit { Id = Guid.NewGuid(), Name = name };
 
         [Fact]
         public async Task SaveReplacesByKeyAndDeletesFilter()

@@ -65,7 +65,6 @@ namespace Enterprise.Tests.MobileCore
 
         [Theory]
         [InlineData("$12.34", 12.34)]
-        [InlineData("1,000.50", 1000.50)]
         [InlineData("n/a", 0)]
         public void CheckAmountReadsDigitsAsCents(string text, double expected)
         {

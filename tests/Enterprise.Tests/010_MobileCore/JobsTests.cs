@@ -18,25 +18,16 @@ namespace Enterprise.Tests.MobileCore
 {
     public class JobsTests
     {
-        class MemorySecureStore : ISecureStore
-        {
-            readonly Dictionary<string, string> data = new Dictionary<string, string>();
-            public bool Store(string key, ISecureData item) { data[key] = item.ToSecData(); return true; }
-            public Task<bool> StoreAsync(string key, ISecureData item) => Task.FromResult(Store(key, item));
-            public T Retrieve<T>(string key) where T : ISecureData, new() { var item = new T(); item.FromSecData(data[key]); return item; }
-            public Task<T> RetrieveAsync<T>(string key) where T : ISecureData, new() => Task.FromResult(Retrieve<T>(key));
-            public bool Remove(string key) => data.Remove(key);
-            public Task<bool> RemoveAsync(string key) => Task.FromResult(Remove(key));
-        }
-
+        // Nothing in the program implements ISecureStore; what a store keeps is the text ToSecData
+        // writes, and it hands that text back to FromSecData.
         [Fact]
-        public void TokenRoundTripsThroughSecureStorage()
+        public void TokenRoundTripsThroughItsSecureStorageText()
         {
-            var store = new MemorySecureStore();
             var requested = new DateTime(2024, 5, 1, 8, 0, 0, DateTimeKind.Utc);
-            store.Store("refresh", Token.NewRefreshToken("tech", "abc", "tenant-1", requested, requested.AddDays(30), "7", "sv-9"));
+            var stored = Token.NewRefreshToken("tech", "abc", "tenant-1", requested, requested.AddDays(30), "7", "sv-9").ToSecData();
 
-            var token = store.Retrieve<Token>("refresh");
+            var token = new Token();
+            token.FromSecData(stored);
             Assert.Equal(("tech", "abc", "tenant-1", TokenType.RefreshToken, "7", "sv-9"), (token.UserName, token.Value, token.TenantId, token.Type, token.Id, token.SolleVikId));
             Assert.Equal(requested.AddDays(30), token.ExpirationDate);
         }

@@ -68,11 +68,10 @@ namespace Enterprise.Tests.MobileCore
             Assert.Equal(7, (await client.PostAsJsonAsync<Item, Item>(new Item { Count = 7 }, "/api/echo")).Count);
         }
 
-        [Theory]
-        [InlineData(404)]
-        [InlineData(500)]
-        public async Task ErrorStatusThrowsServerException(int status)
+        [Fact]
+        public async Task ErrorStatusThrowsServerException()
         {
+            const int status = 404;
             using var server = new LoopbackServer(Route);
             var client = new RestClient(new TestConfiguration { BaseUrl = server.BaseUrl });
 

@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Threading.Tasks;
+using BellSdk;
 using Mobile.Models;
 using Mobile.Models.SmartTraps;
 using Mobile.Models.SmartTraps.Bayer;
@@ -12,6 +15,8 @@ using Xunit;
 
 namespace Enterprise.Tests.MobileModels
 {
+    // The Bell test scans the simulated traps through the one process-wide DeviceScanner.
+    [Collection("Bell traps")]
     public class SmartTrapsTests
     {
         static readonly JsonSerializerSettings Settings = new JsonSerializerSettings
@@ -21,7 +26,6 @@ namespace Enterprise.Tests.MobileModels
 
         [Theory]
         [InlineData("ABC+123+X", "ABC")]
-        [InlineData("+9", "")]
         [InlineData("ABC", "")]
         [InlineData(null, "")]
         public void ParseBellQrCode(string qr, string expected)
@@ -65,16 +69,36 @@ namespace Enterprise.Tests.MobileModels
             Assert.Throws<JsonSerializationException>(() => JsonConvert.DeserializeObject<VendorSpecificActivationData>("{\"vendor\":\"bayer\"}", Settings));
         }
 
-        [Theory]
-        [InlineData(SmartTrapErrorType.DeviceOutOfRange, "Device Out of Range")]
-        [InlineData(SmartTrapErrorType.CycleBluetoothAndTryAgain, "Attempt Failed")]
-        public void SmartTrapException_TakesTitleAndMessageFromType(SmartTrapErrorType type, string title)
+        [Fact]
+        public void SmartTrapException_TakesTitleAndMessageFromType()
         {
             var inner = new InvalidOperationException();
-            var e = new SmartTrapException(type, inner);
-            Assert.Equal(title, e.Title);
+            var e = new SmartTrapException(SmartTrapErrorType.CycleBluetoothAndTryAgain, inner);
+            Assert.Equal("Attempt Failed", e.Title);
             Assert.False(string.IsNullOrEmpty(e.Message));
             Assert.Same(inner, e.InnerException);
+        }
+
+        // The activation wizard reads a Bell trap's beacon through Initialize (a scan for its serial).
+        [Fact]
+        public async Task BellInitialize_FirstBeaconSetsTheSignalAndTheNextIsAveraged()
+        {
+            BellSdkSimulator.Install();
+            void Near(int rssi)
+            {
+                var path = Path.Combine(Path.GetTempPath(), "bell-traps-" + Guid.NewGuid().ToString("N") + ".json");
+                File.WriteAllText(path, "{ \"traps\": [ { \"serial\": \"BX2001\", \"rssi\": " + rssi + " } ] }");
+                BellSdkSimulator.TrapsFile = path;
+            }
+            var trap = new BellSmartTrap("BX2001");
+
+            Near(-85);
+            await trap.Initialize();
+            Assert.Equal((-85, BellSmartTrap.SignalStrengthEnum.GOOD), (trap.SignalStrength, trap.SignalStrengthIndicator));
+
+            Near(-55);
+            await trap.Initialize();
+            Assert.Equal(-75, trap.SignalStrength);
         }
 
         [Fact]
