@@ -15,7 +15,11 @@ namespace Enterprise.Tests.CommonDroid
     {
         static bool device;
 
-        /// <summary>Points the device storage at a fresh temp folder, once, before any application boots.</summary>
+        /// <summary>
+        /// Points the device storage at a fresh temp folder, once, before any application boots. The
+        /// folder is also the process's home, so its Documents folder is the personal folder (the
+        /// app's PathUtility.AppDirectory), not the user's own.
+        /// </summary>
         public static void EnsureDevice()
         {
             lock (typeof(DroidHost))
@@ -24,6 +28,8 @@ namespace Enterprise.Tests.CommonDroid
                     return;
                 device = true;
                 Context.DataDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "tdroid-" + Guid.NewGuid().ToString("N"))).FullName;
+                Environment.SetEnvironmentVariable("HOME", Context.DataDirectory);
+                Directory.CreateDirectory(Path.Combine(Context.DataDirectory, "Documents"));
                 AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { Directory.Delete(Context.DataDirectory, true); } catch (IOException) { } };
             }
         }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Android.App;
+using Android.Content;
 using Android.Runtime;
 using Android.Widget;
 using AndroidX.RecyclerView.Widget;
@@ -53,9 +54,12 @@ namespace Enterprise.Tests.FormsDroid
         }
 
         [Fact]
-        public void FormCompleteListsTheContactsAndSendsToTheCheckedAndAddedAddresses()
+        public void FormCompleteListsTheContactsSendsToTheCheckedAndAddedAddressesAndPrintsTheForm()
         {
-            var screen = FormsDroidHost.Start<TestFormComplete>((BaseFormComplete.GUID, Guid.NewGuid().ToString()), (BaseFormComplete.PDFPATH, "/forms/done.pdf"));
+            FormsDroidHost.Boot();
+            var pdf = System.IO.Path.Combine(Android.Content.Context.DataDirectory, "done.pdf");
+            System.IO.File.WriteAllBytes(pdf, new byte[0]);
+            var screen = FormsDroidHost.Start<TestFormComplete>((BaseFormComplete.GUID, Guid.NewGuid().ToString()), (BaseFormComplete.PDFPATH, pdf));
             var window = AndroidHost.Print(screen);
             Assert.Contains("#ContactName \"Ann Lee\"", window);
             Assert.Contains("#ContactEmail \"office@example.com\"", window);
@@ -78,6 +82,11 @@ namespace Enterprise.Tests.FormsDroid
 
             AndroidHost.Tap("SendButtonBottomViewRight", screen);
             Assert.Equal(new[] { "ann@example.com", "billing@example.com" }, screen.Sent);
+
+            AndroidHost.Tap("PrintForm", screen);
+            var shown = AndroidHost.OutsideIntents(screen).Single();
+            Assert.Equal(Intent.ActionView, shown.Action);
+            Assert.Equal(pdf, new Uri(shown.Data.ToString()).LocalPath);
             screen.Finish();
         }
     }

@@ -11,8 +11,9 @@ using Toolbar = AndroidX.AppCompat.Widget.Toolbar;
 namespace Mobile.Core.Common.Droid
 {
     /// <summary>
-    /// Base of the app's screens: the content is inflated from LayoutResource, the toolbar found by
-    /// ToolbarResource becomes the action bar, and activity results are raised as an event.
+    /// Base of the app's screens: its [Inject] properties are filled from the container, the content
+    /// is inflated from LayoutResource, the toolbar found by ToolbarResource becomes the action bar,
+    /// and activity results are raised as an event.
     /// </summary>
     public abstract class BaseCoreCompatActivity : AppCompatActivity, IActivityLifeCycleEvents
     {
@@ -31,6 +32,7 @@ namespace Mobile.Core.Common.Droid
 
         protected override void OnCreate(Bundle savedInstanceState)
         {
+            TinyIoC.TinyIoCContainer.Current.BuildUp(this);
             base.OnCreate(savedInstanceState);
 
             ContentView = LayoutInflater.Inflate(LayoutResource, null);
