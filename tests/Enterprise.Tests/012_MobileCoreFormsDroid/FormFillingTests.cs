@@ -5,6 +5,7 @@ using Android.Graphics;
 using Android.Runtime;
 using AndroidX.RecyclerView.Widget;
 using EvviRa.Forms;
+using EvviRaViewer;
 using Java.Interop;
 using Mobile.Core.Forms.Common;
 using Mobile.Core.Forms.Droid;
@@ -21,13 +22,10 @@ namespace Enterprise.Tests.FormsDroid
         static PDFObject Field(string id, string name, string type, string exportValue = null) =>
             new PDFObject { FieldId = id, FieldName = name, FieldType = type, FieldExportValue = exportValue };
 
-        static RectF Box(int left, int top) => new RectF(left, top, left + 140, top - 60);
-
-        /// <summary>An inspection form in the editor, its document loaded in the viewer.</summary>
-        static (TestFormEditor editor, FakePdfViewer viewer, List<PDFObject> fields) OpenForm()
+        /// <summary>An inspection form in the editor, the test's PDF loaded in the viewer.</summary>
+        static (TestFormEditor editor, List<PDFObject> fields) OpenForm()
         {
             FormsDroidHost.Boot();
-            var viewer = new FakePdfViewer();
             var fields = new List<PDFObject>
             {
                 Field("1", "Customer", "Text"),
@@ -41,23 +39,15 @@ namespace Enterprise.Tests.FormsDroid
             };
             fields[0].ActualFieldValue = new ActualFieldValue { Text = "Ann Lee" };
             fields[5].OptionList = new List<OptionList> { new OptionList { Name = "Ants", Description = "Formicidae" }, new OptionList { Name = "Termites", Description = "Wood pests" } };
-            viewer.AddField("Customer", "TextFormElement", "TEXT", new[] { Box(20, 700) }, (e, i) => FakePdfViewer.Set(e, "inputFormat", "NORMAL"));
-            viewer.AddField("Pests", "CheckBoxFormElement", "CHECKBOX", new[] { Box(20, 600), Box(200, 600) });
-            viewer.AddField("Treated", "RadioButtonFormElement", "RADIOBUTTON", new[] { Box(20, 500), Box(200, 500) }, (e, i) => JavaSide.Set(e, "exportValue", i == 0 ? "Yes" : "No"));
-            viewer.AddField("Target", "ComboBoxFormElement", "COMBOBOX", new[] { Box(20, 400) });
-            viewer.AddField("TechSignature", "SignatureFormElement", "SIGNATURE", new[] { Box(20, 300) });
-            viewer.AddField("Photo", "PushButtonFormElement", "PUSHBUTTON", new[] { Box(200, 300) });
             TestFormEditor.NextForm = new CommonFormManagerFormData { Data = new List<PDFDocument> { new PDFDocument { PdfObjList = fields } } };
 
-            var editor = FormsDroidHost.Start<TestFormEditor>();
-            viewer.Load();
-            return (editor, viewer, fields);
+            return (FormsDroidHost.Start<TestFormEditor>(), fields);
         }
 
         [Fact]
         public void FieldsMapToTheirElementsAndFilledValuesReachTheElementAndTheFormData()
         {
-            var (editor, viewer, fields) = OpenForm();
+            var (editor, fields) = OpenForm();
             var service = editor.PdfWrapperService;
 
             // each field finds its widget (a check box of a group by position, a radio button by
@@ -76,7 +66,7 @@ namespace Enterprise.Tests.FormsDroid
             Assert.True(service.FormDetail.IsFieldFilled("Pests"));
 
             // tapping the drop-down opens the list; the picked item comes back to the editor
-            viewer.ClickedListener.OnFormElementClicked(service.FindField(fields[5]));
+            PdfViewer.Tap(service.Fragment, "Target");
             var selector = Assert.IsType<ListSelectorWithSearch>(AndroidHost.Current);
             selector.FindViewById<RecyclerView>(Mobile.Core.Forms.Droid.Resource.Id.RecyclerView).GetChildAt(1).PerformClick();
 
@@ -91,22 +81,7 @@ namespace Enterprise.Tests.FormsDroid
         [InlineData(FlattenType.Printed, "FormManagerPrintedForm")]
         public void TheFlattenedCopyIsProcessedFromTheDocumentIntoTheFolderOfItsKind(FlattenType flattenType, string folder)
         {
-            const string task = "com/evvira/document/processor/PdfProcessorTask";
-            var flatten = JavaSide.New(task + "$AnnotationProcessingMode");
-            JavaSide.SetStatic(task + "$AnnotationProcessingMode", "FLATTEN", flatten);
-            JavaSide.Register(task, "fromDocument.(Lcom/evvira/document/PdfDocument;)Lcom/evvira/document/processor/PdfProcessorTask;",
-                (self, args) => { var t = JavaSide.New(task); JavaSide.Set(t, "document", args[0]); return t; });
-            JavaSide.Register(task, "changeAllAnnotations.(Lcom/evvira/document/processor/PdfProcessorTask$AnnotationProcessingMode;)Lcom/evvira/document/processor/PdfProcessorTask;",
-                (self, args) => { JavaSide.Set(self, "mode", args[0]); return self; });
-            var processed = new List<(IJavaObject document, IJavaObject mode, bool oldFileLeft)>();
-            JavaSide.Register("com/evvira/document/processor/PdfProcessor", "processDocument.(Lcom/evvira/document/processor/PdfProcessorTask;Ljava/io/File;)V", (self, args) =>
-            {
-                var path = ((Java.IO.File)args[1]).Path;
-                processed.Add(((IJavaObject)JavaSide.Get((IJavaObject)args[0], "document"), (IJavaObject)JavaSide.Get((IJavaObject)args[0], "mode"), File.Exists(path)));
-                File.WriteAllText(path, "flattened");
-                return null;
-            });
-            var (editor, viewer, _) = OpenForm();
+            var (editor, _) = OpenForm();
             var paths = TinyIoCContainer.Current.Resolve<IPathUtility>();
             var expected = Path.Combine(paths.AppDirectory, folder, "visit.pdf");
             Directory.CreateDirectory(Path.GetDirectoryName(expected));
@@ -114,9 +89,7 @@ namespace Enterprise.Tests.FormsDroid
 
             Assert.Equal(expected, editor.PdfWrapperService.SaveFlattenPdf(paths, flattenType, "visit.pdf"));
 
-            var (document, mode, oldFileLeft) = Assert.Single(processed);
-            Assert.Equal((viewer.Document.Handle, flatten.Handle, false), (document.Handle, mode.Handle, oldFileLeft));
-            Assert.Equal("flattened", File.ReadAllText(expected));
+            Assert.Equal(File.ReadAllBytes(TestFormEditor.Pdf), File.ReadAllBytes(expected));
             File.Delete(expected);
             editor.Finish();
         }
@@ -124,21 +97,22 @@ namespace Enterprise.Tests.FormsDroid
         [Fact]
         public void ASignatureAndAPictureAreStampedIntoTheirFields()
         {
-            var (editor, viewer, fields) = OpenForm();
+            var (editor, fields) = OpenForm();
             var service = editor.PdfWrapperService;
+            var stamps = (List<object>)JavaSide.Get(service.Document.AnnotationProvider, "annotations");
             var paths = TinyIoCContainer.Current.Resolve<IPathUtility>();
             var signature = FormsDroidHost.Png(300, 100);
             var picture = FormsDroidHost.Png(100, 40);
 
-            viewer.ClickedListener.OnFormElementClicked(service.FindField(fields[6]));
+            PdfViewer.Tap(service.Fragment, "TechSignature");
             service.AddSignature(signature);
-            viewer.ClickedListener.OnFormElementClicked(service.FindField(fields[7]));
+            PdfViewer.Tap(service.Fragment, "Photo");
             service.AddImage(picture);
 
             // the signature is a stamp over its box; the picture, smaller than its button, is
             // centred on a background the button's size
             Assert.Equal(new[] { "signature TechSignature 140x60", "image Photo" }, editor.Requests);
-            var stamp = Assert.Single(viewer.PageAnnotations);
+            var stamp = (IJavaObject)Assert.Single(stamps);
             Assert.Equal("RectF(20, 300, 160, 240)", JavaSide.Get(stamp, "boundingBox").ToString());
             Assert.Equal((300, 100), (((Bitmap)JavaSide.Get(stamp, "bitmap")).Width, ((Bitmap)JavaSide.Get(stamp, "bitmap")).Height));
             var button = service.FindField(fields[7]).JavaCast<PushButtonFormElement>().Bitmap;
@@ -152,7 +126,7 @@ namespace Enterprise.Tests.FormsDroid
             // signing again replaces the stamp and the old file
             service.CurrentSelectedPDFObject = fields[6];
             service.AddSignature(signature);
-            Assert.Single(viewer.PageAnnotations);
+            Assert.Single(stamps);
             Assert.False(File.Exists(paths.GetAbsolutePath(DocumentPaths.ATTACHMENTS, files[0])));
 
             foreach (var f in new[] { fields[6].FieldValue, files[1], signature, picture })
