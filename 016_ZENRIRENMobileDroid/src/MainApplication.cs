@@ -83,6 +83,10 @@ namespace ZENRIREN.Mobile.Droid
 
             container.Resolve<PersistentClient>().Start(TimeSpan.FromSeconds(30));
             container.Resolve<BreakProcessor>().Start();
+            // crash reporting, under the signed-in user (read when a report is sent)
+            var appCenterKey = container.Resolve<IConfiguration>().AppCenterKeyAndroid;
+            if (!string.IsNullOrEmpty(appCenterKey))
+                AppCenterUtil.Init(appCenterKey, () => container.Resolve<UserManager>().GetCurrentSession(true)?.Username);
         }
     }
 

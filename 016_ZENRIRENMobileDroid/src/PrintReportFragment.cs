@@ -111,7 +111,7 @@ namespace ZENRIREN.Mobile.Droid
 					// This takes the first server report whose name starts with "Inspection". If
 					// there is none, the url is null and the offline path runs instead.
 					var report = WorkOrder.Reports.FirstOrDefault(x => x.Name.StartsWith("Inspection", StringComparison.Ordinal));
-					InspectionListMenu(report?.Url);
+					InspectionListMenu(report?.Url, report?.Name);
 				}
 				else if (selectedItem == "Unit Summary Report (Multi-Unit) - Offline")
 					UnitSummaryReport();
@@ -129,7 +129,7 @@ namespace ZENRIREN.Mobile.Droid
 						// query of its own.
 						report += $"?sessionId={session.SessionId}&tenantId={session.TenantId}&workOrderId={WorkOrder.WorkOrderId}";
 					}
-					OpenReportUrl(report);
+					OpenReportUrl(report, selectedItem);
 				}
 			}
 		}
@@ -180,7 +180,7 @@ namespace ZENRIREN.Mobile.Droid
 		/// The url decides the path. When it is null or empty, the choice goes to the offline
 		/// inspection report; otherwise it becomes query parameters on the server url.
 		/// </summary>
-		private void InspectionListMenu(string url)
+		private void InspectionListMenu(string url, string name = null)
 		{
 			// The priced options are added only with ShowPrices, so the index from the dialog is
 			// mapped back through optList rather than used as a fixed position.
@@ -197,12 +197,12 @@ namespace ZENRIREN.Mobile.Droid
 			builder.SetCancelable(true);
 
 			builder.SetItems(optList.ToArray(),
-			                 (sender, e) => ListClicked(url, optList[e.Which]));
+			                 (sender, e) => ListClicked(url, name, optList[e.Which]));
 
 			builder.Show();
 		}
 
-		private void ListClicked(string url, string selectedItem)
+		private void ListClicked(string url, string name, string selectedItem)
 		{
 			if (url.IsEmpty())
 				PrintInspection(selectedItem);
@@ -226,7 +226,7 @@ namespace ZENRIREN.Mobile.Droid
 						break;
 				}
 
-				OpenReportUrl(url);
+				OpenReportUrl(url, $"{name} {selectedItem}");
 			}
 		}
 
@@ -270,7 +270,7 @@ namespace ZENRIREN.Mobile.Droid
 			                                                 });
 		}
 
-		public void OpenReportUrl(string url)
+		public void OpenReportUrl(string url, string name)
 		{
 			// The work runs off the UI thread. The error toast is marshalled back to it, and
 			// Activity may be null by then.
@@ -283,7 +283,7 @@ namespace ZENRIREN.Mobile.Droid
 					{
 						try
 						{
-							ReportRunner.RunFromUrl(Activity, url);
+							ReportRunner.RunFromUrl(Activity, url, name, WorkOrder.WorkOrderId);
 						}
 						catch
 						{
@@ -299,7 +299,7 @@ namespace ZENRIREN.Mobile.Droid
 			// First throws if no form of that name belongs to this work order.
 			var form = Location.Forms.First(f => f.Name == formName && f.OrderId == WorkOrder.WorkOrderId);
 			var url = FormManager.GetOnlineFormUrl(form.MobileGuid);
-			OpenReportUrl(url);
+			OpenReportUrl(url, $"{formName} Form");
 		}
 
 		private void PreviewForm(string formName)

@@ -62,10 +62,11 @@ namespace ZENRIREN.Mobile.Droid
         }
 
         /// <summary>
-        /// Downloads the server report (a url relative to the server is taken from its base) and
-        /// opens it; throws when there is no url or the download fails.
+        /// Downloads the server report (a url relative to the server is taken from its base) into
+        /// a file named after the report and the id, and opens it; throws when there is no url or
+        /// the download fails.
         /// </summary>
-        public static void RunFromUrl(Activity activity, string url)
+        public static void RunFromUrl(Activity activity, string url, string reportName, int id)
         {
             if (string.IsNullOrEmpty(url))
                 throw new ArgumentException("The report has no url.", nameof(url));
@@ -74,8 +75,7 @@ namespace ZENRIREN.Mobile.Droid
             using (var request = new HttpRequestMessage(HttpMethod.Get, url))
             {
                 var content = container.Resolve<IRestClient>().RequestBinaryAsync(request).GetAwaiter().GetResult().Content;
-                var name = Path.GetFileNameWithoutExtension(request.RequestUri.AbsolutePath);
-                path = container.Resolve<IPathUtility>().CreateFile(content, DocumentPaths.Reports, $"{name}.pdf");
+                path = container.Resolve<IPathUtility>().CreateFile(content, DocumentPaths.Reports, $"{reportName} {id}.pdf");
             }
             activity.RunOnUiThread(() => IntentActionsUtility.OpenPDFPresenter(path, activity));
         }

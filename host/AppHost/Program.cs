@@ -29,11 +29,16 @@ var actions = pairs.Where(p => p[0] == "tap" || p[0] == "enter").ToList();
 BellSdk.BellSdkSimulator.Install();
 if (Environment.GetEnvironmentVariable(BellSdk.BellSdkSimulator.TrapsFileVariable) is string traps)
     BellSdk.BellSdkSimulator.TrapsFile = Path.GetFullPath(traps);
-// The device: the app's own folder, also its working folder (where its personal files go).
+// The device: the app's own folder, also its working folder and its home, whose Documents folder
+// is the app's personal folder (where its files go), not the user's own.
 Android.Content.Context.DataDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "apphost-" + Guid.NewGuid().ToString("N"))).FullName;
 Directory.SetCurrentDirectory(Android.Content.Context.DataDirectory);
+Directory.CreateDirectory(Path.Combine(Android.Content.Context.DataDirectory, "Documents"));
+Environment.SetEnvironmentVariable("HOME", Android.Content.Context.DataDirectory);
 AndroidHost.Boot(typeof(ZENRIREN.Mobile.Droid.MainApplication).Assembly);
 await SignIn();
+// DEVICE_OFFLINE=1: the device has lost its network once signed in.
+Android.Net.ConnectivityManager.Connected = Environment.GetEnvironmentVariable("DEVICE_OFFLINE") != "1";
 AndroidHost.Start(args[0], extras);
 AndroidHost.WaitIdle();
 Console.Write(AndroidHost.Print());

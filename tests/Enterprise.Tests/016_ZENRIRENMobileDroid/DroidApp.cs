@@ -22,8 +22,9 @@ namespace Enterprise.Tests.MobileDroid
 
     /// <summary>
     /// The app as a user has it: booted on a fresh device folder against the server stand-in
-    /// (started in-process on a free loopback port with the shipped seed), signed in, settings
-    /// documents and logos downloaded. Started once; the screens are left closed after each test.
+    /// (started in-process on a free loopback port with the shipped seed), with a crash-reporting
+    /// key, signed in, settings documents and logos downloaded. Started once; the screens are left
+    /// closed after each test.
     /// </summary>
     static class DroidApp
     {
@@ -40,6 +41,7 @@ namespace Enterprise.Tests.MobileDroid
             var server = await ZENRIRENMobileCommon.TestServer.StartAsync();
             var baseUrl = server.Urls.First();
             Environment.SetEnvironmentVariable("ZENRIREN_BASE_URL", baseUrl);
+            Environment.SetEnvironmentVariable("ZENRIREN_APPCENTER_KEY_ANDROID", "droid-app-secret");
             CommonDroid.DroidHost.EnsureDevice();
             BellSdk.BellSdkSimulator.Install();
             AndroidHost.Boot(typeof(ZENRIREN.Mobile.Droid.MainApplication).Assembly);

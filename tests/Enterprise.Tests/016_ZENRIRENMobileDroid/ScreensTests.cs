@@ -2,20 +2,29 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net.Http;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Android.Content;
 using Android.Runtime;
 using Android.Widget;
 using AndroidX.RecyclerView.Widget;
+using Mobile.Core.DL;
 using Mobile.Core.Sketch.Common;
+using Mobile.Core.Utilities;
 using Mobile.Models;
+using Mobile.Models.Common;
 using Mobile.Models.SmartTraps;
 using Mobile.Models.SmartTraps.Bayer;
 using Mobile.Models.SmartTraps.Bell;
 using Newtonsoft.Json.Linq;
 using UglyToad.PdfPig;
+using UglyToad.PdfPig.Content;
+using UglyToad.PdfPig.Core;
+using UglyToad.PdfPig.Fonts.Standard14Fonts;
+using UglyToad.PdfPig.Writer;
 using Xunit;
+using ZENRIREN.Mobile.Common;
 using ZENRIREN.Mobile.Droid;
 using R = ZENRIREN.Mobile.Droid.Resource;
 
@@ -76,19 +85,59 @@ namespace Enterprise.Tests.MobileDroid
                 Assert.Contains(words, w => w.Contains(expected));
         }
 
-        [Theory]
-        [InlineData("Termite Graph Form", "Termite Graph Form WO-5001")]
-        [InlineData("Invoice", "Invoice WO-5001")]
-        public void PrintReport_TapOnAFormOrServerReportDownloadsItsPdfFromTheServer(string row, string text)
+        [Fact]
+        public async Task PrintReport_TapsOnAFormAndServerReportsOpenEachItsOwnPdfFromTheServer()
         {
             DroidApp.SetRights(r => r.ShowPrices = true);
-            DroidApp.Open("CompleteOrder", (ExtraId.WORKORDER_ID, "5001"));
+            // a second server report of the order, served as the invoice is
+            var builder = new PdfDocumentBuilder();
+            builder.AddPage(PageSize.A4).AddText("Service Agreement WO-5001", 12, new PdfPoint(50, 700), builder.AddStandard14Font(Standard14Font.Helvetica));
+            using (var http = new HttpClient())
+            using (var upload = new MultipartFormDataContent { { new ByteArrayContent(builder.Build()), "file", "Service Agreement WO-5001.pdf" } })
+                (await http.PostAsync(DroidApp.Resolve<IConfiguration>().BaseUrl + "/api/report?MobileGuid=sa-5001", upload)).EnsureSuccessStatusCode();
+            var order = await DroidApp.Resolve<DownloadManager>().GetWorkOrderAsync(5001);
+            order.Reports.Add(new Report { Name = "Service Agreement", Url = "/api/report?MobileGuid=sa-5001" });
+            DroidApp.Resolve<DatabaseProxy>().SaveWithChildren(order);
+            try
+            {
+                DroidApp.Open("CompleteOrder", (ExtraId.WORKORDER_ID, "5001"));
 
-            DroidApp.Tap(row);
+                DroidApp.Tap("Termite Graph Form", "Invoice", "Service Agreement");
 
-            var shown = AndroidHost.OutsideIntents().Single();
-            using var pdf = PdfDocument.Open(new Uri(shown.Data.ToString()).LocalPath);
-            Assert.Equal(text, string.Join(" ", pdf.GetPage(1).GetWords().Select(w => w.Text)));
+                // each viewer still shows its own report once the next one is downloaded
+                var shown = AndroidHost.OutsideIntents().Select(i =>
+                {
+                    using var pdf = PdfDocument.Open(new Uri(i.Data.ToString()).LocalPath);
+                    return string.Join(" ", pdf.GetPage(1).GetWords().Select(w => w.Text));
+                });
+                Assert.Equal(new[] { "Termite Graph Form WO-5001", "Invoice WO-5001", "Service Agreement WO-5001" }, shown);
+            }
+            finally
+            {
+                order.Reports.RemoveAll(r => r.Name == "Service Agreement");
+                DroidApp.Resolve<DatabaseProxy>().SaveWithChildren(order);
+            }
+        }
+
+        [Fact]
+        public void PrintReport_OfflineTapOnAFormPrintsItsPageWithTheSavedValues()
+        {
+            // the form's template as the device holds it
+            File.WriteAllText(DroidApp.Resolve<IPathUtility>().GetAbsolutePath(DocumentPaths.Forms, "Termite Graph.html"),
+                "<html><head><title>Termite Graph</title></head><body><h1>Termite Graph</h1>Inspector: <input name=\"inspector\"/><button>Save</button></body></html>");
+            Android.Net.ConnectivityManager.Connected = false;
+            try
+            {
+                DroidApp.Open("CompleteOrder", (ExtraId.WORKORDER_ID, "5001"));
+
+                DroidApp.Tap("Termite Graph Form");
+
+                Assert.Contains("[print] \"print_form\" \"Termite Graph Inspector: Tom Tech\"", AndroidHost.Print());
+            }
+            finally
+            {
+                Android.Net.ConnectivityManager.Connected = true;
+            }
         }
 
         static void Trap(string serial)

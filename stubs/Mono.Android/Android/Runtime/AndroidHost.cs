@@ -97,7 +97,7 @@ namespace Android.Runtime
 
 		/// <summary>
 		/// The window as text: the activity, its menu, its view tree (type, #id, text), open dialogs
-		/// and toasts, intents it sent out of the app; with no window, the result of the last one finished.
+		/// and toasts, intents it sent out of the app, print jobs; with no window, the result of the last one finished.
 		/// </summary>
 		public static string Print (Activity activity = null)
 		{
@@ -124,6 +124,9 @@ namespace Android.Runtime
 					sb.AppendLine ($"  [toast] \"{t}\"");
 			foreach (var i in OutsideIntents (activity))
 				sb.AppendLine ($"  [intent] {i.Action} {i.Data}");
+			lock (activity.PrintJobs)
+				foreach (var j in activity.PrintJobs)
+					sb.AppendLine ($"  [print] \"{j.Name}\" \"{j.Text}\"");
 			return sb.ToString ();
 		}
 
