@@ -1,6 +1,7 @@
 // The start: boots the app's Application on the Android stand-in as a freshly installed app (its
 // own data folder, also the working folder), signs in as the user would on the login screen (not among the app's files):
-// the server's session is kept and the settings documents and logos downloaded. Then it starts the
+// the server's session is kept and the settings documents, logos and form templates downloaded
+// (LoginScreen.cs). Then it starts the
 // named activity with the name=value pairs as intent extras, prints the window once it has
 // settled, and performs each tap=<id or text> and enter=<id>:<value> in order, printing again.
 using System;
@@ -67,19 +68,12 @@ return 0;
 
 static async Task SignIn()
 {
-    var container = TinyIoCContainer.Current;
-    var baseUrl = container.Resolve<IConfiguration>().BaseUrl;
     try
     {
-        using (var http = new HttpClient { Timeout = TimeSpan.FromSeconds(10) })
-            container.Resolve<UserManager>().SaveSession(JsonConvert.DeserializeObject<UserSession>(await http.GetStringAsync(baseUrl + "/api/session")));
-        await container.Resolve<DocumentManager>().ClearAndDownloadDocuments();
-        var logos = container.Resolve<CompanyLogoManager>();
-        foreach (var logo in await logos.GetCompanyLogoList())
-            await logos.DownloadLogo(logo);
+        await LoginScreen.SignInAsync();
     }
     catch (Exception e) when (e is HttpRequestException || e is TaskCanceledException)
     {
-        Console.Error.WriteLine($"(not signed in: no server at {baseUrl})");
+        Console.Error.WriteLine($"(not signed in: no server at {TinyIoCContainer.Current.Resolve<IConfiguration>().BaseUrl})");
     }
 }

@@ -1,10 +1,7 @@
 using System;
-using System.IO;
 using System.Linq;
-using System.Net.Http;
 using System.Threading.Tasks;
 using Android.Runtime;
-using Newtonsoft.Json;
 using TinyIoC;
 using Xunit;
 using ZENRIREN.Mobile.Common;
@@ -23,8 +20,8 @@ namespace Enterprise.Tests.MobileDroid
     /// <summary>
     /// The app as a user has it: booted on a fresh device folder against the server stand-in
     /// (started in-process on a free loopback port with the shipped seed), with a crash-reporting
-    /// key, signed in, settings documents and logos downloaded. Started once; the screens are left
-    /// closed after each test.
+    /// key, signed in on AppHost's login screen (settings documents, logos and form templates
+    /// downloaded). Started once; the screens are left closed after each test.
     /// </summary>
     static class DroidApp
     {
@@ -39,19 +36,13 @@ namespace Enterprise.Tests.MobileDroid
         static async Task Start()
         {
             var server = await ZENRIRENMobileCommon.TestServer.StartAsync();
-            var baseUrl = server.Urls.First();
-            Environment.SetEnvironmentVariable("ZENRIREN_BASE_URL", baseUrl);
+            Environment.SetEnvironmentVariable("ZENRIREN_BASE_URL", server.Urls.First());
             Environment.SetEnvironmentVariable("ZENRIREN_APPCENTER_KEY_ANDROID", "droid-app-secret");
             CommonDroid.DroidHost.EnsureDevice();
             BellSdk.BellSdkSimulator.Install();
             AndroidHost.Boot(typeof(ZENRIREN.Mobile.Droid.MainApplication).Assembly);
 
-            using (var http = new HttpClient())
-                Resolve<UserManager>().SaveSession(JsonConvert.DeserializeObject<UserSession>(await http.GetStringAsync(baseUrl + "/api/session")));
-            await Resolve<DocumentManager>().ClearAndDownloadDocuments();
-            var logos = Resolve<CompanyLogoManager>();
-            foreach (var logo in await logos.GetCompanyLogoList())
-                await logos.DownloadLogo(logo);
+            await LoginScreen.SignInAsync();
         }
 
         public static T Resolve<T>() where T : class => TinyIoCContainer.Current.Resolve<T>();

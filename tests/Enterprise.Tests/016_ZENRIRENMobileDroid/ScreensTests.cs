@@ -122,9 +122,6 @@ namespace Enterprise.Tests.MobileDroid
         [Fact]
         public void PrintReport_OfflineTapOnAFormPrintsItsPageWithTheSavedValues()
         {
-            // the form's template as the device holds it
-            File.WriteAllText(DroidApp.Resolve<IPathUtility>().GetAbsolutePath(DocumentPaths.Forms, "Termite Graph.html"),
-                "<html><head><title>Termite Graph</title></head><body><h1>Termite Graph</h1>Inspector: <input name=\"inspector\"/><button>Save</button></body></html>");
             Android.Net.ConnectivityManager.Connected = false;
             try
             {
