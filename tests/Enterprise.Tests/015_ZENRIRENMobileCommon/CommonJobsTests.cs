@@ -2,9 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
-using BrateMex.API.Models;
+using Android.Net;
+using Enterprise.Tests.MobileDroid;
+using Mobile.Core.Bus;
+using Mobile.Core.DL;
+using Mobile.Core.SAL;
+using Mobile.Core.Utilities;
 using Mobile.Models;
 using Mobile.Models.BusinessReviews;
 using Mobile.Models.Documents;
@@ -15,36 +21,53 @@ using ZENRIREN.Mobile.Common;
 using ZENRIREN.Mobile.Common.Managers.BusinessReviews;
 using ZENRIREN.Mobile.Common.Managers.BusinessReviews.Models;
 using ZENRIREN.Mobile.Common.Reports;
-using ZENRIREN.Mobile.Common.ServerAccess.Proxies;
 using ZENRIREN.Mobile.Common.Utilities;
 
 namespace Enterprise.Tests.ZENRIRENMobileCommon
 {
+    /// <summary>
+    /// 015's jobs as the app joins them: its managers taken from the container of the app that
+    /// DroidApp boots and signs in against the server stand-in. The app's database, session and
+    /// server are shared, so each test leaves them as it found them or works on data of its own.
+    /// </summary>
+    [Collection("Android host")]
     public class CommonJobsTests
     {
+        /// <summary>Publishes of TMessage seen on the app's bus.</summary>
+        static List<TMessage> Collect<TMessage>() where TMessage : class, ITinyMessage
+        {
+            var seen = new List<TMessage>();
+            DroidApp.Resolve<ITinyMessengerHub>().Subscribe<TMessage>(m => seen.Add(m));
+            return seen;
+        }
+
         [Fact]
         public async Task SettingsDocuments_AreDownloadedCachedAndFetchedByNameWhenMissing()
         {
-            await using var host = await CommonHost.StartAsync(signIn: false);
+            await DroidApp.StartAsync();
+            var documents = DroidApp.Resolve<DocumentManager>();
 
-            Assert.Null(host.DocumentManager.GetDocument<TargetDocument>());
-            var taxCodes = await host.DocumentManager.GetOrDownloadDocumentAsync<TaxCodeDocument>();
+            var targets = documents.GetDocument<TargetDocument>();
+            targets.Targets = targets.Targets.Take(1).ToList();
+            await documents.UpdateDocumentAsync(targets);
+            Assert.Single((await documents.GetDocumentAsync<TargetDocument>()).Targets);
+
+            // None on the device: one is fetched by name.
+            await DroidApp.Resolve<DatabaseProxy>().DeleteAllAsync<Document>();
+            Assert.Null(documents.GetDocument<TargetDocument>());
+            var taxCodes = await documents.GetOrDownloadDocumentAsync<TaxCodeDocument>();
             Assert.Equal(6.25m, taxCodes.TaxCodes.Single().TaxRate);
 
-            await host.DocumentManager.ClearAndDownloadDocuments();
-            var targets = host.DocumentManager.GetDocument<TargetDocument>();
-            Assert.Contains(targets.Targets, t => t.Description == "House Mouse");
-
-            targets.Targets = targets.Targets.Take(1).ToList();
-            await host.DocumentManager.UpdateDocumentAsync(targets);
-            Assert.Single((await host.DocumentManager.GetDocumentAsync<TargetDocument>()).Targets);
+            // All downloaded again, as at sign-in.
+            await documents.ClearAndDownloadDocuments();
+            Assert.Contains(documents.GetDocument<TargetDocument>().Targets, t => t.Description == "House Mouse");
         }
 
         [Fact]
         public async Task LookupList_IsDownloadedReadBackAndUpserted()
         {
-            await using var host = await CommonHost.StartAsync(signIn: false);
-            var lookups = new LookupManager(new LookupProxy(host.RestClient, host.Configuration), host.Logger, host.Db);
+            await DroidApp.StartAsync();
+            var lookups = DroidApp.Resolve<LookupManager>();
 
             var states = await lookups.DownloadLookupAsync<StatesLookupData>();
             Assert.Equal(new[] { "IL", "WI" }, states.States.Select(s => s.Id));
@@ -60,74 +83,83 @@ namespace Enterprise.Tests.ZENRIRENMobileCommon
         [Fact]
         public async Task CompanyLogo_IsSyncedOnceAndReadFromTheSettingsFolder()
         {
-            await using var host = await CommonHost.StartAsync();
-
-            foreach (var logo in await host.CompanyLogoManager.GetCompanyLogoList())
-                await host.CompanyLogoManager.DownloadLogo(logo);
-
-            var stored = host.CompanyLogoManager.GetCompanyLogo(12);
-            Assert.Equal("logo.png", stored.FilePath);
-            var path = host.Paths.GetAbsolutePath(Mobile.Core.Utilities.DocumentPaths.Settings, stored.FilePath);
-            Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, File.ReadAllBytes(path).Take(4));
+            await DroidApp.StartAsync();
+            var logos = DroidApp.Resolve<CompanyLogoManager>();
+            var stored = logos.GetCompanyLogo(12);
+            var path = DroidApp.Resolve<IPathUtility>().GetAbsolutePath(DocumentPaths.Settings, stored.FilePath);
 
             // Not newer on the server: the stored copy is kept, not fetched again.
             File.Delete(path);
-            await host.CompanyLogoManager.DownloadLogo((await host.CompanyLogoManager.GetCompanyLogoList()).Single());
+            await logos.DownloadLogo((await logos.GetCompanyLogoList()).Single());
             Assert.False(File.Exists(path));
+
+            // Once its row is gone, it is synced again.
+            await logos.DeleteCompanyLogoAsync(stored);
+            foreach (var logo in await logos.GetCompanyLogoList())
+                await logos.DownloadLogo(logo);
+
+            Assert.Equal("logo.png", logos.GetCompanyLogo(12).FilePath);
+            Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, File.ReadAllBytes(path).Take(4));
         }
 
         [Fact]
         public async Task LeadDocument_IsSavedLocallyAndItsUploadQueuedAndDelivered()
         {
-            await using var host = await CommonHost.StartAsync();
-            var published = host.Collect<LeadUpdatedEvent>();
-            var manager = new LeadDocumentManager(host.Logger, new LeadDocumentProxy(host.Logger, host.Configuration, host.RestClient, host.PersistentClient),
-                host.Db, new BusManager(host.Hub), host.UserManager, host.Configuration, host.Paths);
+            await DroidApp.StartAsync();
+            var published = Collect<LeadUpdatedEvent>();
+            var manager = DroidApp.Resolve<LeadDocumentManager>();
+            var queue = DroidApp.Resolve<PersistentClient>();
             var lead = new Lead { MobileGuid = Guid.NewGuid().ToString(), FirstName = "Ann" };
             var file = Encoding.UTF8.GetBytes("signed contract");
 
             var payload = LeadDocumentManager.MakePayloadForUploading(lead, "/tmp/contract.txt", "Contract", "contract.txt", file);
             payload.Document.IsFile = 1;
             await manager.PostDocumentAsync(payload, lead);
-            await host.PersistentClient.SendQueuedAsync();
+            await queue.SendQueuedAsync();
 
             Assert.Single(published);
-            Assert.Equal("Contract", host.Db.Where<Lead>(l => l.MobileGuid == lead.MobileGuid).Single().Documents.Single().Name);
-            Assert.Equal(0, host.PersistentClient.PendingCount());
+            Assert.Equal("Contract", DroidApp.Resolve<DatabaseProxy>().Where<Lead>(l => l.MobileGuid == lead.MobileGuid).Single().Documents.Single().Name);
+            Assert.Equal(0, queue.PendingCount());
             var url = manager.GetLeadDocumentUrl(payload.Document);
             Assert.Contains("sessionId=s-1001", url);
-            Assert.Equal(file, await host.GetBytesAsync(url));
+            using var http = new HttpClient();
+            Assert.Equal(file, await http.GetByteArrayAsync(url));
         }
 
         [Fact]
         public async Task QueuedWrites_AreKeptWhileOfflineAndDeliveredInOrderOnceOnline()
         {
-            await using var host = await CommonHost.StartAsync();
-            var notes = new NoteProxy(host.Logger, host.Configuration, host.RestClient, host.PersistentClient);
+            await DroidApp.StartAsync();
+            var queue = DroidApp.Resolve<PersistentClient>();
+            var notes = DroidApp.Resolve<NoteProxy>();
             var location = new Location { LocationId = 3001 };
-            host.Connectivity.Online = false;
+            ConnectivityManager.Connected = false;
+            try
+            {
+                await notes.PutAsync(new Note { MobileGuid = "n1", Content = "first" }, location);
+                await DroidApp.Resolve<WorkOrderLineProxy>().DeleteLineItemAsync(5001, "no-such-line");
+                await notes.PutAsync(new Note { MobileGuid = "n1", Content = "second" }, location);
+                await queue.SendQueuedAsync();
 
-            await notes.PutAsync(new Note { MobileGuid = "n1", Content = "first" }, location);
-            await new WorkOrderLineProxy(host.Logger, host.Configuration, host.RestClient, host.PersistentClient).DeleteLineItemAsync(5001, "no-such-line");
-            await notes.PutAsync(new Note { MobileGuid = "n1", Content = "second" }, location);
-            await host.PersistentClient.SendQueuedAsync();
-
-            Assert.Equal(3, host.PersistentClient.PendingCount());
-            Assert.Empty(await notes.DownloadNoteAsync(location));
-
-            host.Connectivity.Online = true;
-            await host.PersistentClient.SendQueuedAsync();
+                Assert.Equal(3, queue.PendingCount());
+                Assert.Empty(await notes.DownloadNoteAsync(location));
+            }
+            finally
+            {
+                ConnectivityManager.Connected = true;
+            }
+            await queue.SendQueuedAsync();
 
             // The refused delete is dropped; the later put of the same note wins.
-            Assert.Equal(0, host.PersistentClient.PendingCount());
+            Assert.Equal(0, queue.PendingCount());
             Assert.Equal("second", (await notes.DownloadNoteAsync(location)).Single().Content);
         }
 
         [Fact]
         public async Task BusinessReview_IsSentByEmailAndSmsAndLastSentDatesRead()
         {
-            await using var host = await CommonHost.StartAsync();
-            var manager = new BusinessReviewManager(new BusinessReviewProxy(host.Configuration, host.RestClient), host.Db);
+            await DroidApp.StartAsync();
+            var manager = DroidApp.Resolve<BusinessReviewManager>();
             var contact = BusinessReviewContact.Create(new Contact
             {
                 FirstName = "Joe", LastName = "Smith", Email = "joe@diner.test",
@@ -150,18 +182,15 @@ namespace Enterprise.Tests.ZENRIRENMobileCommon
         [InlineData(true, "Client: Service Material Summary Open Conditions Pest Device Area Inspections")]
         public async Task InspectionReport_FromAWorkOrder_WritesAPdfWithCustomerOrderAndSections(bool dallanix, string sectionWords)
         {
-            await using var host = await CommonHost.StartAsync();
-            // As after sign-in: settings documents and logos are on the device.
-            await host.DocumentManager.ClearAndDownloadDocuments();
-            foreach (var logo in await host.CompanyLogoManager.GetCompanyLogoList())
-                await host.CompanyLogoManager.DownloadLogo(logo);
+            // Signed in: settings documents and logos are on the device.
+            await DroidApp.StartAsync();
             ReportBase report = dallanix ? new InspectionReportDallanix() : new InspectionReport();
-            report.DocumentManager = host.DocumentManager;
-            report.DownloadManager = host.DownloadManager;
-            report.SignatureManager = new SignatureManager(host.Db);
-            report.UserManager = host.UserManager;
-            report.CompanyLogoManager = host.CompanyLogoManager;
-            report.PathUtility = host.Paths;
+            report.DocumentManager = DroidApp.Resolve<DocumentManager>();
+            report.DownloadManager = DroidApp.Resolve<DownloadManager>();
+            report.SignatureManager = DroidApp.Resolve<SignatureManager>();
+            report.UserManager = DroidApp.Resolve<UserManager>();
+            report.CompanyLogoManager = DroidApp.Resolve<CompanyLogoManager>();
+            report.PathUtility = DroidApp.Resolve<IPathUtility>();
             report.ImageLoader = path => File.OpenRead(path);
             report.LoadPrinterDefaults();
 
@@ -182,19 +211,19 @@ namespace Enterprise.Tests.ZENRIRENMobileCommon
         [Fact]
         public async Task UnitSummaryReport_ListsServicedAndNotServicedUnits()
         {
-            await using var host = await CommonHost.StartAsync();
-            // The seed order made multi-unit in the local database: two units assigned, one serviced.
-            var order = await host.DownloadManager.GetWorkOrderAsync(5001);
-            var location = await host.DownloadManager.GetLocationAsync(order.LocationId);
+            await DroidApp.StartAsync();
+            // A multi-unit order of its own in the local database: two units assigned, one serviced.
+            var location = new Location { LocationId = 3901, CustomerName = "Tower Homes" };
             location.Areas.Add(new Area { Title = "Tower", MobileGuid = "u0", Category = "Area", Areas = {
                 new Area { Title = "Unit-101", MobileGuid = "u1", Category = "Unit" }, new Area { Title = "Unit-102", MobileGuid = "u2", Category = "Unit" } } });
-            order.Areas = new List<string> { "u1", "u2" };
+            var order = new WorkOrder { WorkOrderId = 5901, LocationId = 3901, Number = "WO-5901", Areas = new List<string> { "u1", "u2" } };
             order.AreaActivities.Add(new AreaActivity { Id = Guid.NewGuid(), AreaGuid = "u1", Comment = "Sprayed" });
-            host.Db.SaveWithChildren(location);
-            host.Db.SaveWithChildren(order);
+            var db = DroidApp.Resolve<DatabaseProxy>();
+            db.SaveWithChildren(location);
+            db.SaveWithChildren(order);
 
-            var report = new UnitSummaryReport { DownloadManager = host.DownloadManager };
-            await report.Generate(5001, null);
+            var report = new UnitSummaryReport { DownloadManager = DroidApp.Resolve<DownloadManager>() };
+            await report.Generate(5901, null);
             var pdf = new MemoryStream();
             report.Save(pdf);
 
@@ -208,8 +237,8 @@ namespace Enterprise.Tests.ZENRIRENMobileCommon
         [Fact]
         public async Task DataCache_LoadsTheAppointmentsOrderAndLocationAndClears()
         {
-            await using var host = await CommonHost.StartAsync();
-            var cache = new DataCache(host.DownloadManager, host.Db);
+            await DroidApp.StartAsync();
+            var cache = DroidApp.Resolve<DataCache>();
 
             var appointment = new Appointment { WorkOrderId = 5001, LocationId = 3001, ChildOrders = new List<int>() };
             Assert.True(await cache.ReloadCache(appointment));
@@ -218,7 +247,7 @@ namespace Enterprise.Tests.ZENRIRENMobileCommon
 
             // The second load comes from the local database, device and material activities too.
             Assert.True(await cache.ReloadCache(appointment));
-            Assert.Single(host.Db.Where<WorkOrder>(w => w.WorkOrderId == 5001));
+            Assert.Single(DroidApp.Resolve<DatabaseProxy>().Where<WorkOrder>(w => w.WorkOrderId == 5001));
             Assert.Equal("WO-5001", cache.WorkOrder.Number);
             Assert.Equal(new[] { "Inspected", "" }, cache.WorkOrder.CombinedDeviceActivities.OrderBy(a => a.Date).Select(a => a.Activity));
             Assert.Equal("LOT9", cache.WorkOrder.MaterialApplications.Single().LotNumber);
@@ -232,12 +261,15 @@ namespace Enterprise.Tests.ZENRIRENMobileCommon
         [InlineData(1, 0)]
         public async Task BreakReminder_IsPublishedOnceWhenFourHoursWereWorked(int hoursClockedIn, int expected)
         {
-            await using var host = await CommonHost.StartAsync();
-            var session = host.UserManager.GetCurrentSession();
+            await DroidApp.StartAsync();
+            var users = DroidApp.Resolve<UserManager>();
+            var session = users.GetCurrentSession();
             session.Timesheet.Punches = new[] { new EmployeeTimesheetPunch { MobileGuid = "p1", StartDate = DateTime.UtcNow.AddHours(-hoursClockedIn) } };
-            host.UserManager.SaveSession(session);
-            var reminders = host.Collect<NeedBreakEvent>();
-            var processor = new BreakProcessor(host.Logger, host.UserManager, new TimeSheetManager(host.UserManager), new BusManager(host.Hub));
+            users.SaveSession(session);
+            // The app's processor (which also checks every 30 seconds) as if no reminder was given yet.
+            var processor = DroidApp.Resolve<BreakProcessor>();
+            processor.LastNeedBreakNotificationDate = default;
+            var reminders = Collect<NeedBreakEvent>();
 
             processor.Process();
             processor.Process();
