@@ -73,7 +73,7 @@ namespace ZENRIREN.Mobile.Common
             // Removes every row for this branch and tenant, not just the given logo, and then
             // removes its file.
             await DbProxy.DeleteWhereAsync<CompanyLogo>(l => l.BranchId == logo.BranchId && l.TenantId == companyKey);
-            PathUtility.DeleteFile(logo.FilePath);
+            PathUtility.DeleteFile(PathUtility.GetAbsolutePath(DocumentPaths.Settings, logo.FilePath));
         }
 
         public async Task<List<CompanyLogo>> GetCompanyLogoList()

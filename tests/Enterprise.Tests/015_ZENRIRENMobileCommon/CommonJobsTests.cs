@@ -89,12 +89,14 @@ namespace Enterprise.Tests.ZENRIRENMobileCommon
             var path = DroidApp.Resolve<IPathUtility>().GetAbsolutePath(DocumentPaths.Settings, stored.FilePath);
 
             // Not newer on the server: the stored copy is kept, not fetched again.
-            File.Delete(path);
+            File.WriteAllBytes(path, new byte[] { 1 });
             await logos.DownloadLogo((await logos.GetCompanyLogoList()).Single());
-            Assert.False(File.Exists(path));
+            Assert.Equal(new byte[] { 1 }, File.ReadAllBytes(path));
 
-            // Once its row is gone, it is synced again.
+            // Deleting it removes its row and its file; then it is synced again.
             await logos.DeleteCompanyLogoAsync(stored);
+            Assert.Null(logos.GetCompanyLogo(12));
+            Assert.False(File.Exists(path));
             foreach (var logo in await logos.GetCompanyLogoList())
                 await logos.DownloadLogo(logo);
 
