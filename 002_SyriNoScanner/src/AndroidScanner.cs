@@ -123,7 +123,7 @@ namespace SyriNo.Scanner
 
         /// <summary>
         /// Resets all per-operation state and tells the SDK to abandon any running action. It also
-        /// drops the scan serials and callback, which a later scan retry reuses.
+        /// drops the scan serials and callback, so a pending scan retry does not restart the scan.
         /// </summary>
         internal void Cancel()
         {
@@ -185,14 +185,17 @@ namespace SyriNo.Scanner
 
         /// <summary>
         /// Restarts the scan after 500 ms with the last serials and callback. If Cancel ran in
-        /// between, both are null.
+        /// between, both are null and no restart happens.
         /// </summary>
         public void OnScanFailed()
         {
             // new Handler() binds to the calling thread's looper, so this callback must arrive on
             // a thread that has one.
             new Handler().PostDelayed(() => {
-                StartScan(currentSerials, scanCallback);
+                if (scanCallback != null)
+                {
+                    StartScan(currentSerials, scanCallback);
+                }
             }, DELAY_MILLISECONDS);
         }
 
