@@ -413,8 +413,8 @@ namespace Com.Calranix.Api.Shared
             IntPtr id_transactionStarted_Lcom_calranix_api_shared_TransactionType_Ljava_math_BigInteger_Lcom_calranix_api_shared_Currency_;
 
             /// <summary>
-            /// IAllInvoker declares no _members of its own, so this resolves to the enclosing
-            /// Events._members. Validate's instance check therefore uses that class handle.
+            /// This resolves to IAllInvoker's own _members, declared for Events$All in another part
+            /// of this partial class, so Validate's instance check uses that interface's class handle.
             /// </summary>
             static IntPtr java_class_ref { get { return _members.JniPeerType.PeerReference.Handle; } }
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
