@@ -59,18 +59,27 @@ namespace Mobile.Core.BL.Managers
             var zipName = $"Mobile Debug Files {DateTime.UtcNow.ToString("s").Replace(":", string.Empty)}.zip";
             // zipName uses the UTC "s" format with colons removed, giving a yyyy-MM-ddTHHmmss
             // stamp.
-            var zipPath = PathUtility.CreateZip(zipName, debugFiles.ToArray());
-            var data = PathUtility.ReadFile(zipPath);
-            await this.DebugProxy.AddDebugFileAsync(data, zipName);
+            string zipPath = null;
+            try
+            {
+                zipPath = PathUtility.CreateZip(zipName, debugFiles.ToArray());
+                var data = PathUtility.ReadFile(zipPath);
+                await this.DebugProxy.AddDebugFileAsync(data, zipName);
+            }
+            finally
+            {
+                // Delete our temporary files
+                if (zipPath != null)
+                {
+                    PathUtility.DeleteFile(zipPath);
+                }
+                // Only the zip and the backups are deleted; the log files stay.
+                PathUtility.DeleteFile(backupDatabasePath);
+                PathUtility.DeleteFile(backupRestDatabasePath);
 
-            // Delete our temporary files
-            PathUtility.DeleteFile(zipPath);
-            // Only the zip and the backups are deleted; the log files stay.
-            PathUtility.DeleteFile(backupDatabasePath);
-            PathUtility.DeleteFile(backupRestDatabasePath);
-
-            // Start logging again
-            Logger.Start();
+                // Start logging again
+                Logger.Start();
+            }
         }
     } // End DebugManagerBase
 }
