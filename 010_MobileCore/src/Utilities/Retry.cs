@@ -82,9 +82,9 @@ namespace Mobile.Core.Utilities
                     Log(logger, "Retrying attempt #" + (attempted + 1));
                     if (attempted > 0)
                     {
-                        // Thread.Sleep blocks the thread running this method for the whole
-                        // interval.
-                        Thread.Sleep(retryInterval);
+                        // Task.Delay waits for the whole interval without blocking the
+                        // thread.
+                        await Task.Delay(retryInterval);
                     }
                     var result = await action();
                     return result;
@@ -114,7 +114,7 @@ namespace Mobile.Core.Utilities
                     Log(logger, "Retrying attempt #" + (attempted + 1));
                     if (attempted > 0)
                     {
-                        Thread.Sleep(retryInterval);
+                        await Task.Delay(retryInterval);
                     }
                     await action();
                     return;
