@@ -80,10 +80,9 @@ namespace Mobile.Core.Utilities
             foreach (string name in query.AllKeys)
             {
 
-                // Get joins repeated values with commas, and splitting turns them back into
-                // separate pairs: a=1&a=2 stays a=1&a=2. A value that itself contains a comma is
-                // split as well.
-                query.Get(name).Split(',').ForEach(val =>
+                // GetValues returns repeated values separately, so each becomes its own pair:
+                // a=1&a=2 stays a=1&a=2. A value that itself contains a comma is kept whole.
+                query.GetValues(name).ForEach(val =>
                 {
                     paramList.Add(Uri.EscapeDataString(name) + "=" + Uri.EscapeDataString(val));
                 });
