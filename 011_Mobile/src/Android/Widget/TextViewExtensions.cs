@@ -139,9 +139,8 @@ namespace Android.Widget
 
 		public static TextView Underline(this TextView view)
 		{
-			// This replaces every paint flag with just the underline, clearing strikethrough and
-			// any other flag already set.
-			view.PaintFlags = PaintFlags.UnderlineText;
+			// Adds the underline bit and keeps the other flags already set.
+			view.PaintFlags = view.PaintFlags | PaintFlags.UnderlineText;
 			return view;
 		}
 
@@ -154,9 +153,8 @@ namespace Android.Widget
 
 		public static TextView Strikethrough(this TextView view)
 		{
-			// This replaces every paint flag with just the strikethrough, clearing underline and
-			// any other flag already set.
-			view.PaintFlags = PaintFlags.StrikeThruText;
+			// Adds the strikethrough bit and keeps the other flags already set.
+			view.PaintFlags = view.PaintFlags | PaintFlags.StrikeThruText;
 			return view;
 		}
 
