@@ -34,10 +34,9 @@ namespace Mobile.Core.Common.Droid
 
         public static async Task<RecyclingBitmap> GetBitmapFromCacheOrPathOrUrlAsync(string key, int maxWidth, int maxHeight)
         {
-            // This only makes the method return to its caller first. The rest resumes on the
-            // captured context, which from the UI thread is the UI thread again.
-            await Task.Yield();
-            return GetBitmapFromCacheOrPathOrUrl(key, maxWidth, maxHeight);
+            // The lookup and any download run on a thread-pool thread, not on the caller's
+            // context, so a call from the UI thread does not block it.
+            return await Task.Run(() => GetBitmapFromCacheOrPathOrUrl(key, maxWidth, maxHeight));
         }
 
         public static RecyclingBitmap GetBitmapFromCacheOrPathOrUrl(string key, int maxWidth, int maxHeight)
