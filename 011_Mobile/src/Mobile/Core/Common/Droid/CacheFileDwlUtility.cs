@@ -30,16 +30,22 @@ namespace Mobile.Core.Common.Droid
 
         public static void Add(string key, string value)
         {
-            if (cache.ContainsKey(key))
-                cache[key] = value;
-            else
-                cache.Add(key, value);
+            lock (locker)
+            {
+                if (cache.ContainsKey(key))
+                    cache[key] = value;
+                else
+                    cache.Add(key, value);
+            }
         }
 
         static string Get(string key)
         {
-            if (cache.ContainsKey(key))
-                return cache[key];
+            lock (locker)
+            {
+                if (cache.ContainsKey(key))
+                    return cache[key];
+            }
 
             return null;
         }
