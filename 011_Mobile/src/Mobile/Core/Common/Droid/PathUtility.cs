@@ -149,9 +149,14 @@ namespace Mobile.Core.Common.Droid
                 case DocumentPaths.CurrentState:
                 case DocumentPaths.NoSeRepairDocumentation:
                 case DocumentPaths.Relocate:
-                case DocumentPaths.Database:
                 case DocumentPaths.DrivingRoute:
-                    path = Path.Combine(OSCacheDirectory, documentPath.GetStringValue());
+                    path = Path.Combine(AppDirectory, documentPath.GetStringValue());
+                    var cachedPath = Path.Combine(OSCacheDirectory, documentPath.GetStringValue());
+                    if (!Directory.Exists(path) && Directory.Exists(cachedPath))
+                    {
+                        Directory.CreateDirectory(Path.GetDirectoryName(path));
+                        Directory.Move(cachedPath, path);
+                    }
                     break;
                 default:
                     path = Path.Combine(AppDirectory, documentPath.GetStringValue());
@@ -167,7 +172,15 @@ namespace Mobile.Core.Common.Droid
         public string GetAbsolutePath(DocumentPaths documentPath, string fileName)
         {
             // The file name goes through ParseFileName before it is combined with the folder.
-            return Path.Combine(GetPath(documentPath), fileName.ParseFileName());
+            var path = Path.Combine(GetPath(documentPath), fileName.ParseFileName());
+            // The database folder was the cache folder itself, so its files move over one by one,
+            // a SQLite database with its -wal and -shm files, the first time each is asked for.
+            var cachedPath = Path.Combine(OSCacheDirectory, fileName.ParseFileName());
+            if (documentPath == DocumentPaths.Database && !File.Exists(path) && File.Exists(cachedPath))
+                foreach (var suffix in new[] { "-wal", "-shm", "" })
+                    if (File.Exists(cachedPath + suffix))
+                        File.Move(cachedPath + suffix, path + suffix, true);
+            return path;
         }
 
         public string GetPdfFlattenPath(FlattenType flattenType, string fileName)
