@@ -137,6 +137,12 @@ namespace Android.Views
 	public partial class Window : Java.Lang.Object
 	{
 		public WindowManagerLayoutParams Attributes { get; set; } = new WindowManagerLayoutParams ();
+
+		public void SetLayout (int width, int height)
+		{
+			Attributes.Width = width;
+			Attributes.Height = height;
+		}
 	}
 
 	[Register ("android/view/WindowManager$LayoutParams", DoNotGenerateAcw = true)]

@@ -33,8 +33,7 @@ namespace Mobile.Core.Common.Droid
             var window = dialog.Window;
             // The size is set after Show so the full-screen match-parent width and height apply to
             // the live window.
-            window.Attributes.Width = WindowManagerLayoutParams.MatchParent;
-            window.Attributes.Height = WindowManagerLayoutParams.MatchParent;
+            window.SetLayout(WindowManagerLayoutParams.MatchParent, WindowManagerLayoutParams.MatchParent);
 
             return dialog;
         }
@@ -49,6 +48,7 @@ namespace Mobile.Core.Common.Droid
         public AlertDialog AlertDialog { get; set; }
         public ProgressDialogFullBuilder DialogBuilder { get; set; }
         public Context Context;
+        private int dialogVersion;
 
         public ProgressDialogFull(Context context)
         {                   
@@ -76,6 +76,7 @@ namespace Mobile.Core.Common.Droid
 
         public void StartDialogInProgress(string inProgressText)
         {
+            dialogVersion++;
             if (AlertDialog == null)
                 AlertDialog = DialogBuilder.Show();
             else if(!AlertDialog.IsShowing) 
@@ -136,10 +137,12 @@ namespace Mobile.Core.Common.Droid
 
             // With zero or a negative value the dialog stays open until the background is tapped
             // or Dismiss is called.
+            var version = ++dialogVersion;
             if (displayLengthMillisec > 0)
             {
                 await Task.Delay(displayLengthMillisec);
-                AlertDialog.Dismiss();
+                if (version == dialogVersion)
+                    AlertDialog?.Dismiss();
             }
         }
 
