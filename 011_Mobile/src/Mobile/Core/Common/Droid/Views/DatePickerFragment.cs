@@ -53,8 +53,8 @@ namespace Mobile.Core.Common.Droid.Views
             if (this.MinDate != null)
             {
                 // DatePicker.MinDate takes milliseconds since the Unix epoch, measured here
-                // against a local-time epoch.
-                this.PickerDialog.DatePicker.MinDate = (long)this.MinDate.Value.ToLocalTime().Subtract(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Local)).TotalMilliseconds;
+                // against the UTC epoch.
+                this.PickerDialog.DatePicker.MinDate = (long)this.MinDate.Value.ToUniversalTime().Subtract(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalMilliseconds;
             }
         }
 
