@@ -102,12 +102,12 @@ namespace Mobile.Core.Common.Droid.Views
             {
                 // Set max lines and set the standard end ellipsize so it does not move
                 // to the center
-                this.Ellipsize = this.EllipsizeFromString(ellipsize) ?? TextUtils.TruncateAt.End;
+                this.Ellipsize = this.AndroidEllipsizeFromString(ellipsize) ?? TextUtils.TruncateAt.End;
                 this._customEllipsize = this.EllipsizeFromString(customEllipsize);
             }
             else
             {
-                this.Ellipsize = this.EllipsizeFromString(ellipsize);
+                this.Ellipsize = this.AndroidEllipsizeFromString(ellipsize);
             }
 
             this.SetMaxLines(maxLines);
@@ -120,7 +120,7 @@ namespace Mobile.Core.Common.Droid.Views
         public override void SetMaxLines(int maxLines)
         {
             // Marking stale makes the next OnDraw truncate again against the new limit.
-            base.SetMaxLines(maxLines);
+            base.SetMaxLines(maxLines == -1 ? int.MaxValue : maxLines);
             _maxLines = maxLines;
             _isStale = true;
         }
@@ -232,6 +232,27 @@ namespace Mobile.Core.Common.Droid.Views
                     return TextUtils.TruncateAt.End;
                 case "2":
                     return TextUtils.TruncateAt.Middle;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Parses the standard android ellipsize attribute value.
+        /// </summary>
+        /// <param name="value">1 = start, 2 = middle, 3 = end, 4 = marquee, everything else = null</param>
+        /// <returns>The parsedvalue</returns>
+        private TextUtils.TruncateAt AndroidEllipsizeFromString(string value)
+        {
+            switch (value)
+            {
+                case "1":
+                    return TextUtils.TruncateAt.Start;
+                case "2":
+                    return TextUtils.TruncateAt.Middle;
+                case "3":
+                    return TextUtils.TruncateAt.End;
+                case "4":
+                    return TextUtils.TruncateAt.Marquee;
             }
             return null;
         }
