@@ -104,13 +104,17 @@ namespace Mobile.Core.Forms.Droid
             Paint.Color = AnnotationModel.BorderColor;
             Paint.SetStyle(Paint.Style.Stroke);
             Paint.StrokeWidth = AnnotationModel.BorderSize;
-            // The dash effect stays on the shared Paint and is not cleared when the border is
+            // The dash effect is set on the shared Paint and is cleared when the border is
             // solid.
             if (AnnotationModel.IsDashedBorder)
             {
                 float[] intervals = new float[] { 10, 5 };
                 DashPathEffect dashPath = new DashPathEffect(intervals, 0);
                 Paint.SetPathEffect(dashPath);
+            }
+            else
+            {
+                Paint.SetPathEffect(null);
             }
             
             if (AnnotationModel.PDFObjectType == "Radio")
