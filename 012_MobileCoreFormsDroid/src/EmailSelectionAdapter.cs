@@ -72,10 +72,13 @@ namespace Mobile.Core.Forms.Droid
             // would otherwise carry the checkbox state of an earlier row.
             var selected = SelectedItems.Contains(item);
 
-            // Views are recycled, so a holder hidden here for an empty name is not made visible
+            // Views are recycled, so a holder hidden here for an empty name is made visible
             // again when the next bound item has one.
             if (!item.Name.IsEmpty())
+            {
                 vh.Name.Text = item.Name;
+                vh.Name.Visible(true);
+            }
             else
                 vh.Name.Visible(false); //WISE-1957. Name should be hidden if there is no info on it.
 
