@@ -580,7 +580,7 @@ namespace Mobile.Core.Forms.Droid
             }
 
             customOverlayAnnotation = new EvviRa.Annotations.StampAnnotation(
-                    Fragment.PageIndex,
+                    formElement.Annotation.PageIndex,
                     new RectF(formElement.Annotation.BoundingBox.Left,
                               formElement.Annotation.BoundingBox.Top,
                               formElement.Annotation.BoundingBox.Right,
@@ -1148,8 +1148,8 @@ namespace Mobile.Core.Forms.Droid
         public void Destroy()
         {
             // Every listener added in InitPdf is removed so the fragment holds no reference to
-            // this service after teardown; the overlay provider added in InitPdf is not removed
-            // here.
+            // this service after teardown; the overlay provider added in InitPdf is removed
+            // too.
             Fragment.RemoveDocumentListener(PdfWrapperListeners);
             Fragment.RemoveOnFormElementClickedListener(PdfWrapperListeners);
             Fragment.RemoveOnFormElementSelectedListener(PdfWrapperListeners);
@@ -1157,6 +1157,7 @@ namespace Mobile.Core.Forms.Droid
             Fragment.RemoveOnFormElementEditingModeChangeListener(PdfWrapperListeners);
             Fragment.RemoveDocumentScrollListener(PdfWrapperListeners);
             Fragment.RemoveDrawableProvider(AnnotationDrawableProvider);
+            Fragment.RemoveOverlayViewProvider(OverlayViewProvider);
 
 			EvviRaGlobal.ClearCaches(Context, true);
         }

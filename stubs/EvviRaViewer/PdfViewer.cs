@@ -40,7 +40,7 @@ namespace EvviRaViewer {
 			("DocumentListener", "com/evvira/listeners/DocumentListener", true),
 			("DocumentScrollListener", "com/evvira/listeners/scrolling/DocumentScrollListener", true),
 			("DrawableProvider", "com/evvira/ui/drawable/PdfDrawableProvider", true),
-			("OverlayViewProvider", "com/evvira/ui/overlay/OverlayViewProvider", false),
+			("OverlayViewProvider", "com/evvira/ui/overlay/OverlayViewProvider", true),
 			("OnFormElementClickedListener", Manager + "OnFormElementClickedListener", true),
 			("OnFormElementSelectedListener", Manager + "OnFormElementSelectedListener", true),
 			("OnFormElementUpdatedListener", Manager + "OnFormElementUpdatedListener", true),

@@ -121,6 +121,10 @@ namespace EvviRa.UI {
 		public virtual void AddOverlayViewProvider (global::EvviRa.UI.Overlay.OverlayViewProvider overlayViewProvider)
 			=> CallWith ("addOverlayViewProvider.(Lcom/evvira/ui/overlay/OverlayViewProvider;)V", overlayViewProvider);
 
+		[Register ("removeOverlayViewProvider", "(Lcom/evvira/ui/overlay/OverlayViewProvider;)V", "")]
+		public virtual void RemoveOverlayViewProvider (global::EvviRa.UI.Overlay.OverlayViewProvider overlayViewProvider)
+			=> CallWith ("removeOverlayViewProvider.(Lcom/evvira/ui/overlay/OverlayViewProvider;)V", overlayViewProvider);
+
 		[Register ("addOnFormElementClickedListener", "(Lcom/evvira/ui/special_mode/manager/FormManager$OnFormElementClickedListener;)V", "")]
 		public virtual void AddOnFormElementClickedListener (global::EvviRa.UI.SpecialMode.Manager.IFormManagerOnFormElementClickedListener listener)
 			=> CallWith ("addOnFormElementClickedListener.(Lcom/evvira/ui/special_mode/manager/FormManager$OnFormElementClickedListener;)V", (global::Java.Lang.Object) listener);
