@@ -150,7 +150,7 @@ namespace Mobile.Core.Forms.Droid
                 return true;
 
             PdfWrapperService.CurrentSelectedPDFObject = pdfObj;
-            return PdfWrapperService.HandleSelectedOrClickedAction(pdfObj, p0, false);
+            return pdfObj != null && PdfWrapperService.HandleSelectedOrClickedAction(pdfObj, p0, false);
         }
         #endregion
 
@@ -168,6 +168,8 @@ namespace Mobile.Core.Forms.Droid
                 return;
 
             var pdfObj = PdfWrapperService.GetPDFObjectFromFormElement(p0);
+            if (pdfObj == null)
+                return;
             // Compares field names, so several widgets of the same field all count as selected.
             var isFieldSelected = pdfObj.GetPdfFieldName() == PdfWrapperService?.CurrentSelectedPDFObject?.GetPdfFieldName();
             if (p0.Type == FormType.Text)
