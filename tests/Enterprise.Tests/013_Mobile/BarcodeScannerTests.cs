@@ -107,7 +107,7 @@ namespace Enterprise.Tests.Scanning
             BluetoothAdapter.DefaultAdapter.BondedDevices.Add(silent);
             try
             {
-                dow.Connect();
+                Assert.StartsWith("Portable Reader could not connect", Assert.Throws<Exception>(dow.Connect).Message);
                 Assert.False(dow.IsConnected);
             }
             finally

@@ -62,6 +62,10 @@ namespace Mobile.Core.Scanning.Droid
 						Socket = GetObject<BluetoothSocket>(sock, Android.Runtime.JniHandleOwnership.TransferLocalRef);
 						Socket.Connect();
 					}
+					else
+					{
+						throw;
+					}
 				}
 				catch (Exception ex)
 				{
