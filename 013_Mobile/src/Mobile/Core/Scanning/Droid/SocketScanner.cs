@@ -11,6 +11,7 @@ namespace Mobile.Core.Scanning.Droid
 		private ScanApiHelper.ScanApiHelper ScanApiHelper { get; set; }
 		private Timer Timer { get; set; }
 		private ScanningBroadcastReceiver BluetoothReceiver { get; set; }
+		private bool DisconnectRequested { get; set; }
 
 		public override string Name { get { return "Socket Barcode Scanner"; } }
 
@@ -35,6 +36,7 @@ namespace Mobile.Core.Scanning.Droid
 		// Connect to https://www.socketmobile.com/products/scanapi-sdk
 		public override void Connect()
 		{
+			DisconnectRequested = false;
 			if (!ScanApiHelper.IsScanApiOpen())
 			{
 				ScanApiHelper.Open();
@@ -43,6 +45,7 @@ namespace Mobile.Core.Scanning.Droid
 
 		public override void Disconnect()
 		{
+			DisconnectRequested = true;
 			if (ScanApiHelper.IsScanApiOpen())
 			{
 				ScanApiHelper.Close();
@@ -130,7 +133,10 @@ namespace Mobile.Core.Scanning.Droid
 		{
 			IsConnected = false;
 			Timer.Stop();
-			Connect();
+			if (!DisconnectRequested)
+			{
+				Connect();
+			}
 		}
 
 		public void OnErrorRetrievingScanObject(long result)
