@@ -40,7 +40,7 @@ namespace Mobile.Models
 
         /// <summary>
         /// Works out the current period's bounds from PayPeriodType. An unknown or null type, or an
-        /// Interval with a missing setting, falls back to the culture's week.
+        /// Interval with a missing or non-positive setting, falls back to the culture's week.
         /// </summary>
         public EmployeeTimesheetCurrent GetCurrentPayPeriod(CultureInfo culture)
         {
@@ -51,7 +51,7 @@ namespace Mobile.Models
             switch (PayPeriodType)
             {
                 case "Interval":
-                    if (PayPeriodInterval != null && PayPeriodIntervalStartDate != null)
+                    if (PayPeriodInterval != null && PayPeriodInterval.Value > 0 && PayPeriodIntervalStartDate != null)
                     {
                         var numDays = PayPeriodInterval.Value;
                         var start = PayPeriodIntervalStartDate.Value;
@@ -66,14 +66,13 @@ namespace Mobile.Models
                         {
                             numDays *= -1;
                         }
-                        // Steps whole periods until the present moment lies inside one. The loop
-                        // can only end if it moves toward now, so with a start date after now it
-                        // relies on a step that goes backward. An interval of 0 gives end before
-                        // start, so this test never becomes false.
-                        while (start > now || endSeconds <= now)
+                        // Steps whole periods until the present moment lies inside one, moving
+                        // backward when the start date is after now and forward otherwise.
+                        while (start > now || endSeconds.AddSeconds(1) <= now)
                         {
-                            start = start.AddDays(numDays);
-                            endSeconds = endSeconds.AddDays(numDays);
+                            var step = start > now ? -numDays : numDays;
+                            start = start.AddDays(step);
+                            endSeconds = endSeconds.AddDays(step);
                         }
                         startDate = start;
                         endDate = endSeconds;
