@@ -42,14 +42,14 @@ namespace Mobile.Models
 
         public string GetCode(ServiceDocument serviceDocument)
         {
-            // Throws if the service document has no service with this ServiceId, since
-            // FirstOrDefault then yields null.
-            return serviceDocument.Services.FirstOrDefault(s => s.LookupId() == ServiceId).Code;
+            // Falls back to the line's own Code if the service document has no service with this
+            // ServiceId, since FirstOrDefault then yields null.
+            return serviceDocument.Services.FirstOrDefault(s => s.LookupId() == ServiceId)?.Code ?? Code;
         }
 
         public string GetDescription(ServiceDocument serviceDocument)
         {
-            return serviceDocument.Services.FirstOrDefault(s => s.LookupId() == ServiceId).Description;
+            return serviceDocument.Services.FirstOrDefault(s => s.LookupId() == ServiceId)?.Description ?? Description;
         }
 
         /// <summary>
