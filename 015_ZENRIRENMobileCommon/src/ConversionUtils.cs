@@ -104,7 +104,7 @@ namespace ZENRIREN.Mobile.Common
                 var standardUnitId = unitOfMeasure.StandardUnitId;
                 // Multiplies back by the unit's StandardQuantity; 2 user units with
                 // StandardQuantity 3 gives 6 before the standard conversion.
-                return StandardToStandard(qty, standardUnitId, convertToStandardUnitId, materialDoc) * unitOfMeasure.StandardQuantity;
+                return StandardToStandard(qty * unitOfMeasure.StandardQuantity, standardUnitId, convertToStandardUnitId, materialDoc);
             }
             return 0m;
         }
