@@ -130,9 +130,9 @@ namespace ZENRIREN.Mobile.Common
 
             var baseDoc = await GetBaseDocumentAsync<T>();
 
-            var doc = baseDoc;
-            // The existing record is reused and only its Data is replaced with the serialized
-            // object, so its name and identity stay the same.
+            var doc = baseDoc ?? new Document { Name = this.GetDocumentName<T>().ToLower() };
+            // An existing record is reused and only its Data is replaced with the serialized
+            // object, so its name and identity stay the same; a missing one is created.
             doc.Data = JsonConvert.SerializeObject(document);
 
 			await DbProxy.RunInTransactionAsync(() =>

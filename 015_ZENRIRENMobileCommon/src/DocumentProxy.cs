@@ -37,8 +37,8 @@ namespace ZENRIREN.Mobile.Common
             {
                 var response = await RestClient.RequestAsync<List<Document>>(httpRequest);
 
-                // Returns the Data of the response as given, so callers must be prepared for
-                // whatever RestClient leaves there when the request fails.
+                // Returns the Data of the response as given; RestClient throws when the request
+                // fails, so a failed download never returns here.
                 return response.Data;
             }
         }
