@@ -106,8 +106,8 @@ namespace ZENRIREN.Mobile.Common.Managers.BusinessReviews
                     MobilePhone = contact.MobilePhone?.ContactValue,
                     SentTime = DateTime.UtcNow
                 };
-                // SentTime is stored in UTC, while the today and prune queries compare against
-                // local DateTime.Today.
+                // SentTime is stored in UTC; the today and prune queries convert the local day
+                // bounds to UTC before comparing.
                 await dbProxy.SaveWithChildrenAsync(requestEntry);
             }
 
@@ -157,8 +157,8 @@ namespace ZENRIREN.Mobile.Common.Managers.BusinessReviews
 
         public IEnumerable<RequestedContact> GetReviewsRequestedToday(WorkOrder workOrder)
         {
-            var today = DateTime.Today;
-            var tomorrow = today.AddDays(1);
+            var today = DateTime.Today.ToUniversalTime();
+            var tomorrow = DateTime.Today.AddDays(1).ToUniversalTime();
 
             // Half-open range [today, tomorrow) so a request at exactly midnight belongs to one
             // day only.
@@ -197,25 +197,26 @@ namespace ZENRIREN.Mobile.Common.Managers.BusinessReviews
         }
 
         /// <summary>
-        /// The token is only checked after func finishes, so a slow call still runs to the end and
-        /// then throws OperationCanceledException instead of returning its result.
+        /// Waits for func up to the timeout; if it has not finished by then, throws
+        /// OperationCanceledException without waiting further.
         /// </summary>
         private async Task<T> SendWithTimeout<T>(TimeSpan timeout,
                                                  Func<Task<T>> func)
         {
-            using (var tokenSource = new CancellationTokenSource(timeout))
+            using (var tokenSource = new CancellationTokenSource())
             {
                 var token = tokenSource.Token;
 
-                var response = default(T);
+                var work = Task.Run(func);
 
-                await Task.Run(async () =>
+                if (await Task.WhenAny(work, Task.Delay(timeout, token)) != work)
                 {
-                    response = await func();
-                    token.ThrowIfCancellationRequested();
-                });
+                    throw new OperationCanceledException(token);
+                }
 
-                return response;
+                tokenSource.Cancel();
+
+                return await work;
             }
         }
 
@@ -233,7 +234,7 @@ namespace ZENRIREN.Mobile.Common.Managers.BusinessReviews
         {
             // Deletes requests at or before midnight yesterday; with today at 00:00 on the 10th,
             // anything up to 00:00 on the 9th goes.
-            var oldestAcceptableRequestTime = DateTime.Today.AddDays(-1);
+            var oldestAcceptableRequestTime = DateTime.Today.AddDays(-1).ToUniversalTime();
 
             await dbProxy.DeleteWhereAsync<RequestedContact>(x => x.WorkOrderId == workOrder.WorkOrderId
                                                                  && x.SentTime <= oldestAcceptableRequestTime);
