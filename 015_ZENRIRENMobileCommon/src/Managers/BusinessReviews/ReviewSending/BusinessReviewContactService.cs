@@ -111,6 +111,7 @@ namespace ZENRIREN.Mobile.Common.Managers.BusinessReviews.ReviewSending
             if (OtherContactSelected)
             {
                 OtherContactSelected = false;
+                SelectedContact = null;
                 OtherContactHasBeenUnselected?.Invoke(this, null);
             }
         }
