@@ -198,12 +198,11 @@ namespace ZENRIREN.Mobile.Common.Reports
 
             string location;
 
-            if (item.DeviceGuid.IsEmpty())
+            if (!item.DeviceGuid.IsEmpty())
             {
-                // This branch runs when the condition has no device, yet it still looks up a
-                // device by MobileGuid; a null result from SingleOrDefault leaves the text ending
-                // in " -> ".
-                location = this.AllPossibleAreas.FullName(item.AreaGuid) + " -> " + this.Location.Devices.SingleOrDefault(d => d.MobileGuid == item.MobileGuid)?.Name;
+                // This branch runs when the condition has a device, and appends that device's
+                // name after the area's full name.
+                location = this.AllPossibleAreas.FullName(item.AreaGuid) + " -> " + this.Location.Devices.SingleOrDefault(d => d.MobileGuid == item.DeviceGuid)?.Name;
             }
             else
             {
