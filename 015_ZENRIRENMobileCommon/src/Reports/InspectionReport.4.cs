@@ -225,9 +225,9 @@ namespace ZENRIREN.Mobile.Common.Reports
                                 if (final.Question.IsCheckbox && final.Response.Answer == "0")
                                     continue;
 
-                                if (CheckPage(y))
+                                if (CheckPage(tempY))
                                 {
-                                    y = HandlePageBreak(y);
+                                    y = HandlePageBreak(tempY);
                                     DrawText("Area", 0.6, y);
                                     DrawText("Time", 1.15, y);
                                     DrawText("Device", 2.0, y);
