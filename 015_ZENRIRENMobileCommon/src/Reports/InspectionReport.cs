@@ -175,7 +175,7 @@ namespace ZENRIREN.Mobile.Common.Reports
             PageEnd = CalculateFooterHeight() - 0.44;
 
             var y = PageBegin;
-            double remittanceBottom = 0;
+            double remittanceBottom = y;
             // The remittance stub is drawn at the top of the page first; the header is then pushed
             // below it.
             if (PrintRemittance)
@@ -276,9 +276,11 @@ namespace ZENRIREN.Mobile.Common.Reports
             FontAlignment = PdfStringHorizontalAlign.Left;
             FontBold = false;
             FontSize = 7;
-            // TimeIn is read without a HasValue check here, so the header requires a work order
-            // with a time in.
-            DrawText("Work Date: " + WorkOrder.TimeIn.Value.ToLocalTime().ToString("d"), 6.75, y + 0.51);
+            // The work date is only printed when the work order has a time in.
+            if (WorkOrder.TimeIn.HasValue)
+            {
+                DrawText("Work Date: " + WorkOrder.TimeIn.Value.ToLocalTime().ToString("d"), 6.75, y + 0.51);
+            }
             y = y + 0.7;
 
             var headerOrFooterText = GetHeaderOrFooterText(isHeader: true);
