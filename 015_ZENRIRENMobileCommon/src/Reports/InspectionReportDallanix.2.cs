@@ -34,7 +34,7 @@ namespace ZENRIREN.Mobile.Common.Reports
             {
                 // Associated orders whose instructions match this order's, ignoring case and
                 // surrounding spaces, are dropped so the same text isn't printed twice.
-                associatedContent = AssociatedOrders.Where(o => o.OrderInstructions.Trim().ToLower() != WorkOrder.OrderInstructions.Trim().ToLower()).Select(o=>o.OrderInstructions).ToList();
+                associatedContent = AssociatedOrders.Where(o => !o.OrderInstructions.IsEmpty() && o.OrderInstructions.Trim().ToLower() != WorkOrder.OrderInstructions?.Trim().ToLower()).Select(o=>o.OrderInstructions).ToList();
             }
 
             if (!WorkOrder.OrderInstructions.IsEmpty() || associatedContent.Any())
