@@ -87,7 +87,7 @@ namespace ZENRIREN.Mobile.Common.Reports
                             x = y;
 							foreach (var pest in area.Activity.PestFindings)
 							{
-								if (CheckPage(y))
+								if (CheckPage(x))
 								{
 									y = HandlePageBreak(y);
                                     x = y;
@@ -111,7 +111,7 @@ namespace ZENRIREN.Mobile.Common.Reports
 								// The target is cut to 18 characters and the whole label to 33, so
 								// long evidence descriptions stay inside the column before the
 								// time at 7.0.
-								DrawText((target.Description.Truncate(18) + " - " + n).Truncate(33), 5.4, x);
+								DrawText((target?.Description.Truncate(18) + " - " + n).Truncate(33), 5.4, x);
 
 								x += 0.13;
 							}
@@ -249,7 +249,7 @@ namespace ZENRIREN.Mobile.Common.Reports
 					{
 						foreach (var d in (a.Activity as DeviceActivity).PestFindings.Select(t => new { Finding = t, Target = TargetDocument.Targets.SingleOrDefault(tg => tg.TargetId == t.TargetId) })
 							.Select(f => new { Finding = f.Finding, Target = f.Target, EvidenceType = TargetDocument.TargetEvidenceTypes.SingleOrDefault(t => t.TargetEvidenceTypeId == f.Finding.TargetEvidenceTypeId) })
-							.OrderBy(f => f.Target.Description))
+							.OrderBy(f => f.Target?.Description))
 						{
 							//Create a target/evidence type string, don't show more than 1 evidence type)
 							var n = d.Finding.NumCaught > 0 ? $"{d.Finding.NumCaught} " : string.Empty;
