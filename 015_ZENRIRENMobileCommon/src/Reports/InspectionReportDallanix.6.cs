@@ -196,12 +196,17 @@ namespace ZENRIREN.Mobile.Common.Reports
 
                     foreach (var chem in UOMs)
                     {
-                        // Matches applications to this group by material, lot (trimmed and
-                        // compared without case), method and equipment only. Rows that differ in
-                        // concentration, footage or rate but share these four keys appear under
-                        // each such group. LotNumber must not be null, or Trim throws.
+                        // Matches applications to this group by the same keys used for grouping:
+                        // material, lot, concentration, footages, method, equipment and rate.
                         if ((item.Material.Id == chem.Material.Id) &&
-                            (item.MaterialApplication.LotNumber.Trim().ToLower() == chem.MaterialApplication.LotNumber.Trim().ToLower()) &&
+                            (item.MaterialApplication.LotNumber == chem.MaterialApplication.LotNumber) &&
+                            (item.MaterialApplication.Concentration == chem.MaterialApplication.Concentration) &&
+                            (item.MaterialApplication.SquareFootage == chem.MaterialApplication.SquareFootage) &&
+                            (item.MaterialApplication.CubicFootage == chem.MaterialApplication.CubicFootage) &&
+                            (item.MaterialApplication.LinearFootage == chem.MaterialApplication.LinearFootage) &&
+                            (item.MaterialApplication.MethodId == chem.MaterialApplication.MethodId) &&
+                            (item.MaterialApplication.EquipmentId == chem.MaterialApplication.EquipmentId) &&
+                            (item.MaterialApplication.RateId == chem.MaterialApplication.RateId) &&
                             (item.ApplicationMethod.Id == chem.ApplicationMethod.Id) &&
                             (item.ApplicationEquipment.Id == chem.ApplicationEquipment.Id))
                         {
