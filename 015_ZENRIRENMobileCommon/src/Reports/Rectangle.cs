@@ -31,13 +31,13 @@ namespace ZENRIREN.Mobile.Common.Reports
 
         public double CenterX()
         {
-            // Passing Width as the size shifts the result by a quarter of the width, so X=10,
-            // Width=100 gives 35, not the midpoint 60.
-            return CenterBetweenPoints(this.X, this.Width, this.Width);
+            // Passing a size of zero leaves the result unshifted, so X=10,
+            // Width=100 gives the midpoint 60.
+            return CenterBetweenPoints(this.X, this.Width, 0);
         }
         public double CenterY()
         {
-            return CenterBetweenPoints(this.Y, this.Height, this.Height);
+            return CenterBetweenPoints(this.Y, this.Height, 0);
         }
         public double CenterX(double size)
         {
