@@ -136,10 +136,10 @@ namespace ZENRIREN.Mobile.Common.Reports
                     var mapped = Functions.Select(f => (Func<(double X, double Y), int, Tuple<Rectangle, Action, int>>)(((double X, double Y) starting, int pages) =>
                     {
                         var (newRect, newFunc, newFuncPages) = f(starting, pages);
-                        // Each cell keeps its own horizontal extent but takes the row's top and
-                        // bottom. This makes all borders in a row line up even when the cells have
-                        // different heights.
-                        var newNewRect = new Rectangle((newRect.X, rect.Y), (newRect.EndX, rect.EndY));
+                        // Each cell keeps its own horizontal extent and the top it is laid out at,
+                        // but takes the row's bottom. This makes all borders in a row line up even
+                        // when the cells have different heights.
+                        var newNewRect = new Rectangle((newRect.X, starting.Y), (newRect.EndX, rect.EndY));
                         var (mappedRect, mappedFunc, mappedPages) = DrawRectangle(PdfRgbColor.Black, newNewRect, pages);
                         return new Tuple<Rectangle, Action, int>(newRect, newFunc + mappedFunc, newFuncPages);
                     }));
