@@ -85,15 +85,18 @@ namespace ZENRIREN.Mobile.Droid.Fragments
 
             SmartTrapsManager.GetVendorListAsync().ContinueWith(t =>
             {
-                // IsCompleted is also true for faulted or cancelled tasks, so this branch is taken
-                // for those too and reading Result would then throw.
-                if (t.IsCompleted || t.IsCompletedSuccessfully)
+                // Result is only read when the task ran to completion; a faulted or cancelled
+                // load shows a toast instead.
+                if (t.IsCompletedSuccessfully)
                 {
                     vendorsList = t.Result;
                 }
                 else
                 {
-                    Toast.MakeText(Context, Resource.String.smart_trap_vendors_unavailable, ToastLength.Short).Show();
+                    EnsureRunOnUiThread(() =>
+                    {
+                        Toast.MakeText(Context, Resource.String.smart_trap_vendors_unavailable, ToastLength.Short).Show();
+                    });
                 }
 
                 // The continuation runs off the UI thread, so the adapter and spinner are only
