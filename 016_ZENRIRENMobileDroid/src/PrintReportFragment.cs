@@ -52,6 +52,29 @@ namespace ZENRIREN.Mobile.Droid
 
 		public Location Location { get; set; }
 
+		private WebView printWebView;
+
+		private class PrintWebViewClient : WebViewClient
+		{
+			private readonly PrintManager printManager;
+			private readonly string jobName;
+			private bool printed;
+
+			public PrintWebViewClient(PrintManager printManager, string jobName)
+			{
+				this.printManager = printManager;
+				this.jobName = jobName;
+			}
+
+			public override void OnPageFinished(WebView view, string url)
+			{
+				if (printed)
+					return;
+				printed = true;
+				printManager.Print("print_form", view.CreatePrintDocumentAdapter(jobName), null);
+			}
+		}
+
 		public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
 		{
 			return inflater.Inflate(Resource.Layout.print_report, null);
@@ -106,7 +129,8 @@ namespace ZENRIREN.Mobile.Droid
 					return;
 				}
 
-				if (selectedItem.StartsWith("Inspection", StringComparison.Ordinal))
+				var formItem = Location.Forms.FirstOrDefault(f => f.OrderId == WorkOrder.WorkOrderId && $"{f.Name} Form" == selectedItem);
+				if (formItem == null && selectedItem.StartsWith("Inspection", StringComparison.Ordinal))
 				{
 					// This takes the first server report whose name starts with "Inspection". If
 					// there is none, the url is null and the offline path runs instead.
@@ -115,8 +139,8 @@ namespace ZENRIREN.Mobile.Droid
 				}
 				else if (selectedItem == "Unit Summary Report (Multi-Unit) - Offline")
 					UnitSummaryReport();
-				else if (selectedItem.Contains("Form"))
-					PrintForm(selectedItem.Replace("Form", string.Empty).Trim());
+				else if (formItem != null)
+					PrintForm(formItem.Name);
 				else
 				{
 					// This is a substring match, so the first server report whose name contains
@@ -317,14 +341,12 @@ namespace ZENRIREN.Mobile.Droid
 					webContent = FormUtils.RemoveButtons(webContent);
 					webContent = FormUtils.SetValues(formName, webContent, form.Data, sigList, PathUtility);
 
-					// The WebView is disposed right after Print is called, while the print adapter
-					// may still be in use.
-					using (var webView = new WebView(Activity))
-					{
-						webView.LoadDataWithBaseURL(null, webContent, "text/html", "UTF-8", null);
-						var printManager = Activity.GetSystemService(Context.PrintService) as PrintManager;
-						printManager.Print("print_form", webView.CreatePrintDocumentAdapter(formName), null);
-					}
+					// The WebView is kept in a field so it lives while the print adapter is in use,
+					// and printing starts once the page has finished loading.
+					printWebView = new WebView(Activity);
+					var printManager = Activity.GetSystemService(Context.PrintService) as PrintManager;
+					printWebView.SetWebViewClient(new PrintWebViewClient(printManager, formName));
+					printWebView.LoadDataWithBaseURL(null, webContent, "text/html", "UTF-8", null);
 				}
 			);
 		}

@@ -122,7 +122,15 @@ namespace Android.Webkit
 
 		public WebView (Context context) : base (context) { }
 		public string Html { get; private set; }
-		public void LoadDataWithBaseURL (string baseUrl, string data, string mimeType, string encoding, string historyUrl) => Html = data;
+		WebViewClient client;
+		public void SetWebViewClient (WebViewClient client) => this.client = client;
+
+		/// <summary>Keeps the page, then tells the client it has finished loading.</summary>
+		public void LoadDataWithBaseURL (string baseUrl, string data, string mimeType, string encoding, string historyUrl)
+		{
+			Html = data;
+			client?.OnPageFinished (this, baseUrl ?? "about:blank");
+		}
 		public Android.Print.PrintDocumentAdapter CreatePrintDocumentAdapter (string documentName) => new PageDocument { Text = PageText (Html) };
 
 		/// <summary>
@@ -147,6 +155,12 @@ namespace Android.Webkit
 		}
 
 		sealed class PageDocument : Android.Print.PrintDocumentAdapter { }
+	}
+
+	[Register ("android/webkit/WebViewClient", DoNotGenerateAcw = true)]
+	public partial class WebViewClient : Java.Lang.Object
+	{
+		public virtual void OnPageFinished (WebView view, string url) { }
 	}
 }
 
