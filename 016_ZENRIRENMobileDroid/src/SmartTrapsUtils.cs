@@ -100,8 +100,8 @@ namespace ZENRIREN.Mobile.Droid
                         else
                         {
                             // This branch is reached when SmartTrapObject is null but the stored
-                            // status is Activated, and then dereferencing it throws.
-                            switch (device.SmartTrapObject.SignalStrengthIndicator)
+                            // status is Activated, and then the default icon is kept.
+                            switch (device.SmartTrapObject?.SignalStrengthIndicator)
                             {
                                 case BellSmartTrap.SignalStrengthEnum.NO_LONGER_NEARBY:
                                     iconResource = Resource.Drawable.iconStHasDataNoBars;
