@@ -42,6 +42,24 @@ namespace Enterprise.Tests.CommonDroid
         }
 
         [Fact]
+        public void PathUtilityKeepsTheDatabaseAndTokensInAppStorageAndCarriesOldOnesOver()
+        {
+            DroidHost.StartScreen().Finish();
+            var paths = new PathUtility();
+            File.WriteAllText(Path.Combine(paths.OSCacheDirectory, "t011.db3"), "rows");
+            Directory.CreateDirectory(Path.Combine(paths.OSCacheDirectory, "Token"));
+            File.WriteAllText(Path.Combine(paths.OSCacheDirectory, "Token", "t011.txt"), "token");
+
+            var database = paths.GetAbsolutePath(DocumentPaths.Database, "t011.db3");
+            var token = paths.GetAbsolutePath(DocumentPaths.Token, "t011.txt");
+
+            Assert.StartsWith(paths.AppDirectory, database);
+            Assert.StartsWith(paths.AppDirectory, token);
+            Assert.Equal("rows", File.ReadAllText(database));
+            Assert.Equal("token", File.ReadAllText(token));
+        }
+
+        [Fact]
         public void SPreferencesKeepWhatWasSaved()
         {
             DroidHost.StartScreen().Finish();
