@@ -66,6 +66,23 @@ namespace Enterprise.Tests.CommonDroid
         }
 
         [Fact]
+        public async Task ProgressDialogFullKeepsAProgressStartedWhileASuccessShows()
+        {
+            var screen = DroidHost.StartScreen();
+            using var progress = new ProgressDialogFull(screen);
+
+            var success = progress.SetDialogSuccessfull("Visit saved", 50);
+            progress.StartDialogInProgress("Saving photo");
+            await success;
+            Assert.True(progress.AlertDialog.IsShowing);
+
+            var last = progress.SetDialogSuccessfull("Photo saved", 50);
+            progress.Dispose();
+            await last;
+            screen.Finish();
+        }
+
+        [Fact]
         public void SelectionAdaptersBindTheirRowsAndReportTheTappedItems()
         {
             var screen = DroidHost.StartScreen();
