@@ -98,15 +98,17 @@ namespace Enterprise.Tests.MobileModels
             Assert.Equal(application.Id.ToString(), application.MobileGuid);
         }
 
-        [Fact]
-        public void CurrentPayPeriod_Interval_ContainsNowAndFiltersPunches()
+        [Theory]
+        [InlineData(-31)]
+        [InlineData(25)]
+        public void CurrentPayPeriod_Interval_ContainsNowAndFiltersPunches(int startDays)
         {
             var now = DateTime.Now;
             var sheet = new EmployeeTimesheet
             {
                 PayPeriodType = "Interval",
                 PayPeriodInterval = 14,
-                PayPeriodIntervalStartDate = now.Date.AddDays(-31),
+                PayPeriodIntervalStartDate = now.Date.AddDays(startDays),
                 Punches = new[] { new EmployeeTimesheetPunch { StartDate = now }, new EmployeeTimesheetPunch { StartDate = now.AddDays(-20) } }
             };
 
