@@ -6,6 +6,7 @@ using System.Linq;
 using System.Net.Http;
 using System.Threading.Tasks;
 using Microsoft.AppCenter.Crashes;
+using Mobile.Core;
 using Mobile.Core.BL.Managers;
 using Mobile.Core.DAL;
 using Mobile.Core.DL;
@@ -105,6 +106,15 @@ namespace Enterprise.Tests.MobileCore
             Assert.Equal(1, upload.Uploads);
             logger.Info("after upload");
             Assert.Contains(logger.GetLastLogLines(), l => l.EndsWith("after upload"));
+
+            // A failed upload still removes the temp files and starts logging again.
+            using var failing = new LoopbackServer(c => LoopbackServer.Write(c, 500, "{}"));
+            var failedUpload = new DebugProxyBase(new TestConfiguration { BaseUrl = failing.BaseUrl }, new RestClient(new TestConfiguration { BaseUrl = failing.BaseUrl }));
+            await Assert.ThrowsAsync<ServerException>(() => new DebugManager(logger, paths, db, restDb, failedUpload).SendDebugFiles());
+            Assert.Empty(Directory.GetFiles(paths.GetPath(DocumentPaths.Zip)));
+            Assert.False(File.Exists(Path.Combine(paths.GetPath(DocumentPaths.Database), "mobile.backup.db3")));
+            logger.Info("after failed upload");
+            Assert.Contains(logger.GetLastLogLines(), l => l.EndsWith("after failed upload"));
         }
 
         class CapturingDebugProxy : DebugProxyBase
