@@ -137,6 +137,32 @@ namespace Enterprise.Tests.MobileDroid
             }
         }
 
+        [Fact]
+        public void PrintReport_OfflineTapOnAFormNamedInspectionPrintsThatForm()
+        {
+            var template = DroidApp.Resolve<IPathUtility>().GetAbsolutePath(DocumentPaths.Forms, "Inspection Checklist.html");
+            File.WriteAllText(template, "<html><body>Inspector: <input name=\"inspector\"/></body></html>");
+            var location = DroidApp.Resolve<DownloadManager>().GetLocation(3001);
+            location.Forms.Add(new Form { MobileGuid = "f-checklist", Name = "Inspection Checklist", OrderId = 5001, Data = "{\"inspector\": \"Ann Lee\"}" });
+            DroidApp.Resolve<DatabaseProxy>().SaveWithChildren(location);
+            Android.Net.ConnectivityManager.Connected = false;
+            try
+            {
+                DroidApp.Open("CompleteOrder", (ExtraId.WORKORDER_ID, "5001"));
+
+                DroidApp.Tap("Inspection Checklist Form");
+
+                Assert.Contains("[print] \"print_form\" \"Inspector: Ann Lee\"", AndroidHost.Print());
+            }
+            finally
+            {
+                Android.Net.ConnectivityManager.Connected = true;
+                location.Forms.RemoveAll(f => f.Name == "Inspection Checklist");
+                DroidApp.Resolve<DatabaseProxy>().SaveWithChildren(location);
+                File.Delete(template);
+            }
+        }
+
         static void Trap(string serial)
         {
             var path = Path.Combine(Android.Content.Context.DataDirectory, "traps.json");
@@ -266,6 +292,14 @@ namespace Enterprise.Tests.MobileDroid
             };
 
             Assert.Equal(typeof(R.Drawable).GetField(icon).GetValue(null), SmartTrapsUtils.UpdateSmartTrapSignalIcon(device));
+        }
+
+        [Fact]
+        public void SmartTrapIcons_ActiveBellWithoutALoadedTrapKeepsTheDefaultIcon()
+        {
+            var device = new Device { SmartTrapVendor = VendorCode.Bell, SmartTrapStatus = SmartTrapDeviceStatus.Active };
+
+            Assert.Equal(R.Drawable.iconStSignalDefaultCheckmark, SmartTrapsUtils.UpdateSmartTrapSignalIcon(device));
         }
     }
 }
