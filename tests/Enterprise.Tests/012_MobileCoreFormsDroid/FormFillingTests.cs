@@ -23,7 +23,7 @@ namespace Enterprise.Tests.FormsDroid
             new PDFObject { FieldId = id, FieldName = name, FieldType = type, FieldExportValue = exportValue };
 
         /// <summary>An inspection form in the editor, the test's PDF loaded in the viewer.</summary>
-        static (TestFormEditor editor, List<PDFObject> fields) OpenForm()
+        static (TestFormEditor editor, List<PDFObject> fields) OpenForm(string unlistedField = null)
         {
             FormsDroidHost.Boot();
             var fields = new List<PDFObject>
@@ -39,6 +39,7 @@ namespace Enterprise.Tests.FormsDroid
             };
             fields[0].ActualFieldValue = new ActualFieldValue { Text = "Ann Lee" };
             fields[5].OptionList = new List<OptionList> { new OptionList { Name = "Ants", Description = "Formicidae" }, new OptionList { Name = "Termites", Description = "Wood pests" } };
+            fields.RemoveAll(f => f.FieldName == unlistedField);
             TestFormEditor.NextForm = new CommonFormManagerFormData { Data = new List<PDFDocument> { new PDFDocument { PdfObjList = fields } } };
 
             return (FormsDroidHost.Start<TestFormEditor>(), fields);
@@ -73,6 +74,20 @@ namespace Enterprise.Tests.FormsDroid
             Assert.Equal(new[] { 1 }, service.FindField(fields[5]).JavaCast<ComboBoxFormElement>().SelectedIndexes.Select(i => i.IntValue()));
             Assert.Equal("Termites", fields[5].FieldValue);
             Assert.True(service.HasChanges);
+            editor.Finish();
+        }
+
+        [Fact]
+        public void AFieldOfThePdfThatTheFormDataDoesNotListCanBeFilledIn()
+        {
+            var (editor, fields) = OpenForm(unlistedField: "Customer");
+            var service = editor.PdfWrapperService;
+
+            PdfViewer.Tap(service.Fragment, "Customer");
+            PdfViewer.Type(service.Fragment, "Bob Ray");
+
+            Assert.Equal("Bob Ray", service.Fragment.SelectedFormElement.JavaCast<TextFormElement>().Text);
+            Assert.All(fields, f => Assert.Null(f.FieldValue));
             editor.Finish();
         }
 
