@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -23,7 +24,7 @@ namespace Enterprise.Tests.FormsDroid
             new PDFObject { FieldId = id, FieldName = name, FieldType = type, FieldExportValue = exportValue };
 
         /// <summary>An inspection form in the editor, the test's PDF loaded in the viewer.</summary>
-        static (TestFormEditor editor, List<PDFObject> fields) OpenForm(string unlistedField = null)
+        static (TestFormEditor editor, List<PDFObject> fields) OpenForm(Action<List<PDFObject>> prepare = null)
         {
             FormsDroidHost.Boot();
             var fields = new List<PDFObject>
@@ -39,7 +40,7 @@ namespace Enterprise.Tests.FormsDroid
             };
             fields[0].ActualFieldValue = new ActualFieldValue { Text = "Ann Lee" };
             fields[5].OptionList = new List<OptionList> { new OptionList { Name = "Ants", Description = "Formicidae" }, new OptionList { Name = "Termites", Description = "Wood pests" } };
-            fields.RemoveAll(f => f.FieldName == unlistedField);
+            prepare?.Invoke(fields);
             TestFormEditor.NextForm = new CommonFormManagerFormData { Data = new List<PDFDocument> { new PDFDocument { PdfObjList = fields } } };
 
             return (FormsDroidHost.Start<TestFormEditor>(), fields);
@@ -80,7 +81,7 @@ namespace Enterprise.Tests.FormsDroid
         [Fact]
         public void AFieldOfThePdfThatTheFormDataDoesNotListCanBeFilledIn()
         {
-            var (editor, fields) = OpenForm(unlistedField: "Customer");
+            var (editor, fields) = OpenForm(f => f.RemoveAt(0)); // "Customer" is not in the form data
             var service = editor.PdfWrapperService;
 
             PdfViewer.Tap(service.Fragment, "Customer");
@@ -88,6 +89,17 @@ namespace Enterprise.Tests.FormsDroid
 
             Assert.Equal("Bob Ray", service.Fragment.SelectedFormElement.JavaCast<TextFormElement>().Text);
             Assert.All(fields, f => Assert.Null(f.FieldValue));
+            editor.Finish();
+        }
+
+        [Fact]
+        public void ASignatureTheFormHoldsIsStampedOnItsFieldsPageWhenTheFormOpens()
+        {
+            // the signature box lies on the PDF's second page; the viewer opens on the first
+            var (editor, _) = OpenForm(f => f[6].ActualFieldValue = new ActualFieldValue { SignatureFile = "sign.png" });
+            var stamps = (List<object>)JavaSide.Get(editor.PdfWrapperService.Document.AnnotationProvider, "annotations");
+
+            Assert.Equal(1, JavaSide.Get((IJavaObject)Assert.Single(stamps), "pageIndex"));
             editor.Finish();
         }
 
