@@ -20,6 +20,7 @@ using Xunit;
 using ZENRIREN.Mobile.Common;
 using ZENRIREN.Mobile.Common.Managers.BusinessReviews;
 using ZENRIREN.Mobile.Common.Managers.BusinessReviews.Models;
+using ZENRIREN.Mobile.Common.Managers.BusinessReviews.ReviewSending;
 using ZENRIREN.Mobile.Common.Reports;
 using ZENRIREN.Mobile.Common.Utilities;
 
@@ -179,6 +180,21 @@ namespace Enterprise.Tests.ZENRIRENMobileCommon
             Assert.True(dates.MobileNumbersAndSentDates["2175550199"].ContactRetrieved);
         }
 
+        [Fact]
+        public async Task BusinessReview_OtherContactTappedAgain_IsNoLongerTheOneSentTo()
+        {
+            await DroidApp.StartAsync();
+            var service = DroidApp.Resolve<BusinessReviewContactService>();
+            var other = new BusinessReviewContact { FirstName = "Ann", LastName = "Lee" };
+
+            service.ToggleOtherContactSelection();
+            service.ValidateOtherContact(other, true);
+            Assert.Same(other, service.SelectedContact);
+
+            service.ToggleOtherContactSelection();
+            Assert.Null(service.SelectedContact);
+        }
+
         [Theory]
         [InlineData(false, "BILL-TO LOCATION GENERAL CONDITIONS PRODUCT PEST SUMMARY AREA EXCEPTIONS SITE")]
         [InlineData(true, "Client: Service Material Summary Open Conditions Pest Device Area Inspections")]
@@ -302,6 +318,7 @@ namespace Enterprise.Tests.ZENRIRENMobileCommon
         [InlineData(32, 1, 2, 2)]
         [InlineData(2, 2, 1, 32)]
         [InlineData(5, 1, 99, 0)]
+        [InlineData(0.125, 3, 1, 1.5)]
         public void UnitConversion_GoesThroughTheStandardUnits(decimal qty, int fromUnit, int toUnit, decimal expected)
         {
             var doc = new MaterialDocument
@@ -309,7 +326,8 @@ namespace Enterprise.Tests.ZENRIRENMobileCommon
                 UnitsOfMeasure = new Dictionary<int, UnitOfMeasure>
                 {
                     [1] = new UnitOfMeasure { Id = 1, StandardUnitId = 1, StandardQuantity = 1 },
-                    [2] = new UnitOfMeasure { Id = 2, StandardUnitId = 2, StandardQuantity = 1 }
+                    [2] = new UnitOfMeasure { Id = 2, StandardUnitId = 2, StandardQuantity = 1 },
+                    [3] = new UnitOfMeasure { Id = 3, StandardUnitId = 1, StandardQuantity = 12 }
                 },
                 StandardUnitsOfMeasure = new Dictionary<int, StandardUnitOfMeasure>
                 {
