@@ -677,9 +677,11 @@ namespace ZENRIREN.Mobile.Common.Reports
             yPaymentTable += 0.02;
 
             FontAlignment = Xfinium.Pdf.Graphics.PdfStringHorizontalAlign.Left;
-            // TimeIn.Value is read here without a HasValue check, unlike the time block in
-            // TechLicensesAndTimedInfo.
-            DrawText(WorkOrder.TimeIn.Value.ToLocalTime().ToString("d"), 0.5, yPaymentTable);
+            // The payment date is the time in, so it is only printed when the work order has one.
+            if (WorkOrder.TimeIn.HasValue)
+            {
+              DrawText(WorkOrder.TimeIn.Value.ToLocalTime().ToString("d"), 0.5, yPaymentTable);
+            }
             DrawText(WorkOrder.Payment.PaymentType, 1.5, yPaymentTable);
 
             if (!WorkOrder.Payment.CardNumber.IsEmpty())
