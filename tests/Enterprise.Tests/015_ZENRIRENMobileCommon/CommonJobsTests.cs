@@ -226,6 +226,51 @@ namespace Enterprise.Tests.ZENRIRENMobileCommon
             Assert.NotEmpty(document.GetPage(1).GetImages());
         }
 
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public async Task InspectionReport_OfAnOrderNotYetTimedIn_PrintsEachApplicationOnce(bool dallanix)
+        {
+            await DroidApp.StartAsync();
+            // An order of its own at 5001's location, paid by check but with no time in, no
+            // instructions on it or its associated order, two applications of one material without
+            // a lot that differ in concentration, and findings of a target the document lacks.
+            var downloads = DroidApp.Resolve<DownloadManager>();
+            await downloads.GetWorkOrderAsync(5001);
+            var order = new WorkOrder { WorkOrderId = 5902, LocationId = 3001, BillToId = 4001, Number = "WO-5902", OrderType = "Service Order",
+                Instructions = new List<Instruction>(), Targets = new List<int>(), EmployeeIds = new List<int> { 7 }, ChildOrders = new List<int> { 5903 },
+                Payment = new Mobile.Models.Common.Payment { PaymentType = "Check", Amount = "10.00", CheckNumber = "1001" } };
+            foreach (var (quantity, concentration) in new[] { (2.25m, 0.5m), (3.75m, 0.25m) })
+                order.MaterialApplications.Add(new MaterialApplication { MobileGuid = Guid.NewGuid().ToString(), MaterialId = 1, Quantity = quantity, UnitOfMeasureId = 1,
+                    UndilutedUnitOfMeasureId = 2, Concentration = concentration, MethodId = 1, EquipmentId = 1, RateId = 1,
+                    AreaGuids = new List<string> { "a1000000-0000-0000-0000-000000000003" } });
+            var unknownTarget = new PestFinding { MobileGuid = Guid.NewGuid().ToString(), TargetId = 99, NumCaught = 1, FindingType = "Captured" };
+            order.AreaActivities.Add(new AreaActivity { AreaGuid = "a1000000-0000-0000-0000-000000000003", PestFindings = { unknownTarget } });
+            order.DeviceActivities.Add(new DeviceActivity { DeviceGuid = "d1000000-0000-0000-0000-000000000001", Activity = "Inspected", PestFindings = { unknownTarget } });
+            var db = DroidApp.Resolve<DatabaseProxy>();
+            db.SaveWithChildren(order);
+            db.SaveWithChildren(new WorkOrder { WorkOrderId = 5903, LocationId = 3001, BillToId = 4001, Number = "WO-5903", ParentOrderId = 5902,
+                Instructions = new List<Instruction>(), Targets = new List<int>(), EmployeeIds = new List<int>() });
+
+            ReportBase report = dallanix ? new InspectionReportDallanix() : new InspectionReport();
+            report.DocumentManager = DroidApp.Resolve<DocumentManager>();
+            report.DownloadManager = downloads;
+            report.SignatureManager = DroidApp.Resolve<SignatureManager>();
+            report.UserManager = DroidApp.Resolve<UserManager>();
+            report.CompanyLogoManager = DroidApp.Resolve<CompanyLogoManager>();
+            report.PathUtility = DroidApp.Resolve<IPathUtility>();
+            report.ImageLoader = path => File.OpenRead(path);
+            report.LoadPrinterDefaults();
+            await report.Generate(5902, "Detail With Prices");
+            var pdf = new MemoryStream();
+            report.Save(pdf);
+
+            using var document = PdfDocument.Open(pdf.ToArray());
+            var words = document.GetPages().SelectMany(p => p.GetWords().Select(w => w.Text)).ToList();
+            Assert.Single(words, w => w.StartsWith("2.250"));
+            Assert.Single(words, w => w.StartsWith("3.750"));
+        }
+
         [Fact]
         public async Task UnitSummaryReport_ListsServicedAndNotServicedUnits()
         {
