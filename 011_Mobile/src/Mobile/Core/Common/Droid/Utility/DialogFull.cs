@@ -77,7 +77,7 @@ namespace Mobile.Core.Common.Droid.Utility
         {
             var dialog = Create();
             // A window feature must be requested before the dialog is shown.
-            dialog.RequestWindowFeature(1);
+            dialog.RequestWindowFeature((int)WindowFeatures.NoTitle);
 
             var window = dialog.Window;
             // The size is set before Show, so the window opens full-screen.
