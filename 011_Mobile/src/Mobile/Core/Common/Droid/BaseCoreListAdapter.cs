@@ -189,7 +189,7 @@ namespace Mobile.Core.Common.Droid
             // match. An empty query returns no results rather than the full list, and SearchList
             // must be set first.
             return !string.IsNullOrEmpty(query) ? SearchList.Where(x => x.SearchTerms.Any(s => s?.ToLower().Contains(query.ToLower()) ?? false))
-                : (IEnumerable<ISearchModel>)new List<ISearchModel>();
+                : new List<ISearchModel>();
         }
 
         public virtual void SetSearchTermsAndSearch(string query)

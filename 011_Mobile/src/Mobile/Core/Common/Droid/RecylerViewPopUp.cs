@@ -75,9 +75,7 @@ namespace Mobile.Core.Common.Droid
             // shrinks it to fit instead of covering it.
             RVPopupWindow.InputMethodMode = InputMethod.Needed;
 
-            // The cast gives null if the adapter isn't a RecyclerView.Adapter, and the list stays
-            // empty. Every BaseCoreListAdapter derives from one.
-            RecyclerViewPopup.SetAdapter(BaseGenericRecyclerViewAdapter as RecyclerView.Adapter);
+            RecyclerViewPopup.SetAdapter(BaseGenericRecyclerViewAdapter);
         }
 
         /// <summary>
