@@ -115,9 +115,7 @@ namespace Mobile.Core.Common.Droid
                     }
 
                     // An exception from the fallback is not caught here and reaches the caller.
-                    var r = await fallbackOfflineTask();
-
-                    return r;                    
+                    return await fallbackOfflineTask();                    
                 }
             }
             else
@@ -129,9 +127,7 @@ namespace Mobile.Core.Common.Droid
                     return default;
                 }
 
-                var r = await fallbackOfflineTask();
-
-                return r;
+                return await fallbackOfflineTask();
             }
         }
 
@@ -318,9 +314,7 @@ namespace Mobile.Core.Common.Droid
                         return default;
                     }
 
-                    var r = await fallbackOfflineTask();
-
-                    return r;
+                    return await fallbackOfflineTask();
                 }
             }
             else
@@ -331,9 +325,7 @@ namespace Mobile.Core.Common.Droid
                     return default;
                 }
 
-                var r = await fallbackOfflineTask();
-
-                return r;
+                return await fallbackOfflineTask();
             }
         }
     }

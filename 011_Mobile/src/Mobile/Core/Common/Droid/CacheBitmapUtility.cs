@@ -162,9 +162,8 @@ namespace Mobile.Core.Common.Droid
 
             // AllocationByteCount exists from KitKat on. It counts the whole reused buffer, which
             // can exceed ByteCount.
-            var bm = Android.OS.Build.VERSION.SdkInt < BuildVersionCodes.Kitkat ?
+            return Android.OS.Build.VERSION.SdkInt < BuildVersionCodes.Kitkat ?
                 bitmap.ByteCount : bitmap.AllocationByteCount;
-            return bm;
         }
 
         /// <summary>

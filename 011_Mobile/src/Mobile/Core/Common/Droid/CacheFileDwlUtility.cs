@@ -64,8 +64,7 @@ namespace Mobile.Core.Common.Droid
         {
             using (var webClient = new WebClient())
             {
-                var data = await webClient.DownloadDataTaskAsync(new Uri(url));
-                return data;
+                return await webClient.DownloadDataTaskAsync(new Uri(url));
             }
         }
 

@@ -270,8 +270,7 @@ namespace Mobile.Core.Common.Droid
 
         public long FileLength(string filePath)
         {
-            var info = new FileInfo(filePath);
-            return info.Length;
+            return new FileInfo(filePath).Length;
         }
 
         public void AppendAllLinesToFile(string filePath, List<string> lines)
