@@ -102,8 +102,8 @@ namespace Mobile.Core.Common.Droid
                 Java.IO.FileInputStream fileStreamIn = new Java.IO.FileInputStream(file.FullName);
                 // Entries use only the file name, so two input paths with the same name produce
                 // duplicate entries and PutNextEntry throws.
-                var zinEnt = new ZipEntry(filePath.Split(Path.DirectorySeparatorChar).Last());
-                zipStream.PutNextEntry(zinEnt);
+                var zipEntry = new ZipEntry(filePath.Split(Path.DirectorySeparatorChar).Last());
+                zipStream.PutNextEntry(zipEntry);
 
                 while ((bytesRead = fileStreamIn.Read(buffer)) > 0)
                 {

@@ -95,9 +95,9 @@ namespace Mobile.Core.Common.Droid
             // The spinner GIF is read from the raw resource again on every call. The stream is not
             // closed here.
             Stream inputStream = Context.Resources.OpenRawResource(Resource.Drawable.Spinner);
-            byte[] gifByteAtRray = ConvertResourceToByteArray(inputStream);
+            byte[] gifByteArray = ConvertResourceToByteArray(inputStream);
 
-            spinner.SetBytes(gifByteAtRray);
+            spinner.SetBytes(gifByteArray);
             spinner.StartAnimation();
 
             var displayText = AlertDialog.FindViewById<TextView>(Resource.Id.displayText);

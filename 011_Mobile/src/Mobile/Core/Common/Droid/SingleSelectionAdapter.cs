@@ -46,14 +46,14 @@ namespace Mobile.Core.Common.Droid
             _context = new WeakReference(context);
         }
 
-        public void SetItems(IEnumerable<T> items, Action<T> onItemClick, Func<T, string> displayTitle, Func<T, string> displaySubitle)
+        public void SetItems(IEnumerable<T> items, Action<T> onItemClick, Func<T, string> displayTitle, Func<T, string> displaySubtitle)
         {
             // Copied into a list so the items can be indexed by position and later changes to the
             // caller's sequence are not seen.
             Items = items.ToList();
             OnItemClickHandler = onItemClick;
             DisplayTitle = displayTitle;
-            DisplaySubTitle = displaySubitle;
+            DisplaySubTitle = displaySubtitle;
         }
 
         public override RecyclerView.ViewHolder OnCreateViewHolder(ViewGroup parent, int viewType)

@@ -143,7 +143,7 @@ namespace Mobile.Core.Common.Droid.Utility
         {
             // Select is deferred, so Click handlers are attached as the loop below enumerates it.
             // A view can have only one parent, so one list cannot fill two dialogs.
-            var actionsToViewOfFA = ViewsAndActions.Select(x =>
+            var choiceViews = ViewsAndActions.Select(x =>
             {
                 var (view, action) = x;
 
@@ -155,7 +155,7 @@ namespace Mobile.Core.Common.Droid.Utility
             });
 
             var LinearLayout = dialog.FindViewById<LinearLayout>(Resource.Id.ChoiceList);
-            foreach (var view in actionsToViewOfFA)
+            foreach (var view in choiceViews)
             {
                 // Each row wraps its content and is placed by the style's gravity.
                 var lineParam = new LinearLayout.LayoutParams(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent);
