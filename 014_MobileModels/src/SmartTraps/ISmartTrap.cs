@@ -33,21 +33,21 @@ namespace Mobile.Models.SmartTraps
 
         /// <summary>
         /// Initialize should do anything that prepares the device for activation or deactivation.
-        /// This can include turning off the z324, turning on/off the appropriate bluetooth stack
-        /// (Apple vs Android) and getting a platform specific implementation of the z324. It may
+        /// This can include turning off the SDK, turning on/off the appropriate bluetooth stack
+        /// (Apple vs Android) and getting a platform specific implementation of the SDK. It may
         /// also include other platform or device specific tasks. The caller should use the results
         /// to determine what steps the user should go through next to activate/deactivate the device
         /// </summary>
         Task Initialize(InitializationParameters initializationParameters);
 
         /// <summary>
-        /// Activate should run the z324 to activate the device.
+        /// Activate should run the SDK to activate the device.
         /// </summary>
         /// <returns>True if the activation was successful, otherwise false.</returns>
         Task<bool> Activate(ActivationParameters activationParameters);
 
         /// <summary>
-        /// Deactivate should run the z324 to deactivate the device.
+        /// Deactivate should run the SDK to deactivate the device.
         /// </summary>
         /// <returns>True if the deactivation was successful, otherwise false.</returns>
         Task<bool> Deactivate(DeactivationParameters deactivationParameters);
