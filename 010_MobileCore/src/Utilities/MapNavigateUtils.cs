@@ -37,24 +37,24 @@ namespace Mobile.Core.Utilities
 		private static async Task<bool> TriggerMapOperation(MapOperation mapOperation, double? lat, double? lng, string address = null)
 		{
 			bool canOpenMap = true;
-			var prefix = string.Empty;
+			var queryKey = string.Empty;
 
 			switch (mapOperation)
 			{
 				case MapOperation.NavigateTo:
-					prefix = "daddr";
+					queryKey = "daddr";
 					break;
 				case MapOperation.OpenInMap:
-					prefix = "q";
+					queryKey = "q";
 					break;
 				default:
 					break;
 			}
 
-			var suffix = "http://maps.apple.com/";
+			var baseUrl = "http://maps.apple.com/";
 
 			if (DeviceInfo.Platform == DevicePlatform.Android)
-				suffix = "http://maps.google.com/";
+				baseUrl = "http://maps.google.com/";
 
 			// Coordinates are used only when both are present and non-zero. A latitude of exactly
 			// 0 falls back to the address.
@@ -62,12 +62,12 @@ namespace Mobile.Core.Utilities
 			{
 				// Invariant culture keeps a dot separator, for example "48.5,2.3". A comma decimal
 				// would break the pair.
-				await Launcher.OpenAsync(new Uri(suffix + "?"+ prefix +"=" + lat.Value.ToString(CultureInfo.InvariantCulture) + "," + lng.Value.ToString(CultureInfo.InvariantCulture)));
+				await Launcher.OpenAsync(new Uri(baseUrl + "?"+ queryKey +"=" + lat.Value.ToString(CultureInfo.InvariantCulture) + "," + lng.Value.ToString(CultureInfo.InvariantCulture)));
 			}
 			else if (!address.IsEmpty())
 			{
 				var escapedAddress = WebUtility.UrlEncode(address);
-				await Launcher.OpenAsync(new Uri(suffix + "?"+ prefix +"=" + escapedAddress));
+				await Launcher.OpenAsync(new Uri(baseUrl + "?"+ queryKey +"=" + escapedAddress));
 			}
 			else
 			{
