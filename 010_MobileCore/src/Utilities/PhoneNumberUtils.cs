@@ -112,7 +112,7 @@ namespace Mobile.Core.Utilities
         /// </summary>
         public static string GetPhoneNumberForDial(string countryCodeExt, string contactMobile, string contactPhone)
         {
-            var conatctPhoneNumber = !string.IsNullOrEmpty(contactMobile) ? countryCodeExt + contactMobile : string.Empty;
+            var contactMobileNumber = !string.IsNullOrEmpty(contactMobile) ? countryCodeExt + contactMobile : string.Empty;
             var contactOfficeNumber = !string.IsNullOrEmpty(contactPhone) ? countryCodeExt + contactPhone : string.Empty;
 
             if (!string.IsNullOrWhiteSpace(contactPhone))
@@ -121,7 +121,7 @@ namespace Mobile.Core.Utilities
             }
             else
             {
-                return conatctPhoneNumber;
+                return contactMobileNumber;
             }
         }
 
