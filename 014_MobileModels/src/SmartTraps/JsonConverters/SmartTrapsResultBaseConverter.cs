@@ -13,7 +13,7 @@ namespace Mobile.Models.SmartTraps.JsonConverters
     /// </summary>
     public class SmartTrapsResultBaseConverter : JsonConverter
     {
-        private static readonly string VENDOR_ACTIVATION_DATA_ABSTRACT_CLASS = typeof(SmartTrapsResultBase).FullName;
+        private static readonly string SMART_TRAPS_RESULT_BASE_CLASS = typeof(SmartTrapsResultBase).FullName;
         private static readonly string VENDOR_CODE_FIELD_NAME = nameof(SmartTrapsResultBase.Vendor);
         private static readonly string RESULT_TYPE_FIELD_NAME = nameof(SmartTrapsResultBase.ResultType);
         private static readonly string VENDOR_DATA_FIELD_NAME = nameof(SmartTrapsResultBase.SmartTrapVendorData);
@@ -22,7 +22,7 @@ namespace Mobile.Models.SmartTraps.JsonConverters
         public override bool CanConvert(Type objectType)
         {
             // Matches only the exact type by full name, not subclasses.
-            return objectType.FullName == VENDOR_ACTIVATION_DATA_ABSTRACT_CLASS;
+            return objectType.FullName == SMART_TRAPS_RESULT_BASE_CLASS;
         }
 
         private Type GetTypeToDeserializeVendorData(JObject jObject)
