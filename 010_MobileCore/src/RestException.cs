@@ -66,8 +66,7 @@ namespace Mobile.Core
 			get {
                 // A null base message becomes empty, so the text always ends with the status, e.g.
                 // "Server Error status code: NotFound".
-                var message = (base.Message ?? string.Empty) + " status code: " + StatusCode.ToString();
-                return message;
+                return (base.Message ?? string.Empty) + " status code: " + StatusCode.ToString();
 			}
 		}
     }

@@ -86,8 +86,7 @@ namespace Mobile.Core.Utilities
                         // thread.
                         await Task.Delay(retryInterval);
                     }
-                    var result = await action();
-                    return result;
+                    return await action();
                 }
                 catch (Exception ex)
                 {

@@ -51,8 +51,7 @@ namespace Mobile.Core.SAL.Extensions
                 request.Content.Headers.ContentType = new MediaTypeHeaderValue("application/json");
                 // The request is disposed when this method returns, after the response has been
                 // received.
-                var response = await restClient.RequestAsync(request);
-                return response;
+                return await restClient.RequestAsync(request);
             }
         }
 
@@ -83,8 +82,7 @@ namespace Mobile.Core.SAL.Extensions
             {
                 request.Content = new StringContent(JsonConvert.SerializeObject(data));
                 request.Content.Headers.ContentType = new MediaTypeHeaderValue("application/json");
-                var response = await restClient.RequestAsync(request);
-                return response;
+                return await restClient.RequestAsync(request);
             }
         }
 
