@@ -75,10 +75,9 @@ namespace Mobile.Models.SmartTraps.Bayer
             }
             // Each key holds its events in list order; for example events A, B, A give two keys,
             // with A holding two items.
-            var eventsDictionary = ueList
+            return ueList
                 .GroupBy(e => e.EventType)
                 .ToDictionary(gdc => gdc.Key, gdc => gdc.ToList());
-            return eventsDictionary;
         }
 
         /// <summary>
