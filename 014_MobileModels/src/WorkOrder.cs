@@ -64,7 +64,7 @@ namespace Mobile.Models
 			// Every value set here is marked as UTC without converting it, so a local time keeps
 			// its clock digits but changes meaning.
 			set { _expectedTimeOfArrival = (value == null) ? (DateTime?)null :
-			                                              (DateTime?)DateTime.SpecifyKind(
+			                                              DateTime.SpecifyKind(
 				                                              value.Value, DateTimeKind.Utc
 			                                              ) ;
 			}
