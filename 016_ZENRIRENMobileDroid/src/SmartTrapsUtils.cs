@@ -16,7 +16,7 @@ namespace ZENRIREN.Mobile.Droid
         /// Each band excludes its lower bound: 76 and up is full, 51-75 most full, 21-50 half,
         /// 11-20 and 6-10 low, and 5 or less, including negatives, shows empty.
         /// </summary>
-        public static int SetBatteryLevelIcon(int battery)
+        public static int GetBatteryLevelIcon(int battery)
         {
             int imageResource;
 
@@ -52,7 +52,7 @@ namespace ZENRIREN.Mobile.Droid
         /// Falls back to the default signal icon for any vendor other than Bell or Bayer, and for
         /// Bell when the device has no Bluetooth adapter.
         /// </summary>
-        public static int UpdateSmartTrapSignalIcon(Device device)
+        public static int GetSmartTrapSignalIcon(Device device)
         {
             int iconResource = Resource.Drawable.iconStSignalDefaultCheckmark;
 

@@ -268,7 +268,7 @@ namespace Enterprise.Tests.MobileDroid
         [InlineData(5, nameof(R.Drawable.batteryDrawableZero))]
         public void SmartTrapIcons_BatteryBands(int battery, string icon)
         {
-            Assert.Equal(typeof(R.Drawable).GetField(icon).GetValue(null), SmartTrapsUtils.SetBatteryLevelIcon(battery));
+            Assert.Equal(typeof(R.Drawable).GetField(icon).GetValue(null), SmartTrapsUtils.GetBatteryLevelIcon(battery));
         }
 
         [Theory]
@@ -291,7 +291,7 @@ namespace Enterprise.Tests.MobileDroid
                 CloudSmartTrapObject = vendor == VendorCode.Bayer ? new BayerSmartTrap("B1") { EventList = events ? new List<CloudUnverifiedEvent> { new CloudUnverifiedEvent() } : null } : null
             };
 
-            Assert.Equal(typeof(R.Drawable).GetField(icon).GetValue(null), SmartTrapsUtils.UpdateSmartTrapSignalIcon(device));
+            Assert.Equal(typeof(R.Drawable).GetField(icon).GetValue(null), SmartTrapsUtils.GetSmartTrapSignalIcon(device));
         }
 
         [Fact]
@@ -299,7 +299,7 @@ namespace Enterprise.Tests.MobileDroid
         {
             var device = new Device { SmartTrapVendor = VendorCode.Bell, SmartTrapStatus = SmartTrapDeviceStatus.Active };
 
-            Assert.Equal(R.Drawable.iconStSignalDefaultCheckmark, SmartTrapsUtils.UpdateSmartTrapSignalIcon(device));
+            Assert.Equal(R.Drawable.iconStSignalDefaultCheckmark, SmartTrapsUtils.GetSmartTrapSignalIcon(device));
         }
     }
 }
