@@ -55,8 +55,6 @@ namespace ZENRIREN.Mobile.Droid.Fragments
             var wizardActivity = Activity as WizardActivity;
             var sharedData = wizardActivity.GetSharedData<SmartTrapActivationSharedData>();
 
-            var barcode = sharedData.VendorBarcode;
-
 
 
             try

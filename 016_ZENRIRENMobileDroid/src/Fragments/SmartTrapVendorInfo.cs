@@ -126,7 +126,7 @@ namespace ZENRIREN.Mobile.Droid.Fragments
         {
             base.OnResume();
 
-            if ((WizardActivity)Activity is WizardActivity wizardActivity)
+            if (Activity is WizardActivity wizardActivity)
             {
                 var sharedData = wizardActivity.GetSharedData<SmartTrapActivationSharedData>();
 
@@ -252,7 +252,7 @@ namespace ZENRIREN.Mobile.Droid.Fragments
         {
             if (IsInputValid)
             {
-                if ((WizardActivity)Activity is WizardActivity wizardActivity)
+                if (Activity is WizardActivity wizardActivity)
                 {
                     var sharedData = wizardActivity.GetSharedData<SmartTrapActivationSharedData>();
 
@@ -295,9 +295,7 @@ namespace ZENRIREN.Mobile.Droid.Fragments
 
         private void UpdateNextButton()
         {
-            bool canProceed = IsInputValid;
-
-            if (canProceed)
+            if (IsInputValid)
             {
                 miNext.SetEnabled(true);
                 _etVendorBarcode.Error = null;
