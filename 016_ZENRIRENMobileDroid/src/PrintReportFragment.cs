@@ -145,15 +145,15 @@ namespace ZENRIREN.Mobile.Droid
 				{
 					// This is a substring match, so the first server report whose name contains
 					// the tapped text wins. If none matches, the url is null.
-					var report = WorkOrder.Reports.FirstOrDefault(x => x.Name.Contains(selectedItem))?.Url;
+					var reportUrl = WorkOrder.Reports.FirstOrDefault(x => x.Name.Contains(selectedItem))?.Url;
 					if (selectedItem == "Unit Inspection Summary Report (Multi-Unit)")
 					{
 						var session = UserManager.GetCurrentSession(true);
 						// The query string is appended by hand, so the report url must carry no
 						// query of its own.
-						report += $"?sessionId={session.SessionId}&tenantId={session.TenantId}&workOrderId={WorkOrder.WorkOrderId}";
+						reportUrl += $"?sessionId={session.SessionId}&tenantId={session.TenantId}&workOrderId={WorkOrder.WorkOrderId}";
 					}
-					OpenReportUrl(report, selectedItem);
+					OpenReportUrl(reportUrl, selectedItem);
 				}
 			}
 		}
@@ -164,25 +164,25 @@ namespace ZENRIREN.Mobile.Droid
 		/// </summary>
 		private IEnumerable<string> GetReportList()
 		{
-			var reports = Assembly.GetAssembly(typeof(ReportBase))
+			var reportTypes = Assembly.GetAssembly(typeof(ReportBase))
 								  .GetTypes()
 								  .Where(t => typeof(ReportBase).IsAssignableFrom(t) && !t.GetTypeInfo().IsAbstract);
 
 			var offLineReports = new List<string>();
-			foreach (var type in reports)
+			foreach (var type in reportTypes)
 			{
-				var name = type.GetTypeInfo()
+				var nameAttribute = type.GetTypeInfo()
 							   .GetCustomAttributes(typeof(ReportNameAttribute), false)
 							   .SingleOrDefault() as ReportNameAttribute;
 				// The name attribute is dereferenced here. A non-abstract ReportBase type without
 				// ReportNameAttribute would throw.
-				if (!name.IsAnOverride)
+				if (!nameAttribute.IsAnOverride)
 				{
 					// The offline multi-unit summary appears only for users with UseMultiUnit.
-					if (name.Name != "Unit Summary Report (Multi-Unit) - Offline" || AccessRights.UseMultiUnit)
+					if (nameAttribute.Name != "Unit Summary Report (Multi-Unit) - Offline" || AccessRights.UseMultiUnit)
 					{
-						offLineReports.Add(name.Name);
-						yield return name?.Name ?? "";
+						offLineReports.Add(nameAttribute.Name);
+						yield return nameAttribute?.Name ?? "";
 					}
 				}
 			}
