@@ -15,7 +15,7 @@ namespace ZENRIREN.Mobile.Droid
     /// </summary>
     public static class FormUtils
     {
-        private const RegexOptions Html = RegexOptions.IgnoreCase | RegexOptions.Singleline;
+        private const RegexOptions HtmlOptions = RegexOptions.IgnoreCase | RegexOptions.Singleline;
 
         /// <summary>
         /// Each signature pad (a canvas) becomes an empty image with the pad's id, for SetValues to fill.
@@ -23,15 +23,15 @@ namespace ZENRIREN.Mobile.Droid
         public static string AddSignaturePlaceholders(string html)
         {
             return html == null ? null : Regex.Replace(html, @"<canvas\b([^>]*)>.*?</canvas>",
-                m => $"<img class=\"signature\"{Attribute(m.Groups[1].Value, "id", " id=\"{0}\"")} src=\"\"/>", Html);
+                m => $"<img class=\"signature\"{Attribute(m.Groups[1].Value, "id", " id=\"{0}\"")} src=\"\"/>", HtmlOptions);
         }
 
         public static string RemoveButtons(string html)
         {
             if (html == null)
                 return null;
-            html = Regex.Replace(html, @"<button\b[^>]*>.*?</button>", string.Empty, Html);
-            return Regex.Replace(html, @"<input\b[^>]*\btype\s*=\s*[""']?(button|submit|reset)\b[^>]*>", string.Empty, Html);
+            html = Regex.Replace(html, @"<button\b[^>]*>.*?</button>", string.Empty, HtmlOptions);
+            return Regex.Replace(html, @"<input\b[^>]*\btype\s*=\s*[""']?(button|submit|reset)\b[^>]*>", string.Empty, HtmlOptions);
         }
 
         /// <summary>
@@ -59,14 +59,14 @@ namespace ZENRIREN.Mobile.Droid
                     var isChecked = value.Equals("true", StringComparison.OrdinalIgnoreCase) || (own != null && own == value);
                     return isChecked ? Regex.Replace(tag, @"\s*/?>$", " checked=\"checked\"/>") : tag;
                 }
-                return Regex.Replace(Regex.Replace(tag, @"\svalue\s*=\s*(""[^""]*""|'[^']*')", string.Empty, Html), @"\s*/?>$", $" value=\"{WebUtility.HtmlEncode(value)}\"/>");
-            }, Html);
+                return Regex.Replace(Regex.Replace(tag, @"\svalue\s*=\s*(""[^""]*""|'[^']*')", string.Empty, HtmlOptions), @"\s*/?>$", $" value=\"{WebUtility.HtmlEncode(value)}\"/>");
+            }, HtmlOptions);
 
             html = Regex.Replace(html, @"(<textarea\b[^>]*>).*?(</textarea>)", m =>
             {
                 var value = Value(Attribute(m.Groups[1].Value, "name"));
                 return value == null ? m.Value : m.Groups[1].Value + WebUtility.HtmlEncode(value) + m.Groups[2].Value;
-            }, Html);
+            }, HtmlOptions);
 
             html = Regex.Replace(html, @"(<select\b[^>]*>)(.*?)(</select>)", m =>
             {
@@ -74,9 +74,9 @@ namespace ZENRIREN.Mobile.Droid
                 if (value == null)
                     return m.Value;
                 var options = Regex.Replace(m.Groups[2].Value, @"<option\b[^>]*>", o =>
-                    Attribute(o.Value, "value") == value ? o.Value.Insert(o.Value.Length - 1, " selected=\"selected\"") : o.Value, Html);
+                    Attribute(o.Value, "value") == value ? o.Value.Insert(o.Value.Length - 1, " selected=\"selected\"") : o.Value, HtmlOptions);
                 return m.Groups[1].Value + options + m.Groups[3].Value;
-            }, Html);
+            }, HtmlOptions);
 
             foreach (var signature in signatures ?? new List<Signature>())
             {
@@ -84,14 +84,14 @@ namespace ZENRIREN.Mobile.Droid
                     continue;
                 var src = "file://" + pathUtility.GetAbsolutePathStored(signature.ImagePath);
                 html = Regex.Replace(html, $@"<img class=""signature"" id=""{Regex.Escape(signature.Name)}"" src=""""/>",
-                    $"<img class=\"signature\" id=\"{signature.Name}\" src=\"{src}\"/>", Html);
+                    $"<img class=\"signature\" id=\"{signature.Name}\" src=\"{src}\"/>", HtmlOptions);
             }
             return html;
         }
 
         private static string Attribute(string tag, string name, string format = "{0}")
         {
-            var m = Regex.Match(tag, $@"\b{name}\s*=\s*(?:""([^""]*)""|'([^']*)'|([^\s>/]+))", Html);
+            var m = Regex.Match(tag, $@"\b{name}\s*=\s*(?:""([^""]*)""|'([^']*)'|([^\s>/]+))", HtmlOptions);
             return m.Success ? string.Format(format, m.Groups[1].Success ? m.Groups[1].Value : m.Groups[2].Success ? m.Groups[2].Value : m.Groups[3].Value) : (format == "{0}" ? null : string.Empty);
         }
     }
