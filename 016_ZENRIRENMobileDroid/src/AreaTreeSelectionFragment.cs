@@ -55,13 +55,12 @@ namespace ZENRIREN.Mobile.Droid
 
 		protected override void RefreshAdapter(IEnumerable<Area> areas)
 		{
-			var adapter = this.Adapter;
-			var baseAdapter = adapter.BaseAdapter as AreaListCheckBoxAdapter;
+			var baseAdapter = this.Adapter.BaseAdapter as AreaListCheckBoxAdapter;
 			// Every category key must exist in CategoryPluralConversion, or the lookup throws.
 			var items = AreaManager.CreateAreasDictionary(areas).ToDictionary(x => this.CategoryPluralConversion[x.Key], x => x.Value);
 			this.Adapter.SetItems(items);
 			baseAdapter.SetSelectedAreas(this.SelectedAreaGuids);
-			adapter.NotifyDataSetChanged();
+			this.Adapter.NotifyDataSetChanged();
 		}
 
 		private void OnCheckBoxChecked(Area area, bool isChecked)
