@@ -8,12 +8,12 @@ namespace Com.Calranix.Api
 
 		/// <summary>
 		/// Each name and JNI signature must match the Java callback exactly, and the handler string
-		/// must name the invoker type in PridaZa.
+		/// must name the invoker type in this assembly.
 		/// </summary>
-		[Register ("onNetworkError", "()V", "GetOnNetworkErrorHandler:Com.Calranix.Api.ICloudApiClientInitResponseInvoker, PridaZa")]
+		[Register ("onNetworkError", "()V", "GetOnNetworkErrorHandler:Com.Calranix.Api.ICloudApiClientInitResponseInvoker, 006_ComCalranixApiTxnfeed")]
 		void OnNetworkError ();
 
-		[Register ("onNotAuthorisedError", "()V", "GetOnNotAuthorisedErrorHandler:Com.Calranix.Api.ICloudApiClientInitResponseInvoker, PridaZa")]
+		[Register ("onNotAuthorisedError", "()V", "GetOnNotAuthorisedErrorHandler:Com.Calranix.Api.ICloudApiClientInitResponseInvoker, 006_ComCalranixApiTxnfeed")]
 		void OnNotAuthorisedError ();
 	}
 }

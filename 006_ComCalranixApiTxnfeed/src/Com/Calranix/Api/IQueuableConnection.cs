@@ -11,7 +11,7 @@ namespace Com.Calranix.Api {
 		/// Only the Java boolean comes back; what true or false means is decided by the Java
 		/// enqueue implementation.
 		/// </summary>
-		[Register ("enqueue", "(Lcom/calranix/api/shared/operations/BaseOperation;)Z", "GetEnqueue_Lcom_calranix_api_shared_operations_BaseOperation_Handler:Com.Calranix.Api.IQueuableConnectionInvoker, PridaZa")]
+		[Register ("enqueue", "(Lcom/calranix/api/shared/operations/BaseOperation;)Z", "GetEnqueue_Lcom_calranix_api_shared_operations_BaseOperation_Handler:Com.Calranix.Api.IQueuableConnectionInvoker, 006_ComCalranixApiTxnfeed")]
 		global::System.Boolean Enqueue (global::Com.Calranix.Api.Shared.Operations.BaseOperation operation);
 	}
 }
