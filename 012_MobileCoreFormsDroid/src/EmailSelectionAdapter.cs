@@ -80,7 +80,7 @@ namespace Mobile.Core.Forms.Droid
                 vh.Name.Visible(true);
             }
             else
-                vh.Name.Visible(false); //WISE-1957. Name should be hidden if there is no info on it.
+                vh.Name.Visible(false); // Name should be hidden if there is no info on it.
 
             vh.ContactEmail.Text = item.Email;
             vh.ContactSelect.Checked = selected;
@@ -96,7 +96,7 @@ namespace Mobile.Core.Forms.Droid
 
         private void OnRowClick(ContactSelectorItemViewHolder holder)
         {
-            //WISE-1434. When clicked any part of the row, switch the status of the checkbox.
+            // When clicked any part of the row, switch the status of the checkbox.
             holder.ContactSelect.Checked = !holder.ContactSelect.Checked;
             OnClick(holder);
         }
