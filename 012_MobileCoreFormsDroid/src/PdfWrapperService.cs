@@ -790,13 +790,13 @@ namespace Mobile.Core.Forms.Droid
             ClearSelectedPdfField();
             CurrentSelectedPDFObject = pdfObject;
             // AutoFillOptions take precedence over OptionList. Both are sent as JSON to the same
-            // selector screen with request code 138.
+            // selector screen with BaseFormEditor.ItemSelectorRequestCode.
             if (!pdfObject.AutoFillOptions.IsEnumerableNullOrEmpty())
             {
                 var intent = new Intent(Context, typeof(ListSelectorWithSearch));
                 intent.PutExtra(ListSelectorWithSearch.TITLE_SCREEN_SELECTION, pdfObject.DisplayName);
                 intent.PutExtra(ListSelectorWithSearch.LOOKUP_DATA, JsonConvert.SerializeObject(pdfObject.AutoFillOptions));
-                Activity.StartActivityForResult(intent, 138);
+                Activity.StartActivityForResult(intent, BaseFormEditor.ItemSelectorRequestCode);
             }
             else if (!pdfObject.OptionList.IsEnumerableNullOrEmpty())
 			{
@@ -805,7 +805,7 @@ namespace Mobile.Core.Forms.Droid
 				var intent = new Intent(Context, typeof(ListSelectorWithSearch));
 				intent.PutExtra(ListSelectorWithSearch.TITLE_SCREEN_SELECTION, pdfObject.DisplayName);
                 intent.PutExtra(ListSelectorWithSearch.LOOKUP_DATA, JsonConvert.SerializeObject(optionNames));
-				Activity.StartActivityForResult(intent, 138);
+				Activity.StartActivityForResult(intent, BaseFormEditor.ItemSelectorRequestCode);
             }
 			else
 			{

@@ -76,7 +76,7 @@ namespace Mobile.Core.Forms.Droid
                 {
                     holderCasted.FieldSubName.Text = "Readonly";
                 }
-                else if (CommonFormManagerFormData.Status == 3 && !item.EditAfterCustomerSign)
+                else if (CommonFormManagerFormData.Status == Constants.CustomerSignedStatus && !item.EditAfterCustomerSign)
                 {
                     holderCasted.FieldSubName.Text = string.Empty; ;
                 }
