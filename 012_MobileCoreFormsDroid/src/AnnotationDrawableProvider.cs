@@ -23,14 +23,14 @@ namespace Mobile.Core.Forms.Droid
             Fragment = fragment;
         }
 
-        public override IList<PdfDrawable> GetDrawablesForPage(Context p0, IPdfDocument p1, int p2)
+        public override IList<PdfDrawable> GetDrawablesForPage(Context context, IPdfDocument document, int pageIndex)
         {
             var drawables = new List<PdfDrawable>();
             foreach (var annotation in CustomAnnotationList)
             {
                 // Models with ToDraw false get no drawable, so they stay hidden until the viewer
                 // asks for drawables again.
-                if (p2 == annotation.AnnotationPage && annotation.ToDraw) 
+                if (pageIndex == annotation.AnnotationPage && annotation.ToDraw) 
                 {
                     drawables.Add(new AnnotationDrawable(Context, annotation, Fragment));
                 }

@@ -24,12 +24,12 @@ namespace Mobile.Core.Forms.Droid
         /// Only overlays on the requested page whose ToDraw flag is set are returned; a page
         /// without any yields an empty list.
         /// </summary>
-        public override IList<View> GetViewsForPage(Context context, IPdfDocument p1, int p2)
+        public override IList<View> GetViewsForPage(Context context, IPdfDocument document, int pageIndex)
         {
             List<View> Views = new List<View>();
             foreach (var item in CustomOverlayViewList)
             {
-                if (p2 == item.AnnotationPage && item.ToDraw)
+                if (pageIndex == item.AnnotationPage && item.ToDraw)
                 {
                     Views.Add(item.ImageView);
                 }

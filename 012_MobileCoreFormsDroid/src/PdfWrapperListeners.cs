@@ -81,7 +81,7 @@ namespace Mobile.Core.Forms.Droid
             return false;
         }
 
-        public bool OnPageClick(IPdfDocument document, int pageIndex, MotionEvent @event, PointF pagePosition, Annotation pclickedAnnotation4)
+        public bool OnPageClick(IPdfDocument document, int pageIndex, MotionEvent @event, PointF pagePosition, Annotation clickedAnnotation)
         {
             // Tapping the page closes the side panel and the clear-fields bar when they are open.
             // Returning false lets the viewer still handle the tap.
@@ -141,16 +141,16 @@ namespace Mobile.Core.Forms.Droid
         #endregion
 
         #region IFormManagerOnFormElementClickedListener
-        public bool OnFormElementClicked(FormElement p0)
+        public bool OnFormElementClicked(FormElement formElement)
         {
-            var pdfObj = PdfWrapperService.GetPDFObjectFromFormElement(p0);
+            var pdfObj = PdfWrapperService.GetPDFObjectFromFormElement(formElement);
             // Returning true consumes the click, so the viewer does not start editing a field the
             // user may not edit.
             if (pdfObj != null && !pdfObj.IsEditable(PdfWrapperService.TechRoles, PdfWrapperService.FormDetail.Status, false))
                 return true;
 
             PdfWrapperService.CurrentSelectedPDFObject = pdfObj;
-            return pdfObj != null && PdfWrapperService.HandleSelectedOrClickedAction(pdfObj, p0, false);
+            return pdfObj != null && PdfWrapperService.HandleSelectedOrClickedAction(pdfObj, formElement, false);
         }
         #endregion
 
@@ -162,56 +162,56 @@ namespace Mobile.Core.Forms.Droid
         #endregion
 
         #region IFormManagerOnFormElementUpdatedListener
-        public void OnFormElementUpdated(FormElement p0)
+        public void OnFormElementUpdated(FormElement formElement)
         {
             if (!PdfWrapperService.IsEditingAllowed)
                 return;
 
-            var pdfObj = PdfWrapperService.GetPDFObjectFromFormElement(p0);
+            var pdfObj = PdfWrapperService.GetPDFObjectFromFormElement(formElement);
             if (pdfObj == null)
                 return;
             // Compares field names, so several widgets of the same field all count as selected.
             var isFieldSelected = pdfObj.GetPdfFieldName() == PdfWrapperService?.CurrentSelectedPDFObject?.GetPdfFieldName();
-            if (p0.Type == FormType.Text)
+            if (formElement.Type == FormType.Text)
             {
-                var textformElement = p0.JavaCast<TextFormElement>();
+                var textformElement = formElement.JavaCast<TextFormElement>();
                 PdfWrapperService.FillFieldValue(pdfObj, new ActualFieldValue() { Text = textformElement.Text }, textformElement, isFieldSelected, true);
             }
-            if (p0.Type == FormType.Combobox)
+            if (formElement.Type == FormType.Combobox)
             {
-                var comboboxformElement = p0.JavaCast<ComboBoxFormElement>();
+                var comboboxformElement = formElement.JavaCast<ComboBoxFormElement>();
                 List<OptionList> selectedOptionLists = new List<OptionList>();
-                foreach (Integer selecteIndex in comboboxformElement.SelectedIndexes)
+                foreach (Integer selectedIndex in comboboxformElement.SelectedIndexes)
                 {
                     // Converts the viewer's selected indexes to entries of the object's option
                     // list; this assumes both lists use the same order.
-                    var selectedOption = pdfObj.OptionList[(int)selecteIndex];
+                    var selectedOption = pdfObj.OptionList[(int)selectedIndex];
                     selectedOptionLists.Add(selectedOption);
                 }
                 PdfWrapperService.FillFieldValue(pdfObj, new ActualFieldValue() { SelectedOptions = selectedOptionLists }, comboboxformElement, isFieldSelected, true);
             }
-            if (p0.Type == FormType.Listbox)
+            if (formElement.Type == FormType.Listbox)
             {
-                var comboboxformElement = p0.JavaCast<ListBoxFormElement>();
+                var listboxFormElement = formElement.JavaCast<ListBoxFormElement>();
                 List<OptionList> selectedOptionLists = new List<OptionList>();
-                foreach (Integer selecteIndex in comboboxformElement.SelectedIndexes)
+                foreach (Integer selectedIndex in listboxFormElement.SelectedIndexes)
                 {
-                    var selectedOption = pdfObj.OptionList[(int)selecteIndex];
+                    var selectedOption = pdfObj.OptionList[(int)selectedIndex];
                     selectedOptionLists.Add(selectedOption);
                 }
-                PdfWrapperService.FillFieldValue(pdfObj, new ActualFieldValue() { SelectedOptions = selectedOptionLists }, comboboxformElement, isFieldSelected, true);
+                PdfWrapperService.FillFieldValue(pdfObj, new ActualFieldValue() { SelectedOptions = selectedOptionLists }, listboxFormElement, isFieldSelected, true);
             }
-            if (p0.Type == FormType.Radiobutton)
+            if (formElement.Type == FormType.Radiobutton)
             {
-                var radioButtonFormElement = p0.JavaCast<RadioButtonFormElement>();
+                var radioButtonFormElement = formElement.JavaCast<RadioButtonFormElement>();
                 // In a group with several buttons, the notify flag depends on
                 // HasToNotifyRadiogroup instead of being passed on for every element.
                 var hasToNotify = radioButtonFormElement.RadioGroup.Count > 1 ? HasToNotifyRadiogroup(radioButtonFormElement) : true;
                 PdfWrapperService.FillFieldValue(pdfObj, new ActualFieldValue() { Checked = radioButtonFormElement.IsSelected }, radioButtonFormElement, isFieldSelected, hasToNotify);
             }
-            if (p0.Type == FormType.Checkbox)
+            if (formElement.Type == FormType.Checkbox)
             {
-                var checkboxFormElement = p0.JavaCast<CheckBoxFormElement>();
+                var checkboxFormElement = formElement.JavaCast<CheckBoxFormElement>();
                 var hasToNotify = checkboxFormElement.FormField.FormElements.Count > 1 ? HasToNotifyCheckgroup(checkboxFormElement) : true;
                 PdfWrapperService.FillFieldValue(pdfObj, new ActualFieldValue() { Checked = checkboxFormElement.IsSelected }, checkboxFormElement, isFieldSelected, hasToNotify);
             }

@@ -31,9 +31,9 @@ namespace Mobile.Core.Forms.Droid
         /// Passing null clears the highlight, and all rows are rebound so the old selection loses
         /// its highlight too.
         /// </summary>
-        public void SetSelected(PDFObject pDFObject)
+        public void SetSelected(PDFObject pdfObject)
         {
-            PDFObjectSelected = pDFObject;
+            PDFObjectSelected = pdfObject;
             this.NotifyDataSetChanged();
         }
 
