@@ -89,13 +89,13 @@ namespace Mobile.Core.Forms.Droid
             });
         }
 
-        private void Done(Tuple<String, String> tupla)
+        private void Done(Tuple<String, String> selectedItem)
         {
             var result = new Intent();
-            result.PutExtra(LOOKUP_DATA_SELECTED, JsonConvert.SerializeObject(tupla));
+            result.PutExtra(LOOKUP_DATA_SELECTED, JsonConvert.SerializeObject(selectedItem));
             // The comparison is by reference, so the index is the item's position in the
             // unfiltered list, not in the filtered results.
-            var index = LookupData.FindIndex(a => a == tupla);
+            var index = LookupData.FindIndex(a => a == selectedItem);
             result.PutExtra(LOOKUP_DATA_INDEX_SELECTED, index);
             SetResult(Result.Ok, result);
             SearchBarOverlay.SearchBarPopupDismiss();

@@ -282,7 +282,7 @@ namespace Mobile.Core.Forms.Droid
             return HandleSelectedOrClickedAction(pdfObject, elem, false);
         }
 
-        public bool HandleSelectedOrClickedAction(PDFObject currentPdfObject, FormElement p0, bool forceKeyboardOpen)
+        public bool HandleSelectedOrClickedAction(PDFObject currentPdfObject, FormElement formElement, bool forceKeyboardOpen)
         {
             // Returning true on a read-only field still counts as handled, so callers do nothing
             // further for it.
@@ -291,17 +291,17 @@ namespace Mobile.Core.Forms.Droid
                 return true;
             }
 
-            if (p0.Type == FormType.Signature)
+            if (formElement.Type == FormType.Signature)
             {
                 // Width and height come from the bounding box in PDF points and are rounded and
                 // made positive, since a box may report negative height. For example, a width of
                 // 120.6 becomes 121.
-                OnSignatureSelected?.Invoke(currentPdfObject, Math.Abs((int)Math.Round(p0.Annotation.BoundingBox.Width())), Math.Abs((int)Math.Round(p0.Annotation.BoundingBox.Height())));
+                OnSignatureSelected?.Invoke(currentPdfObject, Math.Abs((int)Math.Round(formElement.Annotation.BoundingBox.Width())), Math.Abs((int)Math.Round(formElement.Annotation.BoundingBox.Height())));
                 return true;
             }
-            else if (p0.Type == FormType.Text)
+            else if (formElement.Type == FormType.Text)
             {
-                var formElementTxt = p0.JavaCast<TextFormElement>();
+                var formElementTxt = formElement.JavaCast<TextFormElement>();
                 if (currentPdfObject.GetPdfObjectType() == "Date" || formElementTxt.InputFormat == TextInputFormat.Date)
                 {
                     var dateFormat = GetDateFormatOfDateField(formElementTxt);
@@ -317,12 +317,12 @@ namespace Mobile.Core.Forms.Droid
 					}	
 				}
             }
-            else if (p0.Type == FormType.Pushbutton)
+            else if (formElement.Type == FormType.Pushbutton)
             {
                 OnImageSelected?.Invoke(currentPdfObject);
                 return true;
             }
-            else if (p0.Type == FormType.Combobox || p0.Type == FormType.Listbox)
+            else if (formElement.Type == FormType.Combobox || formElement.Type == FormType.Listbox)
             {
                 // Unlike the other branches this falls through to return false, so the caller
                 // still lets the list field run its default handling.
@@ -609,10 +609,10 @@ namespace Mobile.Core.Forms.Droid
                 // Takes the first double-quoted literal in the field's format script as the date
                 // pattern. Without a format action, or with no quoted literal, the standard form
                 // format is kept.
-                var magicNums = System.Text.RegularExpressions.Regex.Match(jsAction?.Script, "\"(.*?)\"", System.Text.RegularExpressions.RegexOptions.CultureInvariant);
-                if (magicNums.Success)
+                var dateFormatMatch = System.Text.RegularExpressions.Regex.Match(jsAction?.Script, "\"(.*?)\"", System.Text.RegularExpressions.RegexOptions.CultureInvariant);
+                if (dateFormatMatch.Success)
                 {
-                    dateFormat = magicNums.Groups[1].Value.SanitizeDateFormat();
+                    dateFormat = dateFormatMatch.Groups[1].Value.SanitizeDateFormat();
                 }
             }
 
@@ -945,9 +945,9 @@ namespace Mobile.Core.Forms.Droid
             }
         }
 
-        public override void SetText(PDFObject pDFObject, string textValue)
+        public override void SetText(PDFObject pdfObject, string textValue)
         {
-            FormElement element = FindField(pDFObject);
+            FormElement element = FindField(pdfObject);
 			if (element != null)
 			{
 				element.JavaCast<TextFormElement>().SetText(textValue ?? string.Empty);
@@ -979,31 +979,31 @@ namespace Mobile.Core.Forms.Droid
 			}
         }
 
-        public override void SetFormElementOptions(PDFObject pDFObject, List<string> options)
+        public override void SetFormElementOptions(PDFObject pdfObject, List<string> options)
         {
-			FormElement element = FindField(pDFObject);
+			FormElement element = FindField(pdfObject);
 			if (element != null && options != null)
 			{
 				if (element.Type == FormType.Combobox)
 				{
 					var elem = element.JavaCast<ComboBoxFormElement>();
-					var options2 = new List<FormOption>();
+					var formOptions = new List<FormOption>();
 					foreach (var item in options)
 					{
-						options2.Add(new FormOption(item, item));
+						formOptions.Add(new FormOption(item, item));
 					}
-					elem.Options = options2.ToArray();
+					elem.Options = formOptions.ToArray();
 					Fragment.NotifyAnnotationHasChanged(elem.Annotation);
 				}
 				else if (element.Type == FormType.Listbox)
 				{
 					var elem = element.JavaCast<ListBoxFormElement>();
-					var options2 = new List<FormOption>();
+					var formOptions = new List<FormOption>();
 					foreach (var item in options)
 					{
-						options2.Add(new FormOption(item, item));
+						formOptions.Add(new FormOption(item, item));
 					}
-					elem.Options = options2.ToArray();
+					elem.Options = formOptions.ToArray();
 					Fragment.NotifyAnnotationHasChanged(elem.Annotation);
 				}
 			}
@@ -1015,7 +1015,7 @@ namespace Mobile.Core.Forms.Droid
 			{
 				if (elem.Type == FormType.Listbox)
 				{
-                    var elem1 = elem.JavaCast<ListBoxFormElement>();
+                    var listBox = elem.JavaCast<ListBoxFormElement>();
 
 					List<Java.Lang.Integer> indexes;
 					// A negative index clears the selection by passing an empty index list.
@@ -1028,11 +1028,11 @@ namespace Mobile.Core.Forms.Droid
 						indexes = new List<Java.Lang.Integer>();
 						indexes.Add(new Java.Lang.Integer(index));
 					}
-					elem1.SelectedIndexes = indexes;
+					listBox.SelectedIndexes = indexes;
 				}
 				else if (elem.Type == FormType.Combobox)
 				{
-					var elem1 = elem.JavaCast<ComboBoxFormElement>();
+					var comboBox = elem.JavaCast<ComboBoxFormElement>();
 
 					List<Java.Lang.Integer> indexes;
 					if (index < 0)
@@ -1044,7 +1044,7 @@ namespace Mobile.Core.Forms.Droid
 						indexes = new List<Java.Lang.Integer>();
 						indexes.Add(new Java.Lang.Integer(index));
 					}
-					elem1.SelectedIndexes = indexes;
+					comboBox.SelectedIndexes = indexes;
 				}
 			}
         }
@@ -1056,13 +1056,13 @@ namespace Mobile.Core.Forms.Droid
             SetSelectedOptionIndex(element, pdfObject, index);
         }
 
-        public override void SetCheckBoxSelection(PDFObject pDFObject, bool isCheked)
+        public override void SetCheckBoxSelection(PDFObject pdfObject, bool isChecked)
         {
-            FormElement element = FindField(pDFObject);
+            FormElement element = FindField(pdfObject);
 			if (element != null)
 			{
                 var elem = element.JavaCast<CheckBoxFormElement>();
-				if (isCheked)
+				if (isChecked)
 				{
                     elem.Select();
 				}
@@ -1073,13 +1073,13 @@ namespace Mobile.Core.Forms.Droid
 			}
         }
 
-        public override void SetRadioSelection(PDFObject pDFObject, bool isCheked)
+        public override void SetRadioSelection(PDFObject pdfObject, bool isChecked)
         {
-			FormElement element = FindField(pDFObject);
+			FormElement element = FindField(pdfObject);
 			if (element != null)
 			{
                 var elem = element.JavaCast<RadioButtonFormElement>();
-				if (isCheked)
+				if (isChecked)
 				{
 					elem.Select();
 				}
@@ -1090,9 +1090,9 @@ namespace Mobile.Core.Forms.Droid
 			}
         }
 
-        public override async void SetImageFile(PDFObject pDFObject, string filename)
+        public override async void SetImageFile(PDFObject pdfObject, string filename)
         {
-            var formElement = FindField(pDFObject);
+            var formElement = FindField(pdfObject);
             if (formElement != null)
             {
                 var annotationWidth = Math.Abs((int)Math.Round(formElement.Annotation.BoundingBox.Width()));
@@ -1100,7 +1100,7 @@ namespace Mobile.Core.Forms.Droid
 
                 // The await happens after the box size is read. This is an async void method, so
                 // exceptions here are not visible to the caller.
-                var localPath = await GetOrDownloadImage(filename, pDFObject.IsImageFromCoreApp);
+                var localPath = await GetOrDownloadImage(filename, pdfObject.IsImageFromCoreApp);
 
                 if (localPath != null && PathUtility.FileExists(localPath))
                 {
@@ -1116,9 +1116,9 @@ namespace Mobile.Core.Forms.Droid
             }
         }
 
-        public override void DeleteImageFile(PDFObject pDFObject)
+        public override void DeleteImageFile(PDFObject pdfObject)
         {
-			FormElement formElement = FindField(pDFObject);
+			FormElement formElement = FindField(pdfObject);
 			if (formElement != null)
 			{
                 if (formElement.Type == FormType.Pushbutton)
