@@ -117,8 +117,7 @@ namespace Mobile.Core.Forms.Droid
         {
             if (PathUtility.FileExists(pdfPath))
             {
-                var contentPath = pdfPath;
-                Mobile.Core.Common.Droid.Utility.Actions.IntentActionsUtility.OpenPDFPresenter(contentPath, this);
+                Mobile.Core.Common.Droid.Utility.Actions.IntentActionsUtility.OpenPDFPresenter(pdfPath, this);
             }
             else
             {

@@ -94,11 +94,11 @@ namespace Mobile.Core.Forms.Droid
 
             // The existing fragment is reused after a configuration change, so a second viewer is
             // not added to the frame.
-            Fragment = ((FragmentActivity)Activity).SupportFragmentManager.FindFragmentById(Resource.Id.PdfViewerFrame)?.JavaCast<PdfFragment>();
+            Fragment = Activity.SupportFragmentManager.FindFragmentById(Resource.Id.PdfViewerFrame)?.JavaCast<PdfFragment>();
             if (Fragment == null)
             {
                 Fragment = PdfFragment.NewInstance(docUri, Configuration);
-                ((FragmentActivity)Activity).SupportFragmentManager.BeginTransaction()
+                Activity.SupportFragmentManager.BeginTransaction()
                                      .Add(Resource.Id.PdfViewerFrame, Fragment.JavaCast<AndroidX.Fragment.App.Fragment>())
                                      .Commit();
             }
@@ -114,7 +114,7 @@ namespace Mobile.Core.Forms.Droid
             AnnotationDrawableProvider = new AnnotationDrawableProvider(Context, Fragment);
             Fragment.AddDrawableProvider(AnnotationDrawableProvider);
 
-            var inspectorLayout = ((Android.App.Activity)Activity).FindViewById<PropertyInspectorCoordinatorLayout>(Resource.Id.inspectorCoordinatorLayout);
+            var inspectorLayout = Activity.FindViewById<PropertyInspectorCoordinatorLayout>(Resource.Id.inspectorCoordinatorLayout);
 
             OverlayViewProvider = new OverlayProvider(Context, Fragment);
             Fragment.AddOverlayViewProvider(OverlayViewProvider);
@@ -384,7 +384,7 @@ namespace Mobile.Core.Forms.Droid
             {
                 // With nothing selected, zoom out around the fragment view's pivot on the current
                 // page.
-                Fragment.ZoomBy((int)((AndroidX.Fragment.App.Fragment)Fragment).View.PivotX, (int)((AndroidX.Fragment.App.Fragment)Fragment).View.PivotY, Fragment.PageIndex, newZoom, 0);
+                Fragment.ZoomBy((int)Fragment.View.PivotX, (int)Fragment.View.PivotY, Fragment.PageIndex, newZoom, 0);
             }
         }
 
@@ -393,7 +393,7 @@ namespace Mobile.Core.Forms.Droid
             return Fragment.GetZoomScale(Fragment.PageIndex);
         }
 
-        public View GetPdfFragmentView => ((AndroidX.Fragment.App.Fragment)Fragment).View;
+        public View GetPdfFragmentView => Fragment.View;
 
         public void FillFieldValue(PDFObject pdfObject, ActualFieldValue actualFieldValue)
         {
@@ -527,9 +527,9 @@ namespace Mobile.Core.Forms.Droid
                 {
                     using (var options = new BitmapFactory.Options())
                     {
-                        imageBtm = BitmapUtility.CreateBackgroundImageWithOffset(BitmapFactory.DecodeFile(path, options), (int)((maxWidth.Value - imageDimension[0]) / 2),
-                                               (int)((maxWidth.Value - imageDimension[0]) / 2), (int)((maxHeight.Value - imageDimension[1]) / 2),
-                                               (int)((maxHeight.Value - imageDimension[1]) / 2), Activity.GetColor(Resource.Color.standardWhite));
+                        imageBtm = BitmapUtility.CreateBackgroundImageWithOffset(BitmapFactory.DecodeFile(path, options), (maxWidth.Value - imageDimension[0]) / 2,
+                                               (maxWidth.Value - imageDimension[0]) / 2, (maxHeight.Value - imageDimension[1]) / 2,
+                                               (maxHeight.Value - imageDimension[1]) / 2, Activity.GetColor(Resource.Color.standardWhite));
                     }
                 }
                 else
@@ -554,9 +554,9 @@ namespace Mobile.Core.Forms.Droid
         {
             if (maxWidth != null && maxHeight != null && image.Width < maxWidth.Value && image.Height < maxHeight.Value)
             {
-                image = BitmapUtility.CreateBackgroundImageWithOffset(image, (int)((maxWidth.Value - image.Width) / 2),
-                                       (int)((maxWidth.Value - image.Width) / 2), (int)((maxHeight.Value - image.Height) / 2),
-                                       (int)((maxHeight.Value - image.Height) / 2), Activity.GetColor(Resource.Color.standardWhite));
+                image = BitmapUtility.CreateBackgroundImageWithOffset(image, (maxWidth.Value - image.Width) / 2,
+                                       (maxWidth.Value - image.Width) / 2, (maxHeight.Value - image.Height) / 2,
+                                       (maxHeight.Value - image.Height) / 2, Activity.GetColor(Resource.Color.standardWhite));
             }
 
             InsertImageAnnotation(image, field);
