@@ -189,7 +189,7 @@ namespace Mobile.Core.Forms.Droid
         }
 
         /// <summary>
-        /// Minus one is PixelFormat.UNKNOWN.
+        /// Minus one is PixelFormat.OPAQUE.
         /// </summary>
         public override int Opacity => -1;
 
