@@ -42,8 +42,8 @@ namespace Mobile.Core.Forms.Droid
             var item = Items[position];
             vh.Title.Text = item;
 
-            // AddClickHandler is called on every bind, so a recycled header receives another
-            // handler each time its row is bound.
+            // AddClickHandler is called on every bind; it replaces the header's click listener,
+            // so a recycled header still has one handler, for the row it now shows.
             vh.Header.AddClickHandler(() => HandleHeaderOnClick(vh.Recycler, vh.HeaderImage));
 
             var layoutManager = new LinearLayoutManager(Context);
