@@ -43,14 +43,14 @@ namespace SyriNo.Scanner
         /// Metadata3 must decode to at least 14 bytes, because indexes 2 and 10–13 are read. A
         /// shorter payload throws IndexOutOfRangeException.
         /// </summary>
-        internal void Init(IBellDevice status)
+        internal void Init(IBellDevice device)
         {
-            byte[] rawBytes = Convert.FromBase64String(status.Metadata3);
+            byte[] rawBytes = Convert.FromBase64String(device.Metadata3);
 
-            Serial = status.Serial;
-            Rssi = (int) status.SignalStrength;
+            Serial = device.Serial;
+            Rssi = (int) device.SignalStrength;
             Schema = rawBytes[2] & 0xff;
-            Model = status.DeviceType != null ? Utils.RedefineDeviceType(status.DeviceType) : DeviceModel.Unknown;
+            Model = device.DeviceType != null ? Utils.RedefineDeviceType(device.DeviceType) : DeviceModel.Unknown;
             TransmitPower = (int)rawBytes[10];
             RssiReference = (int)rawBytes[11];
             // The byte is stored with an offset of 128. For example, a raw byte of 150 gives 150 −
@@ -58,15 +58,15 @@ namespace SyriNo.Scanner
             Temperature = Convert.ToByte(rawBytes[12] & 0xff) - 128;
             // The raw byte is mapped to a percentage step. See Utils.RedefineBatteryLevel.
             Battery = Utils.RedefineBatteryLevel(rawBytes[13] & 0xff);
-            EventsSinceLastService = (int)status.NumOfEvents;
-            DetectionsSinceLastService = (int)status.Counter;
+            EventsSinceLastService = (int)device.NumOfEvents;
+            DetectionsSinceLastService = (int)device.Counter;
             // ReferenceTime is a Java Date. Its Time is milliseconds since the Unix epoch, so the
             // result is in UTC.
             ReferenceTime =
-                (new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).AddMilliseconds((long)status.ReferenceTime.Time);
-            BaseSeconds = (int)status.TimeCounter;
+                (new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).AddMilliseconds((long)device.ReferenceTime.Time);
+            BaseSeconds = (int)device.TimeCounter;
 
-            Metadata3 = status.Metadata3;
+            Metadata3 = device.Metadata3;
         }
 
         public override string ToString()

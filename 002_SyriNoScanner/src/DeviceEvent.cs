@@ -20,18 +20,18 @@ namespace SyriNo.Scanner
         /// There is one DeviceDetection per metadata string, and each carries the beacon's
         /// reference time and base seconds.
         /// </summary>
-        internal static DeviceEvent Build(IBellEvent value, BeaconData beaconData)
+        internal static DeviceEvent Build(IBellEvent bellEvent, BeaconData beaconData)
         {
             var detections = new List<DeviceDetection>();
-            foreach(var metadata in value.Metadata)
+            foreach(var metadata in bellEvent.Metadata)
             {
                 detections.Add(DeviceDetection.Build(metadata, beaconData));
             }
 
             return new DeviceEvent
             {
-                Start = (new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).AddMilliseconds((long)value.Start.Time),
-                End = (new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).AddMilliseconds((long)value.Start.Time),
+                Start = (new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).AddMilliseconds((long)bellEvent.Start.Time),
+                End = (new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).AddMilliseconds((long)bellEvent.Start.Time),
                 Detections = detections
             };
         }

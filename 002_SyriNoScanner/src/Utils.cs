@@ -179,41 +179,41 @@ namespace SyriNo.Scanner
         /// 70, 0x20 gives 20 and 0x05 gives 1. Values outside 0x02–0x4A, such as 0 or 0x64, are
         /// returned unchanged.
         /// </summary>
-        internal static int RedefineBatteryLevel(int previousBatteryLevel)
+        internal static int RedefineBatteryLevel(int rawBatteryLevel)
         {
             int newBatteryLevel;
-            if (previousBatteryLevel >= 0x49 && previousBatteryLevel <= 0x4a)
+            if (rawBatteryLevel >= 0x49 && rawBatteryLevel <= 0x4a)
                 newBatteryLevel = 70;
-            else if (previousBatteryLevel >= 0x46 && previousBatteryLevel <= 0x48)
+            else if (rawBatteryLevel >= 0x46 && rawBatteryLevel <= 0x48)
                 newBatteryLevel = 65;
-            else if (previousBatteryLevel >= 0x43 && previousBatteryLevel <= 0x45)
+            else if (rawBatteryLevel >= 0x43 && rawBatteryLevel <= 0x45)
                 newBatteryLevel = 60;
-            else if (previousBatteryLevel >= 0x41 && previousBatteryLevel <= 0x44)
+            else if (rawBatteryLevel >= 0x41 && rawBatteryLevel <= 0x44)
                 newBatteryLevel = 55;
-            else if (previousBatteryLevel >= 0x3c && previousBatteryLevel <= 0x40)
+            else if (rawBatteryLevel >= 0x3c && rawBatteryLevel <= 0x40)
                 newBatteryLevel = 50;
-            else if (previousBatteryLevel >= 0x37 && previousBatteryLevel <= 0x3b)
+            else if (rawBatteryLevel >= 0x37 && rawBatteryLevel <= 0x3b)
                 newBatteryLevel = 45;
-            else if (previousBatteryLevel >= 0x32 && previousBatteryLevel <= 0x36)
+            else if (rawBatteryLevel >= 0x32 && rawBatteryLevel <= 0x36)
                 newBatteryLevel = 40;
-            else if (previousBatteryLevel >= 0x2d && previousBatteryLevel <= 0x31)
+            else if (rawBatteryLevel >= 0x2d && rawBatteryLevel <= 0x31)
                 newBatteryLevel = 35;
-            else if (previousBatteryLevel >= 0x28 && previousBatteryLevel <= 0x2c)
+            else if (rawBatteryLevel >= 0x28 && rawBatteryLevel <= 0x2c)
                 newBatteryLevel = 30;
-            else if (previousBatteryLevel >= 0x23 && previousBatteryLevel <= 0x27)
+            else if (rawBatteryLevel >= 0x23 && rawBatteryLevel <= 0x27)
                 newBatteryLevel = 25;
-            else if (previousBatteryLevel >= 0x1e && previousBatteryLevel <= 0x22)
+            else if (rawBatteryLevel >= 0x1e && rawBatteryLevel <= 0x22)
                 newBatteryLevel = 20;
-            else if (previousBatteryLevel >= 0x19 && previousBatteryLevel <= 0x1d)
+            else if (rawBatteryLevel >= 0x19 && rawBatteryLevel <= 0x1d)
                 newBatteryLevel = 15;
-            else if (previousBatteryLevel >= 0x14 && previousBatteryLevel <= 0x18)
+            else if (rawBatteryLevel >= 0x14 && rawBatteryLevel <= 0x18)
                 newBatteryLevel = 10;
-            else if (previousBatteryLevel >= 0xf && previousBatteryLevel <= 0x13)
+            else if (rawBatteryLevel >= 0xf && rawBatteryLevel <= 0x13)
                 newBatteryLevel = 5;
-            else if (previousBatteryLevel >= 0x02 && previousBatteryLevel <= 0x0e)
+            else if (rawBatteryLevel >= 0x02 && rawBatteryLevel <= 0x0e)
                 newBatteryLevel = 1;
             else
-                newBatteryLevel = previousBatteryLevel;
+                newBatteryLevel = rawBatteryLevel;
             return newBatteryLevel;
         }
     }
