@@ -51,8 +51,8 @@ namespace SyriNo.Scanner
             Rssi = (int) device.SignalStrength;
             Schema = rawBytes[2] & 0xff;
             Model = device.DeviceType != null ? Utils.RedefineDeviceType(device.DeviceType) : DeviceModel.Unknown;
-            TransmitPower = (int)rawBytes[10];
-            RssiReference = (int)rawBytes[11];
+            TransmitPower = rawBytes[10];
+            RssiReference = rawBytes[11];
             // The byte is stored with an offset of 128. For example, a raw byte of 150 gives 150 −
             // 128 = 22, and a byte of 100 gives −28.
             Temperature = Convert.ToByte(rawBytes[12] & 0xff) - 128;
@@ -63,7 +63,7 @@ namespace SyriNo.Scanner
             // ReferenceTime is a Java Date. Its Time is milliseconds since the Unix epoch, so the
             // result is in UTC.
             ReferenceTime =
-                (new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).AddMilliseconds((long)device.ReferenceTime.Time);
+                (new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).AddMilliseconds(device.ReferenceTime.Time);
             BaseSeconds = (int)device.TimeCounter;
 
             Metadata3 = device.Metadata3;
