@@ -63,7 +63,7 @@ namespace SyriNo.Scanner
             // ReferenceTime is a Java Date. Its Time is milliseconds since the Unix epoch, so the
             // result is in UTC.
             ReferenceTime =
-                (new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).AddMilliseconds(device.ReferenceTime.Time);
+                DateTime.UnixEpoch.AddMilliseconds(device.ReferenceTime.Time);
             BaseSeconds = (int)device.TimeCounter;
 
             Metadata3 = device.Metadata3;

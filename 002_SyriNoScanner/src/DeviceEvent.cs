@@ -30,8 +30,8 @@ namespace SyriNo.Scanner
 
             return new DeviceEvent
             {
-                Start = (new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).AddMilliseconds(bellEvent.Start.Time),
-                End = (new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).AddMilliseconds(bellEvent.Start.Time),
+                Start = DateTime.UnixEpoch.AddMilliseconds(bellEvent.Start.Time),
+                End = DateTime.UnixEpoch.AddMilliseconds(bellEvent.Start.Time),
                 Detections = detections
             };
         }
