@@ -55,7 +55,7 @@ namespace Mobile.Core.Scanning.Droid
 			{
 				try
 				{
-					if ((int)Android.OS.Build.VERSION.SdkInt <= 27)
+					if (Android.OS.Build.VERSION.SdkInt <= Android.OS.BuildVersionCodes.OMr1)
 					{
 						var m = Android.Runtime.JNIEnv.GetMethodID(bluetoothDevice.Class.Handle, "createRfcommSocket", "(I)Landroid/bluetooth/BluetoothSocket;");
 						var sock = Android.Runtime.JNIEnv.CallObjectMethod(bluetoothDevice.Handle, m, new Android.Runtime.JValue(1));
