@@ -22,11 +22,10 @@ static class Program
 	{
 		JavaSide.SetStatic (Provider, "INSTANCE", JavaSide.New (Provider));
 		foreach (var kind in kinds) {
-			var k = kind;
-			var sig = $"(L{Package}Activity{k}Listener;)V";
-			listeners [k] = new List<Java.Lang.Object> ();
-			JavaSide.Register (Provider, $"add{k}Listener.{sig}", (self, a) => { listeners [k].Add ((Java.Lang.Object) a [0]); return null; });
-			JavaSide.Register (Provider, $"remove{k}Listener.{sig}", (self, a) => { listeners [k].Remove ((Java.Lang.Object) a [0]); return null; });
+			var sig = $"(L{Package}Activity{kind}Listener;)V";
+			listeners [kind] = new List<Java.Lang.Object> ();
+			JavaSide.Register (Provider, $"add{kind}Listener.{sig}", (self, a) => { listeners [kind].Add ((Java.Lang.Object) a [0]); return null; });
+			JavaSide.Register (Provider, $"remove{kind}Listener.{sig}", (self, a) => { listeners [kind].Remove ((Java.Lang.Object) a [0]); return null; });
 		}
 		JavaSide.Register (Package + "ActivityAndState", $"(Landroid/app/Activity;L{Package}ActivityState;)V", (self, a) => {
 			JavaSide.Set (self, "activity", new Java.Lang.Ref.WeakReference ((Java.Lang.Object) a [0]));
