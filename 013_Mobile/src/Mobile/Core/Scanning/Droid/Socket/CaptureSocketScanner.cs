@@ -6,7 +6,7 @@ namespace Mobile.Core.Scanning.Droid.Socket
 {
 	public class CaptureSocketScanner : ScannerBase
 	{
-        public static long CaptureClientStartResult = -27;
+        public static long CaptureClientStartResult = SktErrors.ESKT_NOTINITIALIZED;
         public static CaptureHelperDevice CurrentDevice { get; set; }
 
         private CaptureHelper CaptureHelper { get; set; }
