@@ -12,7 +12,7 @@ namespace Com.Calranix.Api.Shared
 		public interface IAuthStatus : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.calranix.api.shared']/class[@name='Events']/interface[@name='AuthStatus']/method[@name='authStatus' and count(parameter)=1 and parameter[1][@type='com.calranix.api.shared.AuthenticationResponse']]"
-			[global::Android.Runtime.Register ("authStatus", "(Lcom/calranix/api/shared/AuthenticationResponse;)V", "GetAuthStatus_Lcom_calranix_api_shared_AuthenticationResponse_Handler:Com.Calranix.Api.Shared.Events/IAuthStatusInvoker, QuaveBex")]
+			[global::Android.Runtime.Register ("authStatus", "(Lcom/calranix/api/shared/AuthenticationResponse;)V", "GetAuthStatus_Lcom_calranix_api_shared_AuthenticationResponse_Handler:Com.Calranix.Api.Shared.Events/IAuthStatusInvoker, 009_ComCalranixApiShared")]
 			void AuthStatus (global::Com.Calranix.Api.Shared.AuthenticationResponse authStatus);
 
 		}
@@ -22,7 +22,7 @@ namespace Com.Calranix.Api.Shared
 		public interface ICardLanguage : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.calranix.api.shared']/class[@name='Events']/interface[@name='CardLanguage']/method[@name='cardLanguage' and count(parameter)=1 and parameter[1][@type='com.calranix.api.shared.i18n.SupportedLocales']]"
-			[global::Android.Runtime.Register ("cardLanguage", "(Lcom/calranix/api/shared/i18n/SupportedLocales;)V", "GetCardLanguage_Lcom_calranix_api_shared_i18n_SupportedLocales_Handler:Com.Calranix.Api.Shared.Events/ICardLanguageInvoker, QuaveBex")]
+			[global::Android.Runtime.Register ("cardLanguage", "(Lcom/calranix/api/shared/i18n/SupportedLocales;)V", "GetCardLanguage_Lcom_calranix_api_shared_i18n_SupportedLocales_Handler:Com.Calranix.Api.Shared.Events/ICardLanguageInvoker, 009_ComCalranixApiShared")]
 			void CardLanguage (global::Com.Calranix.Api.Shared.I18n.SupportedLocales locale);
 
 		}
@@ -32,7 +32,7 @@ namespace Com.Calranix.Api.Shared
 		public interface IConnectionStatusChanged : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.calranix.api.shared']/class[@name='Events']/interface[@name='ConnectionStatusChanged']/method[@name='connectionStatusChanged' and count(parameter)=2 and parameter[1][@type='com.calranix.api.shared.ConnectionStatus'] and parameter[2][@type='com.calranix.api.shared.Device']]"
-			[global::Android.Runtime.Register ("connectionStatusChanged", "(Lcom/calranix/api/shared/ConnectionStatus;Lcom/calranix/api/shared/Device;)V", "GetConnectionStatusChanged_Lcom_calranix_api_shared_ConnectionStatus_Lcom_calranix_api_shared_Device_Handler:Com.Calranix.Api.Shared.Events/IConnectionStatusChangedInvoker, QuaveBex")]
+			[global::Android.Runtime.Register ("connectionStatusChanged", "(Lcom/calranix/api/shared/ConnectionStatus;Lcom/calranix/api/shared/Device;)V", "GetConnectionStatusChanged_Lcom_calranix_api_shared_ConnectionStatus_Lcom_calranix_api_shared_Device_Handler:Com.Calranix.Api.Shared.Events/IConnectionStatusChangedInvoker, 009_ComCalranixApiShared")]
 			void ConnectionStatusChanged (global::Com.Calranix.Api.Shared.ConnectionStatus status, global::Com.Calranix.Api.Shared.Device device);
 
 		}
@@ -42,7 +42,7 @@ namespace Com.Calranix.Api.Shared
 		public interface ICurrentTransactionStatus : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.calranix.api.shared']/class[@name='Events']/interface[@name='CurrentTransactionStatus']/method[@name='currentTransactionStatus' and count(parameter)=2 and parameter[1][@type='com.calranix.api.shared.StatusInfo'] and parameter[2][@type='com.calranix.api.shared.Device']]"
-			[global::Android.Runtime.Register ("currentTransactionStatus", "(Lcom/calranix/api/shared/StatusInfo;Lcom/calranix/api/shared/Device;)V", "GetCurrentTransactionStatus_Lcom_calranix_api_shared_StatusInfo_Lcom_calranix_api_shared_Device_Handler:Com.Calranix.Api.Shared.Events/ICurrentTransactionStatusInvoker, QuaveBex")]
+			[global::Android.Runtime.Register ("currentTransactionStatus", "(Lcom/calranix/api/shared/StatusInfo;Lcom/calranix/api/shared/Device;)V", "GetCurrentTransactionStatus_Lcom_calranix_api_shared_StatusInfo_Lcom_calranix_api_shared_Device_Handler:Com.Calranix.Api.Shared.Events/ICurrentTransactionStatusInvoker, 009_ComCalranixApiShared")]
 			void CurrentTransactionStatus (global::Com.Calranix.Api.Shared.StatusInfo info, global::Com.Calranix.Api.Shared.Device device);
 
 		}
@@ -52,7 +52,7 @@ namespace Com.Calranix.Api.Shared
 		public interface IDeviceDiscoveryFinished : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.calranix.api.shared']/class[@name='Events']/interface[@name='DeviceDiscoveryFinished']/method[@name='deviceDiscoveryFinished' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;com.calranix.api.shared.Device&gt;']]"
-			[global::Android.Runtime.Register ("deviceDiscoveryFinished", "(Ljava/util/List;)V", "GetDeviceDiscoveryFinished_Ljava_util_List_Handler:Com.Calranix.Api.Shared.Events/IDeviceDiscoveryFinishedInvoker, QuaveBex")]
+			[global::Android.Runtime.Register ("deviceDiscoveryFinished", "(Ljava/util/List;)V", "GetDeviceDiscoveryFinished_Ljava_util_List_Handler:Com.Calranix.Api.Shared.Events/IDeviceDiscoveryFinishedInvoker, 009_ComCalranixApiShared")]
 			void DeviceDiscoveryFinished (global::System.Collections.Generic.IList<global::Com.Calranix.Api.Shared.Device>? devices);
 
 		}
@@ -62,7 +62,7 @@ namespace Com.Calranix.Api.Shared
 		public interface IDeviceLogsReady : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.calranix.api.shared']/class[@name='Events']/interface[@name='DeviceLogsReady']/method[@name='deviceLogsReady' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.calranix.api.shared.Device']]"
-			[global::Android.Runtime.Register ("deviceLogsReady", "(Ljava/lang/String;Lcom/calranix/api/shared/Device;)V", "GetDeviceLogsReady_Ljava_lang_String_Lcom_calranix_api_shared_Device_Handler:Com.Calranix.Api.Shared.Events/IDeviceLogsReadyInvoker, QuaveBex")]
+			[global::Android.Runtime.Register ("deviceLogsReady", "(Ljava/lang/String;Lcom/calranix/api/shared/Device;)V", "GetDeviceLogsReady_Ljava_lang_String_Lcom_calranix_api_shared_Device_Handler:Com.Calranix.Api.Shared.Events/IDeviceLogsReadyInvoker, 009_ComCalranixApiShared")]
 			void DeviceLogsReady (string logs, global::Com.Calranix.Api.Shared.Device device);
 
 		}
@@ -72,7 +72,7 @@ namespace Com.Calranix.Api.Shared
 		public interface IEndOfTransaction : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.calranix.api.shared']/class[@name='Events']/interface[@name='EndOfTransaction']/method[@name='endOfTransaction' and count(parameter)=2 and parameter[1][@type='com.calranix.api.shared.TransactionResult'] and parameter[2][@type='com.calranix.api.shared.Device']]"
-			[global::Android.Runtime.Register ("endOfTransaction", "(Lcom/calranix/api/shared/TransactionResult;Lcom/calranix/api/shared/Device;)V", "GetEndOfTransaction_Lcom_calranix_api_shared_TransactionResult_Lcom_calranix_api_shared_Device_Handler:Com.Calranix.Api.Shared.Events/IEndOfTransactionInvoker, QuaveBex")]
+			[global::Android.Runtime.Register ("endOfTransaction", "(Lcom/calranix/api/shared/TransactionResult;Lcom/calranix/api/shared/Device;)V", "GetEndOfTransaction_Lcom_calranix_api_shared_TransactionResult_Lcom_calranix_api_shared_Device_Handler:Com.Calranix.Api.Shared.Events/IEndOfTransactionInvoker, 009_ComCalranixApiShared")]
 			void EndOfTransaction (global::Com.Calranix.Api.Shared.TransactionResult result, global::Com.Calranix.Api.Shared.Device device);
 
 		}
@@ -82,7 +82,7 @@ namespace Com.Calranix.Api.Shared
 		public interface IHardwareStatusChanged : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.calranix.api.shared']/class[@name='Events']/interface[@name='HardwareStatusChanged']/method[@name='hardwareStatusChanged' and count(parameter)=2 and parameter[1][@type='com.calranix.api.shared.HardwareStatus'] and parameter[2][@type='com.calranix.api.shared.ConnectionMethod']]"
-			[global::Android.Runtime.Register ("hardwareStatusChanged", "(Lcom/calranix/api/shared/HardwareStatus;Lcom/calranix/api/shared/ConnectionMethod;)V", "GetHardwareStatusChanged_Lcom_calranix_api_shared_HardwareStatus_Lcom_calranix_api_shared_ConnectionMethod_Handler:Com.Calranix.Api.Shared.Events/IHardwareStatusChangedInvoker, QuaveBex")]
+			[global::Android.Runtime.Register ("hardwareStatusChanged", "(Lcom/calranix/api/shared/HardwareStatus;Lcom/calranix/api/shared/ConnectionMethod;)V", "GetHardwareStatusChanged_Lcom_calranix_api_shared_HardwareStatus_Lcom_calranix_api_shared_ConnectionMethod_Handler:Com.Calranix.Api.Shared.Events/IHardwareStatusChangedInvoker, 009_ComCalranixApiShared")]
 			void HardwareStatusChanged (global::Com.Calranix.Api.Shared.HardwareStatus status, global::Com.Calranix.Api.Shared.ConnectionMethod hardware);
 
 		}
@@ -92,11 +92,11 @@ namespace Com.Calranix.Api.Shared
 		public interface IMessageHandling : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.calranix.api.shared']/class[@name='Events']/interface[@name='MessageHandling']/method[@name='hideMessage' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[global::Android.Runtime.Register ("hideMessage", "(Ljava/lang/String;)V", "GetHideMessage_Ljava_lang_String_Handler:Com.Calranix.Api.Shared.Events/IMessageHandlingInvoker, QuaveBex")]
+			[global::Android.Runtime.Register ("hideMessage", "(Ljava/lang/String;)V", "GetHideMessage_Ljava_lang_String_Handler:Com.Calranix.Api.Shared.Events/IMessageHandlingInvoker, 009_ComCalranixApiShared")]
 			void HideMessage (string message);
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.calranix.api.shared']/class[@name='Events']/interface[@name='MessageHandling']/method[@name='showMessage' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='boolean'] and parameter[3][@type='int']]"
-			[global::Android.Runtime.Register ("showMessage", "(Ljava/lang/String;ZI)V", "GetShowMessage_Ljava_lang_String_ZIHandler:Com.Calranix.Api.Shared.Events/IMessageHandlingInvoker, QuaveBex")]
+			[global::Android.Runtime.Register ("showMessage", "(Ljava/lang/String;ZI)V", "GetShowMessage_Ljava_lang_String_ZIHandler:Com.Calranix.Api.Shared.Events/IMessageHandlingInvoker, 009_ComCalranixApiShared")]
 			void ShowMessage (string message, bool dismissible, int duration);
 
 		}
@@ -106,7 +106,7 @@ namespace Com.Calranix.Api.Shared
 		public interface INetworkStatusChanged : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.calranix.api.shared']/class[@name='Events']/interface[@name='NetworkStatusChanged']/method[@name='networkStatusChanged' and count(parameter)=2 and parameter[1][@type='com.calranix.api.shared.NetworkStatus'] and parameter[2][@type='com.calranix.api.shared.Device']]"
-			[global::Android.Runtime.Register ("networkStatusChanged", "(Lcom/calranix/api/shared/NetworkStatus;Lcom/calranix/api/shared/Device;)V", "GetNetworkStatusChanged_Lcom_calranix_api_shared_NetworkStatus_Lcom_calranix_api_shared_Device_Handler:Com.Calranix.Api.Shared.Events/INetworkStatusChangedInvoker, QuaveBex")]
+			[global::Android.Runtime.Register ("networkStatusChanged", "(Lcom/calranix/api/shared/NetworkStatus;Lcom/calranix/api/shared/Device;)V", "GetNetworkStatusChanged_Lcom_calranix_api_shared_NetworkStatus_Lcom_calranix_api_shared_Device_Handler:Com.Calranix.Api.Shared.Events/INetworkStatusChangedInvoker, 009_ComCalranixApiShared")]
 			void NetworkStatusChanged (global::Com.Calranix.Api.Shared.NetworkStatus networkStatus, global::Com.Calranix.Api.Shared.Device device);
 
 		}
@@ -116,7 +116,7 @@ namespace Com.Calranix.Api.Shared
 		public interface IOnMessageLogged : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.calranix.api.shared']/class[@name='Events']/interface[@name='OnMessageLogged']/method[@name='onMessageLogged' and count(parameter)=2 and parameter[1][@type='com.calranix.api.shared.LogLevel'] and parameter[2][@type='java.lang.String']]"
-			[global::Android.Runtime.Register ("onMessageLogged", "(Lcom/calranix/api/shared/LogLevel;Ljava/lang/String;)V", "GetOnMessageLogged_Lcom_calranix_api_shared_LogLevel_Ljava_lang_String_Handler:Com.Calranix.Api.Shared.Events/IOnMessageLoggedInvoker, QuaveBex")]
+			[global::Android.Runtime.Register ("onMessageLogged", "(Lcom/calranix/api/shared/LogLevel;Ljava/lang/String;)V", "GetOnMessageLogged_Lcom_calranix_api_shared_LogLevel_Ljava_lang_String_Handler:Com.Calranix.Api.Shared.Events/IOnMessageLoggedInvoker, 009_ComCalranixApiShared")]
 			void OnMessageLogged (global::Com.Calranix.Api.Shared.LogLevel level, string message);
 
 		}
@@ -126,11 +126,11 @@ namespace Com.Calranix.Api.Shared
 		public interface IPrinterEvents : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.calranix.api.shared']/class[@name='Events']/interface[@name='PrinterEvents']/method[@name='printError' and count(parameter)=1 and parameter[1][@type='com.calranix.api.shared.PrintError']]"
-			[global::Android.Runtime.Register ("printError", "(Lcom/calranix/api/shared/PrintError;)V", "GetPrintError_Lcom_calranix_api_shared_PrintError_Handler:Com.Calranix.Api.Shared.Events/IPrinterEventsInvoker, QuaveBex")]
+			[global::Android.Runtime.Register ("printError", "(Lcom/calranix/api/shared/PrintError;)V", "GetPrintError_Lcom_calranix_api_shared_PrintError_Handler:Com.Calranix.Api.Shared.Events/IPrinterEventsInvoker, 009_ComCalranixApiShared")]
 			void PrintError (global::Com.Calranix.Api.Shared.PrintError error);
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.calranix.api.shared']/class[@name='Events']/interface[@name='PrinterEvents']/method[@name='printSuccess' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("printSuccess", "()V", "GetPrintSuccessHandler:Com.Calranix.Api.Shared.Events/IPrinterEventsInvoker, QuaveBex")]
+			[global::Android.Runtime.Register ("printSuccess", "()V", "GetPrintSuccessHandler:Com.Calranix.Api.Shared.Events/IPrinterEventsInvoker, 009_ComCalranixApiShared")]
 			void PrintSuccess ();
 
 		}
@@ -140,7 +140,7 @@ namespace Com.Calranix.Api.Shared
 		public interface IReportResult : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.calranix.api.shared']/class[@name='Events']/interface[@name='ReportResult']/method[@name='reportResult' and count(parameter)=4 and parameter[1][@type='com.calranix.api.shared.TypeOfResult'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.calranix.api.shared.DeviceStatus'] and parameter[4][@type='com.calranix.api.shared.Device']]"
-			[global::Android.Runtime.Register ("reportResult", "(Lcom/calranix/api/shared/TypeOfResult;Ljava/lang/String;Lcom/calranix/api/shared/DeviceStatus;Lcom/calranix/api/shared/Device;)V", "GetReportResult_Lcom_calranix_api_shared_TypeOfResult_Ljava_lang_String_Lcom_calranix_api_shared_DeviceStatus_Lcom_calranix_api_shared_Device_Handler:Com.Calranix.Api.Shared.Events/IReportResultInvoker, QuaveBex")]
+			[global::Android.Runtime.Register ("reportResult", "(Lcom/calranix/api/shared/TypeOfResult;Ljava/lang/String;Lcom/calranix/api/shared/DeviceStatus;Lcom/calranix/api/shared/Device;)V", "GetReportResult_Lcom_calranix_api_shared_TypeOfResult_Ljava_lang_String_Lcom_calranix_api_shared_DeviceStatus_Lcom_calranix_api_shared_Device_Handler:Com.Calranix.Api.Shared.Events/IReportResultInvoker, 009_ComCalranixApiShared")]
 			void ReportResult (global::Com.Calranix.Api.Shared.TypeOfResult type, string report, global::Com.Calranix.Api.Shared.DeviceStatus status, global::Com.Calranix.Api.Shared.Device device);
 
 		}

@@ -10,10 +10,10 @@ namespace Com.Calranix.Api.Shared
     [Register("com/calranix/api/shared/AsyncTaskCompletion", "", "Com.Calranix.Api.Shared.IAsyncTaskCompletionInvoker")]
     public interface IAsyncTaskCompletion : IJavaObject, IDisposable, Java.Interop.IJavaPeerable
     {
-        [Register("completed", "()V", "GetCompletedHandler:Com.Calranix.Api.Shared.IAsyncTaskCompletionInvoker, QuaveBex")]
+        [Register("completed", "()V", "GetCompletedHandler:Com.Calranix.Api.Shared.IAsyncTaskCompletionInvoker, 009_ComCalranixApiShared")]
         void Completed();
 
-        [Register("failed", "()V", "GetFailedHandler:Com.Calranix.Api.Shared.IAsyncTaskCompletionInvoker, QuaveBex")]
+        [Register("failed", "()V", "GetFailedHandler:Com.Calranix.Api.Shared.IAsyncTaskCompletionInvoker, 009_ComCalranixApiShared")]
         void Failed();
     }
 }

@@ -12,11 +12,11 @@ namespace Com.Calranix.Api.Shared
     [JavaTypeParameters(new string[] { "T" })]
     public interface IAsyncTaskWithResultCompletion : IJavaObject, IDisposable, IJavaPeerable
     {
-        [Register("completed", "(Ljava/lang/Object;)V", "GetCompleted_Ljava_lang_Object_Handler:Com.Calranix.Api.Shared.IAsyncTaskWithResultCompletionInvoker, QuaveBex")]
+        [Register("completed", "(Ljava/lang/Object;)V", "GetCompleted_Ljava_lang_Object_Handler:Com.Calranix.Api.Shared.IAsyncTaskWithResultCompletionInvoker, 009_ComCalranixApiShared")]
         void Completed(Java.Lang.Object result);
 
         // Errors arrive as a Java string, unlike the no-argument failed on IAsyncTaskCompletion.
-        [Register("failed", "(Ljava/lang/String;)V", "GetFailed_Ljava_lang_String_Handler:Com.Calranix.Api.Shared.IAsyncTaskWithResultCompletionInvoker, QuaveBex")]
+        [Register("failed", "(Ljava/lang/String;)V", "GetFailed_Ljava_lang_String_Handler:Com.Calranix.Api.Shared.IAsyncTaskWithResultCompletionInvoker, 009_ComCalranixApiShared")]
         void Failed(string error);
     }
 }

@@ -10,7 +10,7 @@ namespace Com.Calranix.Api.Shared
         /// The signature takes no arguments and returns a Java string, which is marshalled to
         /// string.
         /// </summary>
-        [Register("toJSON", "()Ljava/lang/String;", "GetToJSONHandler:Com.Calranix.Api.Shared.IJSONifyInvoker, QuaveBex")]
+        [Register("toJSON", "()Ljava/lang/String;", "GetToJSONHandler:Com.Calranix.Api.Shared.IJSONifyInvoker, 009_ComCalranixApiShared")]
         string ToJSON();
     }
 }

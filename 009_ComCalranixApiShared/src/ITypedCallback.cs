@@ -10,7 +10,7 @@ namespace Com.Calranix.Api.Shared
     {
         // Java erases T, so the callback receives a Java.Lang.Object that must be cast with
         // JavaCast before use.
-        [Register("callback", "(Ljava/lang/Object;)V", "GetCallback_Ljava_lang_Object_Handler:Com.Calranix.Api.Shared.ITypedCallbackInvoker, QuaveBex")]
+        [Register("callback", "(Ljava/lang/Object;)V", "GetCallback_Ljava_lang_Object_Handler:Com.Calranix.Api.Shared.ITypedCallbackInvoker, 009_ComCalranixApiShared")]
         void Callback(Java.Lang.Object it);
     }
 }

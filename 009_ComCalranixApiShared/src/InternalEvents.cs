@@ -177,7 +177,7 @@ namespace Com.Calranix.Api.Shared {
 			/// The descriptor takes a java.lang.Boolean object, not a primitive boolean, which is
 			/// why the managed parameter is nullable.
 			/// </summary>
-			[Register ("signatureResult", "(Ljava/lang/Boolean;)V", "GetSignatureResult_Ljava_lang_Boolean_Handler:Com.Calranix.Api.Shared.InternalEvents/ISignatureResultInvoker, QuaveBex")]
+			[Register ("signatureResult", "(Ljava/lang/Boolean;)V", "GetSignatureResult_Ljava_lang_Boolean_Handler:Com.Calranix.Api.Shared.InternalEvents/ISignatureResultInvoker, 009_ComCalranixApiShared")]
 			void SignatureResult (global::Java.Lang.Boolean? p0);
 		}
 
@@ -372,16 +372,16 @@ namespace Com.Calranix.Api.Shared {
 		/// </summary>
 		[Register ("com/calranix/api/shared/InternalEvents$Updates", "", "Com.Calranix.Api.Shared.InternalEvents/IUpdatesInvoker")]
 		public interface IUpdates : IJavaObject, global::Java.Interop.IJavaPeerable {
-			[Register ("configUpdateRequired", "()V", "GetConfigUpdateRequiredHandler:Com.Calranix.Api.Shared.InternalEvents/IUpdatesInvoker, QuaveBex")]
+			[Register ("configUpdateRequired", "()V", "GetConfigUpdateRequiredHandler:Com.Calranix.Api.Shared.InternalEvents/IUpdatesInvoker, 009_ComCalranixApiShared")]
 			void ConfigUpdateRequired ();
 
-			[Register ("firmwareUpdateRequired", "(Ljava/lang/String;)V", "GetFirmwareUpdateRequired_Ljava_lang_String_Handler:Com.Calranix.Api.Shared.InternalEvents/IUpdatesInvoker, QuaveBex")]
+			[Register ("firmwareUpdateRequired", "(Ljava/lang/String;)V", "GetFirmwareUpdateRequired_Ljava_lang_String_Handler:Com.Calranix.Api.Shared.InternalEvents/IUpdatesInvoker, 009_ComCalranixApiShared")]
 			void FirmwareUpdateRequired (string url);
 
-			[Register ("softwareUpdateRequired", "(Ljava/lang/String;)V", "GetSoftwareUpdateRequired_Ljava_lang_String_Handler:Com.Calranix.Api.Shared.InternalEvents/IUpdatesInvoker, QuaveBex")]
+			[Register ("softwareUpdateRequired", "(Ljava/lang/String;)V", "GetSoftwareUpdateRequired_Ljava_lang_String_Handler:Com.Calranix.Api.Shared.InternalEvents/IUpdatesInvoker, 009_ComCalranixApiShared")]
 			void SoftwareUpdateRequired (string url);
 
-			[Register ("updateRequired", "()V", "GetUpdateRequiredHandler:Com.Calranix.Api.Shared.InternalEvents/IUpdatesInvoker, QuaveBex")]
+			[Register ("updateRequired", "()V", "GetUpdateRequiredHandler:Com.Calranix.Api.Shared.InternalEvents/IUpdatesInvoker, 009_ComCalranixApiShared")]
 			void UpdateRequired ();
 		}
 
@@ -494,7 +494,7 @@ namespace Com.Calranix.Api.Shared {
 			/// The descriptor takes two strings in the order promptId, option. Swapping the managed
 			/// parameters would silently swap their meaning.
 			/// </summary>
-			[Register ("userPromptResult", "(Ljava/lang/String;Ljava/lang/String;)V", "GetUserPromptResult_Ljava_lang_String_Ljava_lang_String_Handler:Com.Calranix.Api.Shared.InternalEvents/IUserPromptResultInvoker, QuaveBex")]
+			[Register ("userPromptResult", "(Ljava/lang/String;Ljava/lang/String;)V", "GetUserPromptResult_Ljava_lang_String_Ljava_lang_String_Handler:Com.Calranix.Api.Shared.InternalEvents/IUserPromptResultInvoker, 009_ComCalranixApiShared")]
 			void UserPromptResult (string promptId, string option);
 		}
 	}

@@ -10,7 +10,7 @@ namespace Com.Calranix.Api.Shared.Networking.Crapi {
 		/// <summary>
 		///   <para>Perform an action for OnConfigDownloadSuccess</para>
 		/// </summary>
-		[Register ("onConfigDownloadSuccess", "(Ljava/lang/String;)V", "GetOnConfigDownloadSuccess_Ljava_lang_String_Handler:Com.Calranix.Api.Shared.Networking.Crapi.IOnConfigDownloadSuccessInvoker, VelmeDor")]
+		[Register ("onConfigDownloadSuccess", "(Ljava/lang/String;)V", "GetOnConfigDownloadSuccess_Ljava_lang_String_Handler:Com.Calranix.Api.Shared.Networking.Crapi.IOnConfigDownloadSuccessInvoker, 005_ComCalranixApiSharedNetworking")]
 		void OnConfigDownloadSuccess (string @string);
 
 	}

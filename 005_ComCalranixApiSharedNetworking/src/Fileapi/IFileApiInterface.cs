@@ -12,7 +12,7 @@ namespace Com.Calranix.Api.Shared.Networking.Fileapi
 	[global::Android.Runtime.Register("com/calranix/api/shared/networking/fileapi/FileApiInterface", "", "Com.Calranix.Api.Shared.Networking.Fileapi.IFileApiInterfaceInvoker")]
 	public interface IFileApiInterface : global::Android.Runtime.IJavaObject
 	{
-		[global::Android.Runtime.Register("downloadFile", "(Ljava/lang/String;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", "GetDownloadFile_Ljava_lang_String_Lkotlin_coroutines_Continuation_Handler:Com.Calranix.Api.Shared.Networking.Fileapi.IFileApiInterfaceInvoker, VelmeDor")]
+		[global::Android.Runtime.Register("downloadFile", "(Ljava/lang/String;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", "GetDownloadFile_Ljava_lang_String_Lkotlin_coroutines_Continuation_Handler:Com.Calranix.Api.Shared.Networking.Fileapi.IFileApiInterfaceInvoker, 005_ComCalranixApiSharedNetworking")]
 		global::Java.Lang.Object? DownloadFile (string fileUrl, global::Kotlin.Coroutines.IContinuation? p1);
 	}
 }

@@ -12,7 +12,7 @@ namespace Com.Calranix.Api.Shared.Networking.Images
 	[global::Android.Runtime.Register("com/calranix/api/shared/networking/images/ImageUploadInterface", "", "Com.Calranix.Api.Shared.Networking.Images.IImageUploadInterfaceInvoker")]
 	public interface IImageUploadInterface : global::Android.Runtime.IJavaObject
 	{
-		[global::Android.Runtime.Register("upload", "(Ljava/lang/String;Ljava/lang/String;Lcom/calranix/api/shared/networking/images/ImageUploadRequest;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", "GetUpload_Ljava_lang_String_Ljava_lang_String_Lcom_calranix_api_shared_networking_images_ImageUploadRequest_Lkotlin_coroutines_Continuation_Handler:Com.Calranix.Api.Shared.Networking.Images.IImageUploadInterfaceInvoker, VelmeDor")]
+		[global::Android.Runtime.Register("upload", "(Ljava/lang/String;Ljava/lang/String;Lcom/calranix/api/shared/networking/images/ImageUploadRequest;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", "GetUpload_Ljava_lang_String_Ljava_lang_String_Lcom_calranix_api_shared_networking_images_ImageUploadRequest_Lkotlin_coroutines_Continuation_Handler:Com.Calranix.Api.Shared.Networking.Images.IImageUploadInterfaceInvoker, 005_ComCalranixApiSharedNetworking")]
 		global::Java.Lang.Object? Upload (string url, string? sharedSecret, global::Com.Calranix.Api.Shared.Networking.Images.ImageUploadRequest? body, global::Kotlin.Coroutines.IContinuation? p3);
 	}
 }

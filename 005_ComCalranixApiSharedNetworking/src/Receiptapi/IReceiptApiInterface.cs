@@ -12,7 +12,7 @@ namespace Com.Calranix.Api.Shared.Networking.Receiptapi
 	[global::Android.Runtime.Register("com/calranix/api/shared/networking/receiptapi/ReceiptApiInterface", "", "Com.Calranix.Api.Shared.Networking.Receiptapi.IReceiptApiInterfaceInvoker")]
 	public interface IReceiptApiInterface : global::Android.Runtime.IJavaObject
 	{
-		[global::Android.Runtime.Register("upload", "(Lcom/calranix/api/shared/networking/receiptapi/ReceiptUploadRequest;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", "GetUpload_Lcom_calranix_api_shared_networking_receiptapi_ReceiptUploadRequest_Lkotlin_coroutines_Continuation_Handler:Com.Calranix.Api.Shared.Networking.Receiptapi.IReceiptApiInterfaceInvoker, VelmeDor")]
+		[global::Android.Runtime.Register("upload", "(Lcom/calranix/api/shared/networking/receiptapi/ReceiptUploadRequest;Lkotlin/coroutines/Continuation;)Ljava/lang/Object;", "GetUpload_Lcom_calranix_api_shared_networking_receiptapi_ReceiptUploadRequest_Lkotlin_coroutines_Continuation_Handler:Com.Calranix.Api.Shared.Networking.Receiptapi.IReceiptApiInterfaceInvoker, 005_ComCalranixApiSharedNetworking")]
 		global::Java.Lang.Object? Upload (global::Com.Calranix.Api.Shared.Networking.Receiptapi.ReceiptUploadRequest? body, global::Kotlin.Coroutines.IContinuation? p1);
 	}
 }

@@ -340,7 +340,7 @@ namespace Com.Calranix.Api.Paymentsdk.Softwareupdates
 		public interface IOperation : IJavaObject {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.calranix.api.paymentsdk.softwareupdates']/class[@name='SoftwareInstaller.Operation']/method[@name='withFile' and count(parameter)=1 and parameter[1][@type='java.io.File']]"
-			[Register ("withFile", "(Ljava/io/File;)Z", "GetWithFile_Ljava_io_File_Handler:Com.Calranix.Api.Paymentsdk.Softwareupdates.SoftwareInstaller/IOperationInvoker, ZalmeZa")]
+			[Register ("withFile", "(Ljava/io/File;)Z", "GetWithFile_Ljava_io_File_Handler:Com.Calranix.Api.Paymentsdk.Softwareupdates.SoftwareInstaller/IOperationInvoker, 008_ComCalranixApiPaymentsdk")]
 			bool WithFile (global::Java.IO.File file);
 		}
 

@@ -12,10 +12,10 @@ namespace Com.Calranix.Api.Shared.Networking.Crapi.Model {
 			// Binds the getter to Java getOriginalGuid with JNI signature ()Ljava/lang/String;.
 			// Name and signature must match the Java method exactly, or the call cannot resolve at
 			// runtime.
-			[Register ("getOriginalGuid", "()Ljava/lang/String;", "GetGetOriginalGuidHandler:Com.Calranix.Api.Shared.Networking.Crapi.Model.ILinkedFinancialRequestInvoker, VelmeDor")]
+			[Register ("getOriginalGuid", "()Ljava/lang/String;", "GetGetOriginalGuidHandler:Com.Calranix.Api.Shared.Networking.Crapi.Model.ILinkedFinancialRequestInvoker, 005_ComCalranixApiSharedNetworking")]
 			get;
 			// Maps to setOriginalGuid, taking one String and returning void.
-			[Register ("setOriginalGuid", "(Ljava/lang/String;)V", "GetSetOriginalGuid_Ljava_lang_String_Handler:Com.Calranix.Api.Shared.Networking.Crapi.Model.ILinkedFinancialRequestInvoker, VelmeDor")]
+			[Register ("setOriginalGuid", "(Ljava/lang/String;)V", "GetSetOriginalGuid_Ljava_lang_String_Handler:Com.Calranix.Api.Shared.Networking.Crapi.Model.ILinkedFinancialRequestInvoker, 005_ComCalranixApiSharedNetworking")]
 			set;
 		}
 

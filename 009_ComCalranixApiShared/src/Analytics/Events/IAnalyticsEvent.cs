@@ -9,7 +9,7 @@ namespace Com.Calranix.Api.Shared.Analytics.Events
     {
         string Collection
         {
-            [Register("getCollection", "()Ljava/lang/String;", "GetGetCollectionHandler:Com.Calranix.Api.Shared.Analytics.Events.IAnalyticsEventInvoker, QuaveBex")]
+            [Register("getCollection", "()Ljava/lang/String;", "GetGetCollectionHandler:Com.Calranix.Api.Shared.Analytics.Events.IAnalyticsEventInvoker, 009_ComCalranixApiShared")]
             get;
         }
 
@@ -19,7 +19,7 @@ namespace Com.Calranix.Api.Shared.Analytics.Events
         /// </summary>
         Java.Util.Date Data
         {
-            [Register("getData", "()Ljava/util/Date;", "GetGetDataHandler:Com.Calranix.Api.Shared.Analytics.Events.IAnalyticsEventInvoker, QuaveBex")]
+            [Register("getData", "()Ljava/util/Date;", "GetGetDataHandler:Com.Calranix.Api.Shared.Analytics.Events.IAnalyticsEventInvoker, 009_ComCalranixApiShared")]
             get;
         }
 
@@ -29,7 +29,7 @@ namespace Com.Calranix.Api.Shared.Analytics.Events
         /// </summary>
         IDictionary<string, Java.Lang.Object> Properties
         {
-            [Register("getProperties", "()Ljava/util/Map;", "GetGetPropertiesHandler:Com.Calranix.Api.Shared.Analytics.Events.IAnalyticsEventInvoker, QuaveBex")]
+            [Register("getProperties", "()Ljava/util/Map;", "GetGetPropertiesHandler:Com.Calranix.Api.Shared.Analytics.Events.IAnalyticsEventInvoker, 009_ComCalranixApiShared")]
             get;
         }
     }

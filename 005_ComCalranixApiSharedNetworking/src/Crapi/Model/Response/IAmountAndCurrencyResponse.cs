@@ -13,15 +13,15 @@ namespace Com.Calranix.Api.Shared.Networking.Crapi.Model.Response
 	public interface IAmountAndCurrencyResponse : global::Android.Runtime.IJavaObject
 	{
 		string? Amount {
-			[global::Android.Runtime.Register("getAmount", "()Ljava/lang/String;", "GetGetAmountHandler:Com.Calranix.Api.Shared.Networking.Crapi.Model.Response.IAmountAndCurrencyResponseInvoker, VelmeDor")]
+			[global::Android.Runtime.Register("getAmount", "()Ljava/lang/String;", "GetGetAmountHandler:Com.Calranix.Api.Shared.Networking.Crapi.Model.Response.IAmountAndCurrencyResponseInvoker, 005_ComCalranixApiSharedNetworking")]
 			get;
-			[global::Android.Runtime.Register ("setAmount", "(Ljava/lang/String;)V", "GetSetAmount_Ljava_lang_String_Handler:Com.Calranix.Api.Shared.Networking.Crapi.Model.Response.IAmountAndCurrencyResponseInvoker, VelmeDor")]
+			[global::Android.Runtime.Register ("setAmount", "(Ljava/lang/String;)V", "GetSetAmount_Ljava_lang_String_Handler:Com.Calranix.Api.Shared.Networking.Crapi.Model.Response.IAmountAndCurrencyResponseInvoker, 005_ComCalranixApiSharedNetworking")]
 			set; }
 
 		string? Currency {
-			[global::Android.Runtime.Register("getCurrency", "()Ljava/lang/String;", "GetGetCurrencyHandler:Com.Calranix.Api.Shared.Networking.Crapi.Model.Response.IAmountAndCurrencyResponseInvoker, VelmeDor")]
+			[global::Android.Runtime.Register("getCurrency", "()Ljava/lang/String;", "GetGetCurrencyHandler:Com.Calranix.Api.Shared.Networking.Crapi.Model.Response.IAmountAndCurrencyResponseInvoker, 005_ComCalranixApiSharedNetworking")]
 			get;
-			[global::Android.Runtime.Register ("setCurrency", "(Ljava/lang/String;)V", "GetSetCurrency_Ljava_lang_String_Handler:Com.Calranix.Api.Shared.Networking.Crapi.Model.Response.IAmountAndCurrencyResponseInvoker, VelmeDor")]
+			[global::Android.Runtime.Register ("setCurrency", "(Ljava/lang/String;)V", "GetSetCurrency_Ljava_lang_String_Handler:Com.Calranix.Api.Shared.Networking.Crapi.Model.Response.IAmountAndCurrencyResponseInvoker, 005_ComCalranixApiSharedNetworking")]
 			set; }
 	}
 }

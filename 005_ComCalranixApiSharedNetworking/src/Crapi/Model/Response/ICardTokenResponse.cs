@@ -13,9 +13,9 @@ namespace Com.Calranix.Api.Shared.Networking.Crapi.Model.Response
 	public interface ICardTokenResponse : global::Android.Runtime.IJavaObject
 	{
 		string? CardToken {
-			[global::Android.Runtime.Register("getCardToken", "()Ljava/lang/String;", "GetGetCardTokenHandler:Com.Calranix.Api.Shared.Networking.Crapi.Model.Response.ICardTokenResponseInvoker, VelmeDor")]
+			[global::Android.Runtime.Register("getCardToken", "()Ljava/lang/String;", "GetGetCardTokenHandler:Com.Calranix.Api.Shared.Networking.Crapi.Model.Response.ICardTokenResponseInvoker, 005_ComCalranixApiSharedNetworking")]
 			get;
-			[global::Android.Runtime.Register ("setCardToken", "(Ljava/lang/String;)V", "GetSetCardToken_Ljava_lang_String_Handler:Com.Calranix.Api.Shared.Networking.Crapi.Model.Response.ICardTokenResponseInvoker, VelmeDor")]
+			[global::Android.Runtime.Register ("setCardToken", "(Ljava/lang/String;)V", "GetSetCardToken_Ljava_lang_String_Handler:Com.Calranix.Api.Shared.Networking.Crapi.Model.Response.ICardTokenResponseInvoker, 005_ComCalranixApiSharedNetworking")]
 			set; }
 	}
 }

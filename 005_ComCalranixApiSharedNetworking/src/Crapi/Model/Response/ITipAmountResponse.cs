@@ -13,9 +13,9 @@ namespace Com.Calranix.Api.Shared.Networking.Crapi.Model.Response
 	public interface ITipAmountResponse : global::Android.Runtime.IJavaObject
 	{
 		string? TipAmount {
-			[global::Android.Runtime.Register("getTipAmount", "()Ljava/lang/String;", "GetGetTipAmountHandler:Com.Calranix.Api.Shared.Networking.Crapi.Model.Response.ITipAmountResponseInvoker, VelmeDor")]
+			[global::Android.Runtime.Register("getTipAmount", "()Ljava/lang/String;", "GetGetTipAmountHandler:Com.Calranix.Api.Shared.Networking.Crapi.Model.Response.ITipAmountResponseInvoker, 005_ComCalranixApiSharedNetworking")]
 			get;
-			[global::Android.Runtime.Register ("setTipAmount", "(Ljava/lang/String;)V", "GetSetTipAmount_Ljava_lang_String_Handler:Com.Calranix.Api.Shared.Networking.Crapi.Model.Response.ITipAmountResponseInvoker, VelmeDor")]
+			[global::Android.Runtime.Register ("setTipAmount", "(Ljava/lang/String;)V", "GetSetTipAmount_Ljava_lang_String_Handler:Com.Calranix.Api.Shared.Networking.Crapi.Model.Response.ITipAmountResponseInvoker, 005_ComCalranixApiSharedNetworking")]
 			set; }
 	}
 }

@@ -12,16 +12,16 @@ namespace Com.Calranix.Api.Shared.Networking.Sdkapi.Response.Callbacks
 	[global::Android.Runtime.Register("com/calranix/api/shared/networking/sdkapi/response/callbacks/ResponseCallbackErrorHandler", "", "Com.Calranix.Api.Shared.Networking.Sdkapi.Response.Callbacks.IResponseCallbackErrorHandlerInvoker")]
 	public interface IResponseCallbackErrorHandler : global::Android.Runtime.IJavaObject
 	{
-		[global::Android.Runtime.Register("error", "(Ljava/lang/String;Ljava/lang/String;Lcom/calranix/api/shared/TransactionType;)V", "GetError_Ljava_lang_String_Ljava_lang_String_Lcom_calranix_api_shared_TransactionType_Handler:Com.Calranix.Api.Shared.Networking.Sdkapi.Response.Callbacks.IResponseCallbackErrorHandlerInvoker, VelmeDor")]
+		[global::Android.Runtime.Register("error", "(Ljava/lang/String;Ljava/lang/String;Lcom/calranix/api/shared/TransactionType;)V", "GetError_Ljava_lang_String_Ljava_lang_String_Lcom_calranix_api_shared_TransactionType_Handler:Com.Calranix.Api.Shared.Networking.Sdkapi.Response.Callbacks.IResponseCallbackErrorHandlerInvoker, 005_ComCalranixApiSharedNetworking")]
 		void Error (string? error, string? originalGuid, global::Com.Calranix.Api.Shared.TransactionType? type);
 
-		[global::Android.Runtime.Register("handleUpdateScenarios", "(Lcom/calranix/api/shared/networking/sdkapi/response/SdkApiFinancialResponse;)V", "GetHandleUpdateScenarios_Lcom_calranix_api_shared_networking_sdkapi_response_SdkApiFinancialResponse_Handler:Com.Calranix.Api.Shared.Networking.Sdkapi.Response.Callbacks.IResponseCallbackErrorHandlerInvoker, VelmeDor")]
+		[global::Android.Runtime.Register("handleUpdateScenarios", "(Lcom/calranix/api/shared/networking/sdkapi/response/SdkApiFinancialResponse;)V", "GetHandleUpdateScenarios_Lcom_calranix_api_shared_networking_sdkapi_response_SdkApiFinancialResponse_Handler:Com.Calranix.Api.Shared.Networking.Sdkapi.Response.Callbacks.IResponseCallbackErrorHandlerInvoker, 005_ComCalranixApiSharedNetworking")]
 		void HandleUpdateScenarios (global::Com.Calranix.Api.Shared.Networking.Sdkapi.Response.SdkApiFinancialResponse response);
 
-		[global::Android.Runtime.Register("shouldAutoCancelOnResponse", "(I)Z", "GetShouldAutoCancelOnResponse_IHandler:Com.Calranix.Api.Shared.Networking.Sdkapi.Response.Callbacks.IResponseCallbackErrorHandlerInvoker, VelmeDor")]
+		[global::Android.Runtime.Register("shouldAutoCancelOnResponse", "(I)Z", "GetShouldAutoCancelOnResponse_IHandler:Com.Calranix.Api.Shared.Networking.Sdkapi.Response.Callbacks.IResponseCallbackErrorHandlerInvoker, 005_ComCalranixApiSharedNetworking")]
 		bool ShouldAutoCancelOnResponse (int code);
 
-		[global::Android.Runtime.Register("success", "(Lcom/calranix/api/shared/networking/sdkapi/response/SdkApiFinancialResponse;Lcom/calranix/api/shared/TransactionType;)V", "GetSuccess_Lcom_calranix_api_shared_networking_sdkapi_response_SdkApiFinancialResponse_Lcom_calranix_api_shared_TransactionType_Handler:Com.Calranix.Api.Shared.Networking.Sdkapi.Response.Callbacks.IResponseCallbackErrorHandlerInvoker, VelmeDor")]
+		[global::Android.Runtime.Register("success", "(Lcom/calranix/api/shared/networking/sdkapi/response/SdkApiFinancialResponse;Lcom/calranix/api/shared/TransactionType;)V", "GetSuccess_Lcom_calranix_api_shared_networking_sdkapi_response_SdkApiFinancialResponse_Lcom_calranix_api_shared_TransactionType_Handler:Com.Calranix.Api.Shared.Networking.Sdkapi.Response.Callbacks.IResponseCallbackErrorHandlerInvoker, 005_ComCalranixApiSharedNetworking")]
 		void Success (global::Com.Calranix.Api.Shared.Networking.Sdkapi.Response.SdkApiFinancialResponse? response, global::Com.Calranix.Api.Shared.TransactionType type);
 	}
 }

@@ -325,7 +325,7 @@ namespace Com.Calranix.Api.Paymentsdk.Emv.Pax.Pinprompt {
 		}
 		[global::Android.Runtime.RegisterAttribute ("com/calranix/api/paymentsdk/emv/pax/pinprompt/AAction$ActionEndListener", "", "Com.Calranix.Api.Paymentsdk.Emv.Pax.Pinprompt.AAction/IActionEndListenerInvoker")]
 		public partial interface IActionEndListener : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
-			[global::Android.Runtime.Register ("onEnd", "(Lcom/calranix/api/paymentsdk/emv/pax/pinprompt/AAction;Lcom/calranix/api/paymentsdk/emv/pax/pinprompt/ActionResult;)V", "GetOnEnd_Lcom_calranix_api_paymentsdk_emv_pax_pinprompt_AAction_Lcom_calranix_api_paymentsdk_emv_pax_pinprompt_ActionResult_Handler:Com.Calranix.Api.Paymentsdk.Emv.Pax.Pinprompt.AAction/IActionEndListenerInvoker, ZalmeZa")]
+			[global::Android.Runtime.Register ("onEnd", "(Lcom/calranix/api/paymentsdk/emv/pax/pinprompt/AAction;Lcom/calranix/api/paymentsdk/emv/pax/pinprompt/ActionResult;)V", "GetOnEnd_Lcom_calranix_api_paymentsdk_emv_pax_pinprompt_AAction_Lcom_calranix_api_paymentsdk_emv_pax_pinprompt_ActionResult_Handler:Com.Calranix.Api.Paymentsdk.Emv.Pax.Pinprompt.AAction/IActionEndListenerInvoker, 008_ComCalranixApiPaymentsdk")]
 			void OnEnd (global::Com.Calranix.Api.Paymentsdk.Emv.Pax.Pinprompt.AAction p0, global::Com.Calranix.Api.Paymentsdk.Emv.Pax.Pinprompt.ActionResult p1);
 		}
 
@@ -429,7 +429,7 @@ namespace Com.Calranix.Api.Paymentsdk.Emv.Pax.Pinprompt {
 
 		[global::Android.Runtime.RegisterAttribute ("com/calranix/api/paymentsdk/emv/pax/pinprompt/AAction$ActionStartListener", "", "Com.Calranix.Api.Paymentsdk.Emv.Pax.Pinprompt.AAction/IActionStartListenerInvoker")]
 		public partial interface IActionStartListener : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
-			[global::Android.Runtime.Register ("onStart", "(Lcom/calranix/api/paymentsdk/emv/pax/pinprompt/AAction;)V", "GetOnStart_Lcom_calranix_api_paymentsdk_emv_pax_pinprompt_AAction_Handler:Com.Calranix.Api.Paymentsdk.Emv.Pax.Pinprompt.AAction/IActionStartListenerInvoker, ZalmeZa")]
+			[global::Android.Runtime.Register ("onStart", "(Lcom/calranix/api/paymentsdk/emv/pax/pinprompt/AAction;)V", "GetOnStart_Lcom_calranix_api_paymentsdk_emv_pax_pinprompt_AAction_Handler:Com.Calranix.Api.Paymentsdk.Emv.Pax.Pinprompt.AAction/IActionStartListenerInvoker, 008_ComCalranixApiPaymentsdk")]
 			void OnStart (global::Com.Calranix.Api.Paymentsdk.Emv.Pax.Pinprompt.AAction p0);
 		}
 

@@ -306,7 +306,7 @@ namespace Com.Calranix.Api.Paymentsdk.Emv.Pax.Pinprompt.Dialogs
 		{
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.calranix.api.paymentsdk.emv.pax.pinprompt.dialogs']/interface[@name='CustomAlertDialog.OnCustomClickListener']/method[@name='onClick' and count(parameter)=1 and parameter[1][@type='com.calranix.api.paymentsdk.emv.pax.pinprompt.dialogs.CustomAlertDialog']]"
-			[Register ("onClick", "(Lcom/calranix/api/paymentsdk/emv/pax/pinprompt/dialogs/CustomAlertDialog;)V", "GetOnClick_Lcom_calranix_api_paymentsdk_emv_pax_pinprompt_dialogs_CustomAlertDialog_Handler:Com.Calranix.Api.Paymentsdk.Emv.Pax.Pinprompt.Dialogs.CustomAlertDialog/IOnCustomClickListenerInvoker, ZalmeZa")]
+			[Register ("onClick", "(Lcom/calranix/api/paymentsdk/emv/pax/pinprompt/dialogs/CustomAlertDialog;)V", "GetOnClick_Lcom_calranix_api_paymentsdk_emv_pax_pinprompt_dialogs_CustomAlertDialog_Handler:Com.Calranix.Api.Paymentsdk.Emv.Pax.Pinprompt.Dialogs.CustomAlertDialog/IOnCustomClickListenerInvoker, 008_ComCalranixApiPaymentsdk")]
 			void OnClick (global::Com.Calranix.Api.Paymentsdk.Emv.Pax.Pinprompt.Dialogs.CustomAlertDialog? p0);
 
 		}
