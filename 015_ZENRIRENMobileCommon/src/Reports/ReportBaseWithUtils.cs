@@ -139,8 +139,8 @@ namespace ZENRIREN.Mobile.Common.Reports
                         // Each cell keeps its own horizontal extent and the top it is laid out at,
                         // but takes the row's bottom. This makes all borders in a row line up even
                         // when the cells have different heights.
-                        var newNewRect = new Rectangle((newRect.X, starting.Y), (newRect.EndX, rect.EndY));
-                        var (mappedRect, mappedFunc, mappedPages) = DrawRectangle(PdfRgbColor.Black, newNewRect, pages);
+                        var cellBorderRect = new Rectangle((newRect.X, starting.Y), (newRect.EndX, rect.EndY));
+                        var (mappedRect, mappedFunc, mappedPages) = DrawRectangle(PdfRgbColor.Black, cellBorderRect, pages);
                         return new Tuple<Rectangle, Action, int>(newRect, newFunc + mappedFunc, newFuncPages);
                     }));
                     // Second pass lays the cells out again with borders attached. The cell
@@ -154,15 +154,15 @@ namespace ZENRIREN.Mobile.Common.Reports
                 var (rect, action, newPages) = func((StartingCoordinates.X, StartingCoordinates.Y), pages);
                 // Index of the page holding the block's bottom edge. PageEnd is 10 inches of
                 // report space per page, so EndY 23.4 gives page 2.
-                var min = (int)rect.EndY / (int)PageEnd;
+                var bottomPage = (int)rect.EndY / (int)PageEnd;
                 // The newPages check stops a block that was already pushed past a header from
                 // being pushed a second time. Without it, nested page-break wrappers would each
                 // insert another header.
-                if ((CrossesThresholdLength(rect) > 0) && (newPages < min + 1))
+                if ((CrossesThresholdLength(rect) > 0) && (newPages < bottomPage + 1))
                 {
                     // The repeated header is placed at the top of the page where the block ends,
-                    // at Y = min * PageEnd. The page count is bumped by one.
-                    var (headerRect, headerAction, headerPages) = HeaderAdjusted((0, min * PageEnd), pages + 1);
+                    // at Y = bottomPage * PageEnd. The page count is bumped by one.
+                    var (headerRect, headerAction, headerPages) = HeaderAdjusted((0, bottomPage * PageEnd), pages + 1);
                     // The block is re-run starting just below the header, so its whole content
                     // moves onto the new page rather than being split.
                     var (adjustedRect, adjustedAction, adjustedPages) = func((StartingCoordinates.X, headerRect.EndY), headerPages);
@@ -312,8 +312,8 @@ namespace ZENRIREN.Mobile.Common.Reports
                 // kept.
                 if (remainderRect.Height > PageEnd)
                 {
-                    var page2 = DrawRectangle(color, remainderRect, page + 1);
-                    return new Tuple<Rectangle, Action, int>(rectangle, printRemainderRectangle + printUpperRectangle + page2.Item2, page);
+                    var remainderSplit = DrawRectangle(color, remainderRect, page + 1);
+                    return new Tuple<Rectangle, Action, int>(rectangle, printRemainderRectangle + printUpperRectangle + remainderSplit.Item2, page);
                 }
                 else return new Tuple<Rectangle, Action, int>(rectangle, printRemainderRectangle + printUpperRectangle, page);
             }
@@ -348,7 +348,7 @@ namespace ZENRIREN.Mobile.Common.Reports
                 return new Tuple<Rectangle, Action, int>(r, () => DrawText(s, r.X + LeftMargin, r.CenterY()), pages);
             }));
 
-            var list2 = new List<Func<(double X, double Y), int, Tuple<Rectangle, Action, int>>>();
+            var lineGroups = new List<Func<(double X, double Y), int, Tuple<Rectangle, Action, int>>>();
 
             // A group size below 1 would make Take and Skip return nothing forever, so it is
             // raised to 1.
@@ -361,8 +361,8 @@ namespace ZENRIREN.Mobile.Common.Reports
             // keeps at least that many lines together on a page.
             while(res.Count() != 0)
             {
-                var x = PrintVerticalNoPageBreak(res.Take(minLinesOnPage).ToArray());
-                list2.Add(x);
+                var lineGroup = PrintVerticalNoPageBreak(res.Take(minLinesOnPage).ToArray());
+                lineGroups.Add(lineGroup);
                 res = res.Skip(minLinesOnPage);
             }
 
@@ -370,9 +370,9 @@ namespace ZENRIREN.Mobile.Common.Reports
             // between groups.
             if(maxLines != 0)
             {
-                return PrintVerticalNoPageBreak(list2.ToArray());
+                return PrintVerticalNoPageBreak(lineGroups.ToArray());
             }
-            else return PrintVertical(list2.ToArray());
+            else return PrintVertical(lineGroups.ToArray());
         }
 
         protected Func<(double X, double Y), int, Tuple<Rectangle, Action, int>> DrawTextMultiLineFunc(string text, int maxChars, double Width, double YIncrement, int minLinesOnPage = 1, int maxLines = 0)
@@ -444,16 +444,16 @@ namespace ZENRIREN.Mobile.Common.Reports
             return list;
         }
 
-        protected Func<(double X, double Y), int, Tuple<Rectangle, Action, int>> MapRectangle(Func<(double X, double Y), int, Tuple<Rectangle, Action, int>> k) => (((double X, double Y) StartingCoordinates, int Pages) =>
+        protected Func<(double X, double Y), int, Tuple<Rectangle, Action, int>> MapRectangle(Func<(double X, double Y), int, Tuple<Rectangle, Action, int>> block) => (((double X, double Y) StartingCoordinates, int Pages) =>
         {
-            var (rect, func, pages) = k(StartingCoordinates, Pages);
+            var (rect, func, pages) = block(StartingCoordinates, Pages);
             var (rect2, func2, pages2) = DrawRectangle(PdfRgbColor.Black, rect, Pages);
             return new Tuple<Rectangle, Action, int>(rect, func + func2, pages);
         });
 
-        protected Func<(double X, double Y), int, Tuple<Rectangle, Action, int>> MapRectangleColorFill(Func<(double X, double Y), int, Tuple<Rectangle, Action, int>> k) => (((double X, double Y) StartingCoordinates, int Pages) =>
+        protected Func<(double X, double Y), int, Tuple<Rectangle, Action, int>> MapRectangleColorFill(Func<(double X, double Y), int, Tuple<Rectangle, Action, int>> block) => (((double X, double Y) StartingCoordinates, int Pages) =>
         {
-            var (rect, func, pages) = k(StartingCoordinates, Pages);
+            var (rect, func, pages) = block(StartingCoordinates, Pages);
             var (rect2, func2, pages2) = DrawRoundedRectangle(PdfRgbColor.LightGray, rect, Pages, 0.1, 0.1);
             // The fill is drawn before the content so that the gray sits behind the text.
             // Reversing the order would paint over it.
