@@ -47,11 +47,11 @@ namespace ZENRIREN.Mobile.Common.Reports
         {
             return CenterBetweenPoints(this.Y, this.Height, size);
         }
-        public double CenterBetweenPoints(double beginningPoint, double endingPoint, double sizeOffset)
+        public double CenterBetweenPoints(double beginningPoint, double length, double sizeOffset)
         {
             // Returns start + length/2 - size/4. For X=10, Width=100, size=40 this gives 10 + 50 -
             // 10 = 50. A size of zero leaves the midpoint unshifted.
-            return beginningPoint + endingPoint / 2 - (sizeOffset == 0 ? 0 : sizeOffset / 4);
+            return beginningPoint + length / 2 - (sizeOffset == 0 ? 0 : sizeOffset / 4);
         }
         public Rectangle Meld(Rectangle other)
         {

@@ -355,10 +355,10 @@ namespace ZENRIREN.Mobile.Common.Reports
 				var isOrderBranchLogo = !isInspection && PrinterDefaults.OrderPrintBranchLogo;
 
 				var printBranchLogo = (isInspectionBranchLogo || isOrderBranchLogo);
-				var log = CompanyLogoManager.GetCompanyLogo (printBranchLogo ? (int?) branchId : null);
-				if (log != null)
+				var logo = CompanyLogoManager.GetCompanyLogo (printBranchLogo ? (int?) branchId : null);
+				if (logo != null)
 				{
-					var path = PathUtility.GetAbsolutePath (DocumentPaths.Settings, log.FilePath);
+					var path = PathUtility.GetAbsolutePath (DocumentPaths.Settings, logo.FilePath);
 					if (PathUtility.FileExists (path))
 					{
 						var imageData = ImageLoader (path);
@@ -369,9 +369,9 @@ namespace ZENRIREN.Mobile.Common.Reports
 						var pngImage = new PdfPngImage (imageData);
 						// Ratio of image pixels to box points; the larger ratio is the dimension
 						// that must be limited.
-						var rratioHeight = pngImage.Height / (height * 72);
-						var rratioWidth = pngImage.Width / (width * 72);
-						if (rratioHeight > rratioWidth)
+						var heightRatio = pngImage.Height / (height * 72);
+						var widthRatio = pngImage.Width / (width * 72);
+						if (heightRatio > widthRatio)
 						{
 							CurrentPage.Graphics.DrawImage (pngImage, ConvertFromInches (x), ConvertFromInches (y), 0, height * 72);
 						}
