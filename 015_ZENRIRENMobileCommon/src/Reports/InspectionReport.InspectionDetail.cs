@@ -76,7 +76,7 @@ namespace ZENRIREN.Mobile.Common.Reports
                     var currentArea = string.Empty;
                     // Records the page that the current device row started on, so a page break
                     // inside the row can be detected afterwards.
-                    var topY = PageNumber;
+                    var rowStartPage = PageNumber;
 
                     foreach (var item in AllWODevices)
                     {
@@ -92,7 +92,7 @@ namespace ZENRIREN.Mobile.Common.Reports
                             y += 0.13;
                             DrawLine(0.6, y, 7.6, y);
                             y += 0.038;
-                            topY = PageNumber;
+                            rowStartPage = PageNumber;
                         }
                         var area = item.AreaFullName;
 
@@ -117,7 +117,7 @@ namespace ZENRIREN.Mobile.Common.Reports
                         else
                             DrawText("No Activity", 5.1, y);
 
-                        var extra = y;
+                        var findingsY = y;
 
                         // The exact type check means activities of any type derived from
                         // DeviceActivity show no findings. Findings start on the device row itself
@@ -152,8 +152,8 @@ namespace ZENRIREN.Mobile.Common.Reports
                                 else if (final.Finding.FindingType == "Evidence")
                                     TargetText += (final.EvidenceType?.Description ?? "Evidence");
 
-                                DrawText(string.Concat(final.Target?.Description.Truncate(18), " - ", TargetText).Truncate(33), 5.9, extra);
-                                extra += 0.12;
+                                DrawText(string.Concat(final.Target?.Description.Truncate(18), " - ", TargetText).Truncate(33), 5.9, findingsY);
+                                findingsY += 0.12;
                             }
                         }
 
@@ -248,17 +248,17 @@ namespace ZENRIREN.Mobile.Common.Reports
                             }
                         }
 
-                        // Pest findings are drawn in a side column tracked by extra, while
+                        // Pest findings are drawn in a side column tracked by findingsY, while
                         // comments and answers advance tempY. If a page break happened inside this
-                        // device's rows, extra still refers to the old page, so only tempY is
+                        // device's rows, findingsY still refers to the old page, so only tempY is
                         // used. Otherwise the row ends at whichever column ran lower.
-                        if (topY < PageNumber)
+                        if (rowStartPage < PageNumber)
                         {
                             y = tempY;
-                            topY = PageNumber;
+                            rowStartPage = PageNumber;
                         }
                         else 
-                            y = System.Math.Max(tempY, extra);
+                            y = System.Math.Max(tempY, findingsY);
 
                         // Adds a small gap between device rows.
                         y += 0.02;

@@ -18,7 +18,7 @@ namespace ZENRIREN.Mobile.Common.Reports
 {
     public partial class InspectionReport : ReportBase
     {
-        (MaterialApplication, Material, UnitOfMeasure, UnitOfMeasure, ApplicationMethod, ApplicationEquipment) GetLiquidRateJoin(
+        (MaterialApplication, Material, UnitOfMeasure, UnitOfMeasure, ApplicationMethod, ApplicationEquipment) GetEquipmentJoin(
                 (MaterialApplication, Material, UnitOfMeasure, UnitOfMeasure, ApplicationMethod) a) =>
             (a.Item1, a.Item2, a.Item3, a.Item4, a.Item5, MaterialDocument.ApplicationEquipment.SingleOrDefault(e => e.Value.Id == a.Item1.EquipmentId).Value);
 

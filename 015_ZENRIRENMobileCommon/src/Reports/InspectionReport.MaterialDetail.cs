@@ -99,7 +99,7 @@ namespace ZENRIREN.Mobile.Common.Reports
 
                     // These strings are reset for every item so text from one application never
                     // carries into the next.
-                    string areaGuids = string.Empty;
+                    string areasApplied = string.Empty;
                     string targetData = string.Empty;
                     string weatherData = string.Empty;
 
@@ -116,28 +116,28 @@ namespace ZENRIREN.Mobile.Common.Reports
                                 {
                                     // When the device has an area, this gives "Area full name ->
                                     // Device Name".
-                                    areaGuids = AllPossibleAreas.FullName(device.AreaGuid) + " -> ";
+                                    areasApplied = AllPossibleAreas.FullName(device.AreaGuid) + " -> ";
                                 }
-                                areaGuids += $"Device {device.Name}";
+                                areasApplied += $"Device {device.Name}";
                             }
                         }
                         else
                         {
                             foreach (var area in AllPossibleAreas.ByAreaGuid(item.MaterialApplication.AreaGuids.ToArray()))
                             {
-                                areaGuids += AllPossibleAreas.FullName(area.MobileGuid);
+                                areasApplied += AllPossibleAreas.FullName(area.MobileGuid);
 
                                 if (!area.Description.IsEmpty())
                                 {
-                                    areaGuids += $" - {area.Description}";
+                                    areasApplied += $" - {area.Description}";
                                 }
 
-                                areaGuids += "; ";
+                                areasApplied += "; ";
                             }
 
                             // Each area ends with "; ". Trim then TrimEnd(';') turns "A; B; " into
                             // "A; B".
-                            areaGuids = areaGuids.Trim().TrimEnd(';');
+                            areasApplied = areasApplied.Trim().TrimEnd(';');
                         }
                     }
 
@@ -280,12 +280,12 @@ namespace ZENRIREN.Mobile.Common.Reports
                         y = DrawTextMultiLine(targetData, 2, y, 115, 0.12, true);
                     }
 
-                    if (!areaGuids.IsEmpty())
+                    if (!areasApplied.IsEmpty())
                     {
                         FontBold = true;
                         DrawText("Areas Applied:", 0.9, y);
                         FontBold = false;
-                        y = DrawTextMultiLine(areaGuids, 2, y, 115, 0.12, true);
+                        y = DrawTextMultiLine(areasApplied, 2, y, 115, 0.12, true);
                     }
 
                     if (PrintMaterialSection(Enums.MaterialSections.Comment) && !item.MaterialApplication.Comment.IsEmpty())
