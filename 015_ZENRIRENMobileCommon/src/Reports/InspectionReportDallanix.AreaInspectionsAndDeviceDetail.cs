@@ -52,20 +52,20 @@ namespace ZENRIREN.Mobile.Common.Reports
 					var currParent = Location.Areas.ParentOf(area.Area.MobileGuid);
 					while (currParent is object)
 					{
-						var po = areaActivities.FirstOrDefault(a => a.Area.MobileGuid == currParent.MobileGuid);
-						if (po is object && po.Activity.PestFindings.Any() == false && po.Activity.Comment.IsEmpty())
+						var parentActivity = areaActivities.FirstOrDefault(a => a.Area.MobileGuid == currParent.MobileGuid);
+						if (parentActivity is object && parentActivity.Activity.PestFindings.Any() == false && parentActivity.Activity.Comment.IsEmpty())
 						{
-							phantomParentAreas.Add(po.Area.MobileGuid);
+							phantomParentAreas.Add(parentActivity.Area.MobileGuid);
 						}
 						// Climbing continues from the matched activity's area; when the parent has
 						// no activity in this list, the null guid is passed on to ParentOf.
-						currParent = Location.Areas.ParentOf(po?.Area.MobileGuid);
+						currParent = Location.Areas.ParentOf(parentActivity?.Area.MobileGuid);
 					}
 				}
 
 				//Used for evidence
-                double x = y;
-				// y tracks the left column (name, comment) and x tracks the findings column at
+                double findingsY = y;
+				// y tracks the left column (name, comment) and findingsY tracks the findings column at
 				// 5.4, so a list of several findings can run below a one-line name and comment.
 				foreach (var area in areaActivities)
 				{
@@ -75,7 +75,7 @@ namespace ZENRIREN.Mobile.Common.Reports
 						if (CheckPage(y))
 						{
 							y = HandlePageBreak(y);
-                            x = y;
+                            findingsY = y;
 						}
 
 						var name = area.FullName.Right(90);
@@ -84,36 +84,36 @@ namespace ZENRIREN.Mobile.Common.Reports
 						if (PrintTargets && area.Activity.PestFindings.Any())
 						{
                             // Findings start on the same row as the area name.
-                            x = y;
+                            findingsY = y;
 							foreach (var pest in area.Activity.PestFindings)
 							{
-								if (CheckPage(x))
+								if (CheckPage(findingsY))
 								{
 									y = HandlePageBreak(y);
-                                    x = y;
+                                    findingsY = y;
 								}
 
 								var target = TargetDocument.Targets.FirstOrDefault(t => t.TargetId == pest.TargetId);
 
 								//Create a target/evidence type string, don't show more than 1 evidence type
-								var n = pest.NumCaught > 0 ? $"{pest.NumCaught} " : string.Empty;
+								var findingText = pest.NumCaught > 0 ? $"{pest.NumCaught} " : string.Empty;
 								if (pest.FindingType.In("Captured", "Sighted"))
 								{
 									// Only the first letter is kept, so 3 Captured prints as "3 C"
 									// and a Sighted finding with no count prints as "S".
-									n += pest.FindingType.Substring(0, 1);
+									findingText += pest.FindingType.Substring(0, 1);
 								}
 								else if (pest.FindingType == "Evidence")
 								{
-									n += TargetDocument.TargetEvidenceTypes.FirstOrDefault(et => et.TargetEvidenceTypeId == pest.TargetEvidenceTypeId)?.Description ?? "Evidence";
+									findingText += TargetDocument.TargetEvidenceTypes.FirstOrDefault(et => et.TargetEvidenceTypeId == pest.TargetEvidenceTypeId)?.Description ?? "Evidence";
 								}
 
 								// The target is cut to 18 characters and the whole label to 33, so
 								// long evidence descriptions stay inside the column before the
 								// time at 7.0.
-								DrawText((target?.Description.Truncate(18) + " - " + n).Truncate(33), 5.4, x);
+								DrawText((target?.Description.Truncate(18) + " - " + findingText).Truncate(33), 5.4, findingsY);
 
-								x += 0.13;
+								findingsY += 0.13;
 							}
 						}
 
@@ -124,17 +124,17 @@ namespace ZENRIREN.Mobile.Common.Reports
 
 						y += 0.13;
                         
-                        // Rows after x2 hold the comment; when the findings column ran lower than
+                        // Rows after commentStartY hold the comment; when the findings column ran lower than
                         // the comment, the next area starts below the findings.
-                        double x2 = y;
+                        double commentStartY = y;
 						if (!area.Activity.Comment.IsEmpty())
 						{
 							y = DrawTextMultiLine("Comment: " + area.Activity.Comment.Replace(Environment.NewLine, "  "), 0.7, y, 80, 0.13, true);
 						}
 
-						if (x2 <= y)
+						if (commentStartY <= y)
 						{
-                            y = Math.Max(y, x);
+                            y = Math.Max(y, findingsY);
 						}
 					}
 				}
@@ -186,8 +186,8 @@ namespace ZENRIREN.Mobile.Common.Reports
 			{
 				var areaPreviousName = "";
 
-				double x2 = 0;
-				double x = 0;
+				double commentY = 0;
+				double findingsY = 0;
 
 				int evidencePage = 0;
 				int commentPage = 0;
@@ -210,14 +210,14 @@ namespace ZENRIREN.Mobile.Common.Reports
 					}
 
 					//Device Name
-					var dn = a.Device.Name;
+					var deviceName = a.Device.Name;
 					// A leading asterisk marks a device whose barcode was not scanned.
 					if (!a.Activity.BarcodeWasScanned)
 					{
-						dn = "*" + dn;
+						deviceName = "*" + deviceName;
 					}
 
-					DrawText(dn, 0.75, y);
+					DrawText(deviceName, 0.75, y);
 					DrawText(a.Type.Description.Truncate(25), 2.5, y);
 
 					if (a.Activity?.DeviceAction == "Skipped")
@@ -238,7 +238,7 @@ namespace ZENRIREN.Mobile.Common.Reports
 
 					DrawText(a.Activity?.Date.ToLocalTime().ToString("T"), 7.0, y);
 
-					x = y;
+					findingsY = y;
 					// The pages where the findings column and the comment column end are kept so
 					// the two heights are compared only when both end on the same page.
 					evidencePage = PageNumber;
@@ -252,26 +252,26 @@ namespace ZENRIREN.Mobile.Common.Reports
 							.OrderBy(f => f.Target?.Description))
 						{
 							//Create a target/evidence type string, don't show more than 1 evidence type)
-							var n = d.Finding.NumCaught > 0 ? $"{d.Finding.NumCaught} " : string.Empty;
+							var findingText = d.Finding.NumCaught > 0 ? $"{d.Finding.NumCaught} " : string.Empty;
 							if (d.Finding.FindingType.In("Captured", "Sighted"))
 							{
-								n += d.Finding.FindingType.Substring(0, 1);
+								findingText += d.Finding.FindingType.Substring(0, 1);
 							}
 							else if (d.Finding.FindingType == "Evidence")
 							{
-								n += d.EvidenceType?.Description ?? "Evidence";
+								findingText += d.EvidenceType?.Description ?? "Evidence";
 							}
 
-							DrawText((d.Target?.Description.Truncate(18) + " - " + n).Truncate(33), 5.4, x);
+							DrawText((d.Target?.Description.Truncate(18) + " - " + findingText).Truncate(33), 5.4, findingsY);
 
-							x += 0.13;
+							findingsY += 0.13;
 
 							evidencePage = PageNumber;
 						}
 					}
 
 					y += 0.13;
-					x2 = y;
+					commentY = y;
 
 					commentPage = PageNumber;
 
@@ -280,18 +280,18 @@ namespace ZENRIREN.Mobile.Common.Reports
 						var comment = a.Activity.Comment.Replace(Environment.NewLine, "  ");
 						if (a.Activity.Activity == "Removed" || a.Activity.Activity == "Replaced")
 						{
-							x2 = DrawTextMultiLine($"{a.Activity.Activity} Comment: {comment}", 0.85, x2, 70, 0.13, true);
+							commentY = DrawTextMultiLine($"{a.Activity.Activity} Comment: {comment}", 0.85, commentY, 70, 0.13, true);
 						}
 						else
 						{
-							x2 = DrawTextMultiLine($"Comment: {comment}", 0.85, x2, 70, 0.13, true);
+							commentY = DrawTextMultiLine($"Comment: {comment}", 0.85, commentY, 70, 0.13, true);
 						}
 					}
 					else if (a.Activity.Activity == "Replaced")
 					{
 						// With no comment, a Replaced device shows its action reason as its
 						// comment.
-						x2 = DrawTextMultiLine($"Replaced Comment: {a.Activity.DeviceActionReason}", 0.85, x2, 70, 0.13, true);
+						commentY = DrawTextMultiLine($"Replaced Comment: {a.Activity.DeviceActionReason}", 0.85, commentY, 70, 0.13, true);
 					}
 
 					commentPage = PageNumber;
@@ -313,14 +313,14 @@ namespace ZENRIREN.Mobile.Common.Reports
 								}
 								else if (d.Question.IsCheckbox && d.Response.Answer == "1")
 								{
-									DrawText(d.Question.Question + ": Yes", 0.85, x2);
+									DrawText(d.Question.Question + ": Yes", 0.85, commentY);
 								}
 								else
 								{
-									DrawText(d.Question.Question + ": " + d.Response.Answer, 0.85, x2);
+									DrawText(d.Question.Question + ": " + d.Response.Answer, 0.85, commentY);
 								}
 
-								x2 += 0.12;
+								commentY += 0.12;
 								commentPage = PageNumber;
 							}
 						}
@@ -348,14 +348,14 @@ namespace ZENRIREN.Mobile.Common.Reports
 					// over it; on the same page the larger one wins below.
 					if (commentPage < evidencePage)
 					{
-						x2 = x;
+						commentY = findingsY;
 					}
 					else if (commentPage > evidencePage)
 					{
-						x = x2;
+						findingsY = commentY;
 					}
 
-					y = Math.Max(x2, x);
+					y = Math.Max(commentY, findingsY);
 				}
 			}
 			else

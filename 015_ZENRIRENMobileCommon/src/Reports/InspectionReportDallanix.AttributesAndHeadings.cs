@@ -18,15 +18,15 @@ namespace ZENRIREN.Mobile.Common.Reports
         {
             Section = InspectionReportSection.Attributes;
             // within each section, display the attribute questions and subquestions
-            var q = WorkOrder.Attributes
+            var assignments = WorkOrder.Attributes
                 .Select(aa => new { aa, a = AttributeDocument.Attributes.First(x => x.AttributeId == aa.AttributeId) })
                 .Select(a => new { a, c = AttributeDocument.AttributeCategories.First(b => b.CategoryID == a.a.CategoryId) })
                 .OrderBy(a => a.c.Description)
                 .ThenBy(a => a.a.a.Description)
                 .Select(a => new { Category = a.c, Attribute = a.a.a, Assignment = a.a.aa });
 
-            var qnum = 0;
-            foreach (var item in q)
+            var questionNumber = 0;
+            foreach (var item in assignments)
             {
                 // Rows are sorted by category description first, so each category appears as one
                 // run and its title is drawn once, except when a page break repeats it.
@@ -48,7 +48,7 @@ namespace ZENRIREN.Mobile.Common.Reports
                         y = SectionHeader(y);
 
                             // Question numbers restart at 1 in each category.
-                            qnum = 0;
+                            questionNumber = 0;
                 }
 
                 // Checked before every question so that a question and its answer start together
@@ -56,9 +56,9 @@ namespace ZENRIREN.Mobile.Common.Reports
                 if (CheckPage(y))
                     y = HandlePageBreak(y);
 
-                qnum++;
+                questionNumber++;
                 // question
-                DrawText($"{qnum}.", 0.5, y);
+                DrawText($"{questionNumber}.", 0.5, y);
                 FontBold = true;
                 DrawText(item.Attribute.Description, 0.7, y);
                 FontBold = false;
@@ -297,13 +297,13 @@ namespace ZENRIREN.Mobile.Common.Reports
             var disclaimer = string.Empty;
 
             // check for covid disclaimer first
-            var d = FindDisclaimerByState(Location.Address.State);
+            var stateDisclaimer = FindDisclaimerByState(Location.Address.State);
             // A state-level disclaimer wins over the form comment: the footer gets it and the
             // header gets empty text, so the form comment is not looked up at all.
-            if (!string.IsNullOrEmpty(d))
+            if (!string.IsNullOrEmpty(stateDisclaimer))
             {
                 if (!isHeader)
-                    disclaimer = d;
+                    disclaimer = stateDisclaimer;
                 else
                     disclaimer = string.Empty;
             }

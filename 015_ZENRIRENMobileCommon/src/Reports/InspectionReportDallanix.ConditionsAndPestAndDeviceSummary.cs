@@ -205,28 +205,28 @@ namespace ZENRIREN.Mobile.Common.Reports
 
             // Each column keeps its own cursor so both start at the same height; the taller one
             // sets y afterwards.
-            double LeftTop = y;
-            double RightTop = y;
+            double leftY = y;
+            double rightY = y;
 
             if (PrintTargets)
             {
                 #region target left section
                 FontSize = 11;
                 FontBold = true;
-                DrawText("Pest Summary", 0.5, LeftTop);
+                DrawText("Pest Summary", 0.5, leftY);
                 FontBold = false;
                 FontSize = 8;
                 // The column heading is placed only 0.05 below the title, and the device headings
                 // draw 0.13 above their cursor so their two-line headers align with it.
-                LeftTop += 0.05;
+                leftY += 0.05;
                 FontAlignment = PdfStringHorizontalAlign.Center;
 
 
-                DrawText("Quantity", 1.9, LeftTop);
-                LeftTop += 0.13;
+                DrawText("Quantity", 1.9, leftY);
+                leftY += 0.13;
 
-                DrawLine(0.5, LeftTop, 2.15, LeftTop);
-                LeftTop += 0.05;
+                DrawLine(0.5, leftY, 2.15, leftY);
+                leftY += 0.05;
                 if (targetIds.Any())
                 {
                     string numCaught = string.Empty;
@@ -243,10 +243,10 @@ namespace ZENRIREN.Mobile.Common.Reports
                         // rather than the previous row's value.
                         if (total > 0) { numCaught = total.ToString(); } else { numCaught = "Evidence"; }
                         FontAlignment = PdfStringHorizontalAlign.Left;
-                        DrawText(target?.Description.Truncate(22), 0.5, LeftTop);
+                        DrawText(target?.Description.Truncate(22), 0.5, leftY);
                         FontAlignment = PdfStringHorizontalAlign.Right;
-                        DrawText(numCaught, 2.1, LeftTop);
-                        LeftTop += 0.13;
+                        DrawText(numCaught, 2.1, leftY);
+                        leftY += 0.13;
                     }
 
                     // Alignment is set back to Left because later drawing assumes left alignment.
@@ -256,9 +256,9 @@ namespace ZENRIREN.Mobile.Common.Reports
                 {
                     FontAlignment = PdfStringHorizontalAlign.Left;
                     FontItalic = true;
-                    DrawText("None Noted.", 0.5, LeftTop);
+                    DrawText("None Noted.", 0.5, leftY);
                     FontItalic = false;
-                    LeftTop += 0.13;
+                    leftY += 0.13;
                 }
                 #endregion
             }
@@ -269,29 +269,29 @@ namespace ZENRIREN.Mobile.Common.Reports
                 FontSize = 11;
                 FontBold = true;
                 FontAlignment = PdfStringHorizontalAlign.Left;
-                DrawText("Device Summary", 2.45, RightTop);
+                DrawText("Device Summary", 2.45, rightY);
                 FontAlignment = PdfStringHorizontalAlign.Center;
                 FontBold = false;
                 FontSize = 8;
-                RightTop += 0.05;
+                rightY += 0.05;
 
-                DrawText("With", 4.3, RightTop - 0.13);
-                DrawText("Without", 4.9, RightTop - 0.13);
-                DrawText("Total", 5.5, RightTop - 0.13);
-                DrawText("Device Exceptions", 6.8, RightTop - 0.16);
+                DrawText("With", 4.3, rightY - 0.13);
+                DrawText("Without", 4.9, rightY - 0.13);
+                DrawText("Total", 5.5, rightY - 0.13);
+                DrawText("Device Exceptions", 6.8, rightY - 0.16);
 
                 FontAlignment = PdfStringHorizontalAlign.Center;
-                DrawText("Activity", 4.3, RightTop);
-                DrawText("Activity", 4.9, RightTop);
-                DrawText("Inspected", 5.5, RightTop); 
-                DrawText("Replaced", 6.2, RightTop);
-                DrawText("Removed", 6.8, RightTop);
-                DrawText("Skipped", 7.4, RightTop);
+                DrawText("Activity", 4.3, rightY);
+                DrawText("Activity", 4.9, rightY);
+                DrawText("Inspected", 5.5, rightY); 
+                DrawText("Replaced", 6.2, rightY);
+                DrawText("Removed", 6.8, rightY);
+                DrawText("Skipped", 7.4, rightY);
 
-                RightTop += 0.13;
+                rightY += 0.13;
 
-                DrawLine(2.45, RightTop, 7.75, RightTop);
-                RightTop += 0.05;
+                DrawLine(2.45, rightY, 7.75, rightY);
+                rightY += 0.05;
 
                 // Grand totals are accumulated while the rows are drawn and printed in bold under
                 // them.
@@ -308,16 +308,16 @@ namespace ZENRIREN.Mobile.Common.Reports
                     foreach (var deviceType in deviceTypes)
                     {
                         FontAlignment = PdfStringHorizontalAlign.Left;
-                        DrawText(deviceType.Description, 2.45, RightTop);
+                        DrawText(deviceType.Description, 2.45, rightY);
                         FontAlignment = PdfStringHorizontalAlign.Right;
-                        DrawText(deviceType.Activity.ToString(), 4.45, RightTop);
-                        DrawText(deviceType.NoActivity.ToString(), 5.05, RightTop);
-                        DrawText(deviceType.Inspected.ToString(), 5.72, RightTop);
-                        DrawText(deviceType.Replaced.ToString(), 6.4, RightTop);
-                        DrawText(deviceType.Removed.ToString(), 7.0, RightTop);
-                        DrawText(deviceType.Skipped.ToString(), 7.55, RightTop);
+                        DrawText(deviceType.Activity.ToString(), 4.45, rightY);
+                        DrawText(deviceType.NoActivity.ToString(), 5.05, rightY);
+                        DrawText(deviceType.Inspected.ToString(), 5.72, rightY);
+                        DrawText(deviceType.Replaced.ToString(), 6.4, rightY);
+                        DrawText(deviceType.Removed.ToString(), 7.0, rightY);
+                        DrawText(deviceType.Skipped.ToString(), 7.55, rightY);
 
-                        RightTop += 0.13;
+                        rightY += 0.13;
 
                         gActivity += deviceType.Activity;
                         gNoActivity += deviceType.NoActivity;
@@ -328,24 +328,24 @@ namespace ZENRIREN.Mobile.Common.Reports
                     }
                     FontBold = true;
                     FontAlignment = PdfStringHorizontalAlign.Left;
-                    DrawText("- Totals", 2.45, RightTop);
+                    DrawText("- Totals", 2.45, rightY);
                     FontAlignment = PdfStringHorizontalAlign.Right;
-                    DrawText(gActivity.ToString(), 4.45, RightTop);
-                    DrawText(gNoActivity.ToString(), 5.05, RightTop);
-                    DrawText(gInspected.ToString(), 5.72, RightTop);
-                    DrawText(gReplaced.ToString(), 6.4, RightTop);
-                    DrawText(gRemoved.ToString(), 7.0, RightTop);
-                    DrawText(gSkipped.ToString(), 7.55, RightTop);
+                    DrawText(gActivity.ToString(), 4.45, rightY);
+                    DrawText(gNoActivity.ToString(), 5.05, rightY);
+                    DrawText(gInspected.ToString(), 5.72, rightY);
+                    DrawText(gReplaced.ToString(), 6.4, rightY);
+                    DrawText(gRemoved.ToString(), 7.0, rightY);
+                    DrawText(gSkipped.ToString(), 7.55, rightY);
                     FontBold = false;
-                    RightTop += 0.13;
+                    rightY += 0.13;
                 }
                 else
                 {
                     FontAlignment = PdfStringHorizontalAlign.Left;
                     FontItalic = true;
-                    DrawText("None Noted.", 2.45, RightTop);
+                    DrawText("None Noted.", 2.45, rightY);
                     FontItalic = false;
-                    RightTop += 0.13;
+                    rightY += 0.13;
                 }
 
                 FontAlignment = PdfStringHorizontalAlign.Left;
@@ -353,7 +353,7 @@ namespace ZENRIREN.Mobile.Common.Reports
             }
 
             // The block ends below the longer of the two columns.
-            y = Math.Max(LeftTop, RightTop);
+            y = Math.Max(leftY, rightY);
 
             if (PrintTargets)
             {

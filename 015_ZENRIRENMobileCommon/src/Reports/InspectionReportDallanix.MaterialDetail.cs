@@ -35,7 +35,7 @@ namespace ZENRIREN.Mobile.Common.Reports
             // One entry per application with its units, method, equipment and rate resolved. This
             // query is deferred, so it runs again for Any() and for every group's inner loop; for
             // 5 groups that is 6 passes over all applications.
-            var UOMs = from ma in WorkOrder.MaterialApplications
+            var Applications = from ma in WorkOrder.MaterialApplications
                        select new { ma, Material = MaterialDocument.Materials.Single(x => x.LookupId() == ma.MaterialId) } into a
                        let uom = MaterialDocument.UnitsOfMeasure.SingleOrDefault(uom => uom.Key == a.ma.UnitOfMeasureId).Value
                        let uuom = MaterialDocument.UnitsOfMeasure.SingleOrDefault(uuom => uuom.Key == a.ma.UndilutedUnitOfMeasureId).Value
@@ -48,7 +48,7 @@ namespace ZENRIREN.Mobile.Common.Reports
                 y = HandlePageBreak(y);
 
             // An empty application list prints "None Noted." in place of the header and groups.
-            if (UOMs.Any())
+            if (Applications.Any())
             {
                 // Only one of page break or header is drawn here, so the header is skipped when
                 // the page turns at this point.
@@ -194,7 +194,7 @@ namespace ZENRIREN.Mobile.Common.Reports
                     DrawLine(1, y, 7.2, y);
                     y = y + 0.05;
 
-                    foreach (var chem in UOMs)
+                    foreach (var chem in Applications)
                     {
                         // Matches applications to this group by the same keys used for grouping:
                         // material, lot, concentration, footages, method, equipment and rate.

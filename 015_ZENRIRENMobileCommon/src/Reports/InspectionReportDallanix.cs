@@ -93,9 +93,9 @@ namespace ZENRIREN.Mobile.Common.Reports
       // Child orders are fetched one at a time, in their stored order.
       if (!WorkOrder.ChildOrders.IsEnumerableNullOrEmpty())
       {
-        foreach (var orderIds in WorkOrder.ChildOrders)
+        foreach (var childOrderId in WorkOrder.ChildOrders)
         {
-          AssociatedOrders.Add(await DownloadManager.GetWorkOrderAsync(orderIds));
+          AssociatedOrders.Add(await DownloadManager.GetWorkOrderAsync(childOrderId));
         }
       }
 
@@ -172,8 +172,8 @@ namespace ZENRIREN.Mobile.Common.Reports
       // The header is drawn before PageEnd is set from the footer height, so the usable page
       // bottom is known before any body section is laid out.
       var y = Header(PageBegin);
-      var headerText = GetHeaderOrFooterText(false);
-      var footerHeight = CalculateFooterHeight(headerText);
+      var footerText = GetHeaderOrFooterText(false);
+      var footerHeight = CalculateFooterHeight(footerText);
       // Body content must stop 0.44 above where the footer text begins.
       PageEnd = footerHeight - 0.44;
 
@@ -379,16 +379,16 @@ namespace ZENRIREN.Mobile.Common.Reports
 
     protected override double Footer(double y)
     {
-      var headerText = GetHeaderOrFooterText(false);
-      var footerHeight = CalculateFooterHeight(headerText);
+      var footerText = GetHeaderOrFooterText(false);
+      var footerHeight = CalculateFooterHeight(footerText);
       PageEnd = footerHeight - 0.44;
 
-      if (!headerText.IsEmpty())
+      if (!footerText.IsEmpty())
       {
-        headerText = TruncateMultiLinesText(headerText, MaxLinesForHeaderFooter, 140);
+        footerText = TruncateMultiLinesText(footerText, MaxLinesForHeaderFooter, 140);
 
         FontSize = 7;
-        DrawTextMultiLine(headerText, .5, footerHeight, 145, .11, false);
+        DrawTextMultiLine(footerText, .5, footerHeight, 145, .11, false);
       }
 
       FontSize = 8;
@@ -460,16 +460,16 @@ namespace ZENRIREN.Mobile.Common.Reports
 
       // Only licenses that have no expiry or have not yet expired (compared in UTC) are listed.
       // They must also have no state or match the service location's state, ignoring case.
-      var techLicansesOrdered = techLicenses?
+      var techLicensesOrdered = techLicenses?
         .Where(l => l.ExpirationDate == null || l.ExpirationDate.Value > DateTime.UtcNow)
         .Where(l => l.State.IsEmpty() || l.State.ToLower() == Location.Address.State.ToLower())
         .OrderBy(l => l.State)
         .ThenBy(l => l.License);
         
 
-      if (!techLicansesOrdered.IsEnumerableNullOrEmpty())
+      if (!techLicensesOrdered.IsEnumerableNullOrEmpty())
       {
-        foreach (var license in techLicansesOrdered)
+        foreach (var license in techLicensesOrdered)
         {
           DrawText(license.ToString(), 4.7, y);
 
