@@ -102,8 +102,8 @@ namespace ZENRIREN.Mobile.Common
                 {
                     filePath = logo.FileName;
                 }
-                var url = PathUtility.GetAbsolutePath(DocumentPaths.Settings, filePath);
-                PathUtility.CreateFile(bytes, url);
+                var absolutePath = PathUtility.GetAbsolutePath(DocumentPaths.Settings, filePath);
+                PathUtility.CreateFile(bytes, absolutePath);
                 // Stores the relative path, not the absolute one, so it can be resolved again
                 // against the settings folder.
                 logo.FilePath = filePath;

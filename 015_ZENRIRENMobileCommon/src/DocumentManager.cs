@@ -41,8 +41,8 @@ namespace ZENRIREN.Mobile.Common
             var typeInfo = typeof(T).GetTypeInfo();
             // T must carry exactly one DocumentAttribute; its Name decides where the document is
             // stored.
-            var te = typeInfo.GetCustomAttributes(typeof(DocumentAttribute), false).SingleOrDefault() as DocumentAttribute;
-			var name = "documents/" + te.Name.LowerFirstLetter();
+            var documentAttribute = typeInfo.GetCustomAttributes(typeof(DocumentAttribute), false).SingleOrDefault() as DocumentAttribute;
+			var name = "documents/" + documentAttribute.Name.LowerFirstLetter();
 
 			return name;
         }
@@ -102,10 +102,10 @@ namespace ZENRIREN.Mobile.Common
             if (document == null)
             {
                 var typeInfo = typeof(T).GetTypeInfo();
-                var te = typeInfo.GetCustomAttributes(typeof(DocumentAttribute), false).SingleOrDefault() as DocumentAttribute;
+                var documentAttribute = typeInfo.GetCustomAttributes(typeof(DocumentAttribute), false).SingleOrDefault() as DocumentAttribute;
                 // The server is asked by the bare attribute name, without the "documents/" prefix
                 // used for local lookups.
-                var doc = await DocumentProxy.DownloadDocumentAsync(te.Name);
+                var doc = await DocumentProxy.DownloadDocumentAsync(documentAttribute.Name);
 
                 await DbProxy.SaveAsync(doc);
 

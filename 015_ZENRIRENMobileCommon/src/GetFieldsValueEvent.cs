@@ -8,7 +8,7 @@ namespace ZENRIREN.Mobile.Common
     /// </summary>
     public class GetFieldsValueEvent : GenericTinyMessage<FieldValueObject>
     {
-        public GetFieldsValueEvent(object sender, FieldValueObject validateField) : base(sender, validateField)
+        public GetFieldsValueEvent(object sender, FieldValueObject fieldValue) : base(sender, fieldValue)
         {
         }
     }

@@ -95,13 +95,13 @@ namespace ZENRIREN.Mobile.Common
 		{
 			using (var httpRequest = new HttpRequestMessage(HttpMethod.Post, Configuration.BaseUrl + LeadSearchEndpoint))
 			{
-				var searchCredentials = new
+				var searchTerms = new
 				{
 					query = query,
 					offset = offset,
 					limit = limit
 				};
-				httpRequest.Content = new JsonContent(JsonConvert.SerializeObject(searchCredentials));
+				httpRequest.Content = new JsonContent(JsonConvert.SerializeObject(searchTerms));
 				var content = await RestClient.RequestAsync<List<Lead>>(httpRequest);
 				return content.Data;
 			}

@@ -385,7 +385,7 @@ namespace ZENRIREN.Mobile.Common
             items.Add(replaceOrAddItem);
         }
 
-        public static IEnumerable<(T LeftValue, T RigthValue)> ShallowDiff<T, TKey>(IEnumerable<T> leftList,
+        public static IEnumerable<(T LeftValue, T RightValue)> ShallowDiff<T, TKey>(IEnumerable<T> leftList,
             IEnumerable<T> rightList, Func<T, TKey> orderBy) where T : new()
         {
             leftList = leftList.OrderBy(orderBy);

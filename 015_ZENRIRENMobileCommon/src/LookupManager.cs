@@ -263,13 +263,13 @@ namespace ZENRIREN.Mobile.Common
 
         private IEnumerable<FormsManagerLookupResult> GetLookupResults<T>()
         {
-            var dataName = typeof(T).GetTypeInfo()
+            var lookupAttribute = typeof(T).GetTypeInfo()
                                     .GetCustomAttributes(typeof(FormManagerLookupDataAttribute), false)
                                     .SingleOrDefault() as FormManagerLookupDataAttribute;
 
             // Throws a NullReferenceException when T has no FormManagerLookupDataAttribute.
             // SingleOrDefault also throws if the attribute occurs more than once.
-            var lookup = DbProxy.FirstOrDefault<FormManagerLookupData>(a => a.Name == dataName.Name);
+            var lookup = DbProxy.FirstOrDefault<FormManagerLookupData>(a => a.Name == lookupAttribute.Name);
 
 
             // A lookup that was never downloaded gives an empty sequence, not null, so callers can
@@ -289,11 +289,11 @@ namespace ZENRIREN.Mobile.Common
 
         private FormsManagerBranchResult GetBranchesLookupResults<T>()
         {
-            var dataName = typeof(T).GetTypeInfo()
+            var lookupAttribute = typeof(T).GetTypeInfo()
                                     .GetCustomAttributes(typeof(FormManagerLookupDataAttribute), false)
                                     .SingleOrDefault() as FormManagerLookupDataAttribute;
 
-            var lookup = DbProxy.FirstOrDefault<FormManagerLookupData>(a => a.Name == dataName.Name);
+            var lookup = DbProxy.FirstOrDefault<FormManagerLookupData>(a => a.Name == lookupAttribute.Name);
 
 
             if (lookup.IsNull())
@@ -311,11 +311,11 @@ namespace ZENRIREN.Mobile.Common
 
         private IEnumerable<FormsManagerEmployeeResult> GetEmployeeLookupResults<T>()
         {
-            var dataName = typeof(T).GetTypeInfo()
+            var lookupAttribute = typeof(T).GetTypeInfo()
                                     .GetCustomAttributes(typeof(FormManagerLookupDataAttribute), false)
                                     .SingleOrDefault() as FormManagerLookupDataAttribute;
 
-            var lookup = DbProxy.FirstOrDefault<FormManagerLookupData>(a => a.Name == dataName.Name);
+            var lookup = DbProxy.FirstOrDefault<FormManagerLookupData>(a => a.Name == lookupAttribute.Name);
 
 
             if (lookup.IsNull())
@@ -354,16 +354,16 @@ namespace ZENRIREN.Mobile.Common
 		{
             RestResponse response = null;
 
-			var dataName = typeof(T).GetTypeInfo()
+			var lookupAttribute = typeof(T).GetTypeInfo()
 			                        .GetCustomAttributes(typeof(FormManagerLookupDataAttribute), false)
 			                        .SingleOrDefault() as FormManagerLookupDataAttribute;
 
 			try
 			{
-                Logger.Info("LookupManager: Downloading lookup data for " + dataName.Name);
-                // dataName.Name is also read in the catch block, so a type without the attribute
+                Logger.Info("LookupManager: Downloading lookup data for " + lookupAttribute.Name);
+                // lookupAttribute.Name is also read in the catch block, so a type without the attribute
                 // throws out of this method instead of being logged.
-                response = await LookupProxy.DownloadLookupAsync<T>(dataName.Name);
+                response = await LookupProxy.DownloadLookupAsync<T>(lookupAttribute.Name);
 
                 if (response.StatusCode == HttpStatusCode.OK)
 				{
@@ -386,7 +386,7 @@ namespace ZENRIREN.Mobile.Common
 			{
 				// Errors are logged and swallowed so that one failing lookup does not fault
 				// Task.WhenAll in ForceDownloadAllLookupsAsync.
-				Logger.Error("Failed to download lookup data for " + dataName.Name, ex);
+				Logger.Error("Failed to download lookup data for " + lookupAttribute.Name, ex);
 			}
 
 			return await GetLookupDataAsync<T>();
@@ -414,12 +414,12 @@ namespace ZENRIREN.Mobile.Common
 
 		private string GetLookupName<T>()
 		{
-			var dataName = typeof(T).GetTypeInfo()
+			var lookupAttribute = typeof(T).GetTypeInfo()
 									.GetCustomAttributes(typeof(FormManagerLookupDataAttribute), false)
 									.SingleOrDefault() as FormManagerLookupDataAttribute;
 
 			// For example, an attribute Name of "Branches" gives "formmanagerlookupdata/branches".
-			return "formmanagerlookupdata/"+ dataName.Name.LowerFirstLetter();
+			return "formmanagerlookupdata/"+ lookupAttribute.Name.LowerFirstLetter();
 		}
 
 	}

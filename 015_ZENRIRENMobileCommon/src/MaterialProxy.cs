@@ -60,25 +60,25 @@ namespace ZENRIREN.Mobile.Common
             await PersistentClient.QueueRequestAsync(queueableRequest);
         }
 
-        public async Task UpsertMaterialFavoriteAsync(MaterialFavoriteCreatedOrUpdated application)
+        public async Task UpsertMaterialFavoriteAsync(MaterialFavoriteCreatedOrUpdated favorite)
         {
             // The URL includes BaseUrl as it is at queue time. A later change to
             // Configuration.BaseUrl does not redirect requests already queued.
             var queueableRequest = new QueuableHttpMessage($"{Configuration.BaseUrl}{MaterialFavoriteEndpoint}", HttpMethod.Put)
             {
-                Body = JsonConvert.SerializeObject(application)
+                Body = JsonConvert.SerializeObject(favorite)
             };
 
             await PersistentClient.QueueRequestAsync(queueableRequest);
         }
 
-        public async Task DeleteMaterialFavoriteAsync(MaterialFavoriteDeleted application)
+        public async Task DeleteMaterialFavoriteAsync(MaterialFavoriteDeleted favorite)
         {
             // The body is a MaterialFavoriteDeleted payload, a separate type from the one used for
             // upsert, so the two operations may serialize different fields.
             var queueableRequest = new QueuableHttpMessage($"{Configuration.BaseUrl}{MaterialFavoriteEndpoint}", HttpMethod.Delete)
             {
-                Body = JsonConvert.SerializeObject(application)
+                Body = JsonConvert.SerializeObject(favorite)
             };
 
             await PersistentClient.QueueRequestAsync(queueableRequest);

@@ -7,7 +7,7 @@ namespace ZENRIREN.Mobile.Common
     /// </summary>
     public class  SetCheckProcessSelectionEvent : GenericTinyMessage<SetValueObject>
     {
-        public  SetCheckProcessSelectionEvent(object sender, SetValueObject validateField) : base(sender, validateField)
+        public  SetCheckProcessSelectionEvent(object sender, SetValueObject selection) : base(sender, selection)
         {
         }
     }

@@ -85,16 +85,16 @@ namespace ZENRIREN.Mobile.Common.Utilities
                 workOrderIds.AddRange(appt.ChildOrders);
             }
 
-            var orders = await DownloadManager.GetOrDownloadWorkOrdersAndLocationsAsync(workOrderIds, locationIds);
-            if (orders != null)
+            var ordersAndLocations = await DownloadManager.GetOrDownloadWorkOrdersAndLocationsAsync(workOrderIds, locationIds);
+            if (ordersAndLocations != null)
             {
                 lock (locker)
                 {
                     // The parent is matched by id; any other returned order is treated as a child.
-                    WorkOrder = orders.Orders?.FirstOrDefault(wo => wo.WorkOrderId == appt.WorkOrderId);
-                    ChildWorkOrders = orders.Orders?.FindAll(wo => wo.WorkOrderId != appt.WorkOrderId);
+                    WorkOrder = ordersAndLocations.Orders?.FirstOrDefault(wo => wo.WorkOrderId == appt.WorkOrderId);
+                    ChildWorkOrders = ordersAndLocations.Orders?.FindAll(wo => wo.WorkOrderId != appt.WorkOrderId);
                     // Only one location is requested, so the first returned one is taken.
-                    Location = orders.Locations?.FirstOrDefault();
+                    Location = ordersAndLocations.Locations?.FirstOrDefault();
                 }
                 // Returns false only when the download result is null; the cache is then left as
                 // it was.

@@ -97,14 +97,14 @@ namespace ZENRIREN.Mobile.Common.ServerAccess.Proxies
 
 			// WithQueryParam returns a builder that is reassigned, so each parameter must be
 			// captured back into uriBuilder.
-			emails.ForEach(leadGuid =>
+			emails.ForEach(email =>
 			{
-				uriBuilder = uriBuilder.WithQueryParam("email", leadGuid);
+				uriBuilder = uriBuilder.WithQueryParam("email", email);
 			});
 
-			mobileNumbers.ForEach(mobileGuid =>
+			mobileNumbers.ForEach(mobileNumber =>
 			{
-				uriBuilder = uriBuilder.WithQueryParam("sms", mobileGuid);
+				uriBuilder = uriBuilder.WithQueryParam("sms", mobileNumber);
 			});
 
 			return uriBuilder.AsQueryString();

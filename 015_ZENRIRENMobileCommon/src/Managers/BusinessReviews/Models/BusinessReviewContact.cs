@@ -29,18 +29,18 @@ namespace ZENRIREN.Mobile.Common.Managers.BusinessReviews.Models
             // If either name part is blank both are replaced, giving the name "Business Customer".
             var noName = string.IsNullOrWhiteSpace(firstName) || string.IsNullOrWhiteSpace(lastName);
 
-            var contactInfo = contact.Email;
+            var email = contact.Email;
             // Takes the first number described exactly "Mobile" and keeps only digits, so "(555)
             // 123-4567" becomes "5551234567".
-            var mobileInfo = contact.PhoneNumbers.FirstOrDefault(b => b.Description.Equals("Mobile"))?.Number;
+            var mobileNumber = contact.PhoneNumbers.FirstOrDefault(b => b.Description.Equals("Mobile"))?.Number;
 
             return new BusinessReviewContact
             {
                 CompanyName = contact.Company,
                 FirstName = noName ? "Business" : firstName,
                 LastName = noName ? "Customer" : lastName,
-                Email = string.IsNullOrWhiteSpace(contactInfo) ? null : new ContactInfo { ContactValue = contactInfo },
-                MobilePhone = string.IsNullOrWhiteSpace(mobileInfo) ? null : new ContactInfo { ContactValue = Regex.Replace(mobileInfo, "[^0-9]", "") }
+                Email = string.IsNullOrWhiteSpace(email) ? null : new ContactInfo { ContactValue = email },
+                MobilePhone = string.IsNullOrWhiteSpace(mobileNumber) ? null : new ContactInfo { ContactValue = Regex.Replace(mobileNumber, "[^0-9]", "") }
             };
         }
 
