@@ -401,14 +401,13 @@ namespace ZENRIREN.Mobile.Common
 			var baseLookup = await GetBaseLookupDataAsync<T>();
 
 			// Update it
-			var data = baseLookup;
 			// baseLookup is null when no cached row matches the key, and this line then throws a
 			// NullReferenceException. Upsert only updates an existing row and never creates one.
-			data.Data = JsonConvert.SerializeObject(lookup);
+			baseLookup.Data = JsonConvert.SerializeObject(lookup);
 
 			await DbProxy.RunInTransactionAsync(() =>
 			{
-				DbProxy.SaveWithChildren(data);
+				DbProxy.SaveWithChildren(baseLookup);
 			});
 		}
 

@@ -61,16 +61,6 @@ namespace ZENRIREN.Mobile.Common.Reports
                     a.AppMethod,
                     a.AppEquip,
                     AppRate = MaterialDocument.ApplicationRates.SingleOrDefault(x => x.Key == a.MaterialApplication.RateId).Value
-                })
-                .Select(a => new
-                {
-                    a.MaterialApplication,
-                    a.Material,
-                    a.UoM,
-                    a.AreaUoM,
-                    a.AppMethod,
-                    a.AppEquip,
-                    a.AppRate
                 });
 
             // The section header is drawn here only when no page break is needed. Otherwise

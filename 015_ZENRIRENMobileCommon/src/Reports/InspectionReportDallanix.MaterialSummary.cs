@@ -55,7 +55,7 @@ namespace ZENRIREN.Mobile.Common.Reports
 				})
 				.Select(a => new
 				{
-					AirTemperature = (int?)a.a.a.a.a.a.a.Group.Max(x => x.AirTemperature),
+					AirTemperature = a.a.a.a.a.a.a.Group.Max(x => x.AirTemperature),
 					Areas = a.a.a.a.a.a.a.Group.SelectMany(x => AllPossibleAreas.ByAreaGuid(x.AreaGuids.ToArray())).Distinct(),
 					Concentration = a.a.a.a.a.a.a.Group.Max(x => x.Concentration),
 					CubicFootage = a.a.a.a.a.a.a.Group.Sum(x => x.CubicFootage),

@@ -594,7 +594,7 @@ namespace ZENRIREN.Mobile.Common.Reports
 			
 			foreach (var part in allLines)
 			{
-				var lineNumbersForThisPart = (int)System.Math.Ceiling((double)part.Length / lineLength);
+				var lineNumbersForThisPart = (int)System.Math.Ceiling(part.Length / lineLength);
 				iteratedAlreadyForLines += lineNumbersForThisPart;
 				if(iteratedAlreadyForLines <= maxLinesAllowed)
 				{

@@ -78,8 +78,7 @@ namespace ZENRIREN.Mobile.Common.Reports
             // it spans the page.
             HeaderAdjusted = ((double X, double Y) x, int pages) =>
             {
-                var p = Header()((0, x.Y), pages);
-                return new Tuple<Rectangle, Action, int>(p.Item1, p.Item2, p.Item3);
+                return Header()((0, x.Y), pages);
             };
 
             PrintHorizontalFunc = (bool TryPageBreak) => (List<Func<(double X, double Y), int, Tuple<Rectangle, Action, int>>> Functions) =>

@@ -45,16 +45,14 @@ namespace ZENRIREN.Mobile.Common.Managers.BusinessReviews.ReviewSending
         public void ToggleContactSelection(int indexSelected)
         {
             // Throws if indexSelected is outside Contacts.
-            var c = Contacts[indexSelected];
-            ToggleContactSelection(c);
+            ToggleContactSelection(Contacts[indexSelected]);
         }
 
         public void ToggleContactSelection(BusinessReviewContact contact)
         {
-            var c = contact;
-            if (c.IsSelected)
+            if (contact.IsSelected)
             {
-                DeselectContact(c);
+                DeselectContact(contact);
             }
             else
             {
@@ -68,7 +66,7 @@ namespace ZENRIREN.Mobile.Common.Managers.BusinessReviews.ReviewSending
 
                 // Clears any previous selection so that only one contact stays selected.
                 ResetContacts();
-                SelectContact(c);
+                SelectContact(contact);
             }
         }
 
@@ -206,7 +204,6 @@ namespace ZENRIREN.Mobile.Common.Managers.BusinessReviews.ReviewSending
             }
             catch (OperationCanceledException)
             {
-                Contacts.Where(a => a != null).ForEach(b => b.LastSentDateRetrievalSuccess = false);
                 Contacts.Where(a => a != null).ForEach(b => b.LastSentDateRetrievalSuccess = false);
             }
         }
