@@ -123,9 +123,9 @@ namespace ZENRIREN.Mobile.Common
                 // target user unit; each step can round or return 0.
                 var qtyInStandardUnitOfMeasure = UserToStandard(qty, unitId, standardUnitOfMeasureId, materialDoc);
                 var qtyConvertedToStandardOfMeasureId = StandardToStandard(qtyInStandardUnitOfMeasure, standardUnitOfMeasureId, convertToStandardUnitOfMeasureId, materialDoc);
-                var userQtyInStandardUnitOfMeasure = StandardToUser(qtyConvertedToStandardOfMeasureId, convertToStandardUnitOfMeasureId, convertToUnitId, materialDoc);
+                var qtyInConvertToUnitOfMeasure = StandardToUser(qtyConvertedToStandardOfMeasureId, convertToStandardUnitOfMeasureId, convertToUnitId, materialDoc);
 
-                return userQtyInStandardUnitOfMeasure;
+                return qtyInConvertToUnitOfMeasure;
             }
             return 0m;
         }

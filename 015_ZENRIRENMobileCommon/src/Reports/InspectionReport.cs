@@ -599,39 +599,39 @@ namespace ZENRIREN.Mobile.Common.Reports
                               orderby line.Description
                               select line);
             //place holders for printing totals
-            double priorY = 0;
-            double paymentY = 0;
+            double paymentDetailsY = 0;
+            double totalsY = 0;
             decimal subTotal = 0;
             decimal taxTotal = 0;
-            decimal total = 0;
+            decimal lineAmount = 0;
 
             y = SectionHeader(0.5, 7.7, y, 0.18);
             DrawText(!WorkOrder.PoNumber.IsEmpty() ? WorkOrder.PoNumber : "None", 0.6, y);
             DrawText(WorkOrder.Terms, 2.1, y);
             foreach (var line in orderLines)
             {
-                // Despite its name, this holds the current line's amount rounded to cents, for
-                // example 3 x 12.345 gives 37.04.
-                total = Math.Round(line.UnitPrice * line.Quantity, 2);
+                // The current line's amount rounded to cents, for example 3 x 12.345 gives
+                // 37.04.
+                lineAmount = Math.Round(line.UnitPrice * line.Quantity, 2);
                 DrawText(line.Description.Truncate(50), 3.1, y);
                 DrawText(line.Quantity.ToString("f2"), 6, y);
                 if (ShowPrices)
                 {
                     FontAlignment = PdfStringHorizontalAlign.Right;
-                    DrawText(total.ToString("f2"), 7.6, y);
+                    DrawText(lineAmount.ToString("f2"), 7.6, y);
                     FontAlignment = PdfStringHorizontalAlign.Left;
                 }
                 // Subtotal and tax only accumulate for billable orders, so a non-billable order
                 // with prices shows line amounts but zero totals.
                 if (WorkOrder.IsBillable())
                 {
-                    subTotal += total;
+                    subTotal += lineAmount;
                     if (line.Taxable)
                     {
                         // The order's own tax code wins; otherwise it is looked up by id, and
                         // SingleOrDefault throws on duplicate ids.
                         var taxCode = WorkOrder.TaxCode ?? TaxCodeDocument.TaxCodes.SingleOrDefault((tc) => tc.Id == WorkOrder.TaxCodeId);
-                        taxTotal += TaxUtils.GetTax(total, taxCode);
+                        taxTotal += TaxUtils.GetTax(lineAmount, taxCode);
                     }
                 }
                 y = y + .12;
@@ -644,59 +644,59 @@ namespace ZENRIREN.Mobile.Common.Reports
 
             // Payment details on the left and totals on the right start at the same y and advance
             // separately; the larger one ends the section.
-            priorY = y;
-            paymentY = y;
+            paymentDetailsY = y;
+            totalsY = y;
 
             if (WorkOrder.Payment != null)
             {
                 FontBold = true;
-                DrawText("Payment Method", 0.6, priorY);
+                DrawText("Payment Method", 0.6, paymentDetailsY);
                 FontBold = false;
-                DrawText(WorkOrder.Payment.PaymentType, 1.8, priorY);
-                priorY = priorY + 0.13;
+                DrawText(WorkOrder.Payment.PaymentType, 1.8, paymentDetailsY);
+                paymentDetailsY = paymentDetailsY + 0.13;
                 FontBold = true;
-                DrawText("Reference", 0.6, priorY);
+                DrawText("Reference", 0.6, paymentDetailsY);
                 FontBold = false;
                 if (WorkOrder.Payment.PaymentType == "Check" && !WorkOrder.Payment.CheckNumber.IsEmpty())
                 {
-                    DrawText(WorkOrder.Payment.CheckNumber, 1.8, priorY);
+                    DrawText(WorkOrder.Payment.CheckNumber, 1.8, paymentDetailsY);
                 }
                 else if (WorkOrder.Payment.PaymentType == "Credit" && !WorkOrder.Payment.CardNumber.IsEmpty())
                 {
-                    DrawText(WorkOrder.Payment.CardNumber, 1.8, priorY);
+                    DrawText(WorkOrder.Payment.CardNumber, 1.8, paymentDetailsY);
                 }
-                priorY = priorY + 0.12;
+                paymentDetailsY = paymentDetailsY + 0.12;
             }
 
             if (ShowPrices)
             {
                 var totalDue = subTotal + taxTotal;
                 FontBold = true;
-                DrawText("SubTotal", 6, paymentY);
+                DrawText("SubTotal", 6, totalsY);
                 FontBold = false;
                 FontAlignment = PdfStringHorizontalAlign.Right;
-                DrawText(subTotal.ToString("f2"), 7.6, paymentY);
+                DrawText(subTotal.ToString("f2"), 7.6, totalsY);
                 FontAlignment = PdfStringHorizontalAlign.Left;
-                paymentY = paymentY + 0.13;
+                totalsY = totalsY + 0.13;
                 FontBold = true;
-                DrawText("Tax", 6, paymentY);
+                DrawText("Tax", 6, totalsY);
                 FontBold = false;
                 FontAlignment = PdfStringHorizontalAlign.Right;
-                DrawText(taxTotal.ToString("f2"), 7.6, paymentY);
+                DrawText(taxTotal.ToString("f2"), 7.6, totalsY);
                 FontAlignment = PdfStringHorizontalAlign.Left;
-                paymentY = paymentY + 0.13;
+                totalsY = totalsY + 0.13;
                 if (WorkOrder.Payment != null)
                 {
                     // Amount is converted and unwrapped with Value, so a payment needs an amount
                     // that converts.
                     var paymentAmount = WorkOrder.Payment.Amount.ToDecimal().Value;
                     FontBold = true;
-                    DrawText("Payment", 6, paymentY);
+                    DrawText("Payment", 6, totalsY);
                     FontBold = false;
                     FontAlignment = PdfStringHorizontalAlign.Right;
-                    DrawText((paymentAmount * -1).ToString("f2"), 7.6, paymentY);
+                    DrawText((paymentAmount * -1).ToString("f2"), 7.6, totalsY);
                     FontAlignment = PdfStringHorizontalAlign.Left;
-                    paymentY = paymentY + 0.13;
+                    totalsY = totalsY + 0.13;
                     totalDue = totalDue - paymentAmount;
                 }
 
@@ -704,7 +704,7 @@ namespace ZENRIREN.Mobile.Common.Reports
                 FontBold = true;
                 if (PrinterDefaults.InspectionPrintBalanceForward)
                 {
-                    DrawText("Prior Balance:", 6, paymentY);
+                    DrawText("Prior Balance:", 6, totalsY);
                     FontAlignment = PdfStringHorizontalAlign.Right;
 
 
@@ -712,16 +712,16 @@ namespace ZENRIREN.Mobile.Common.Reports
                     // balance. A missing balance prints nothing and adds 0.
                     if (PrinterDefaults.InspectionPrintBalanceForwardFrom != "L")
                     {
-                        DrawText(Location.BillToBalance?.ToString("c"), 7.6, paymentY);
+                        DrawText(Location.BillToBalance?.ToString("c"), 7.6, totalsY);
                         FontAlignment = PdfStringHorizontalAlign.Left;
-                        paymentY = paymentY + 0.16;
+                        totalsY = totalsY + 0.16;
                         totalDue = totalDue + (Location.BillToBalance ?? 0);
                     }
                     else
                     {
-                        DrawText(Location.Balance?.ToString("c"), 7.6, paymentY);
+                        DrawText(Location.Balance?.ToString("c"), 7.6, totalsY);
                         FontAlignment = PdfStringHorizontalAlign.Left;
-                        paymentY = paymentY + 0.16;
+                        totalsY = totalsY + 0.16;
                         totalDue = totalDue + (Location.Balance ?? 0);
                     }
                 }
@@ -731,22 +731,22 @@ namespace ZENRIREN.Mobile.Common.Reports
                     FontAlignment = PdfStringHorizontalAlign.Left;
                     // The auto-bill note is drawn on the same row as Total Due but on the left.
                     var text = GetAutoBillingText(totalDue);
-                    DrawText(text, 0.6, paymentY);
+                    DrawText(text, 0.6, totalsY);
                 }
 
-                DrawText("Total Due:", 6, paymentY);
+                DrawText("Total Due:", 6, totalsY);
                 FontAlignment = PdfStringHorizontalAlign.Right;
                 // A credit balance is printed as 0 rather than a negative amount due.
-                DrawText(Math.Max(totalDue, 0).ToString("c"), 7.6, paymentY);
+                DrawText(Math.Max(totalDue, 0).ToString("c"), 7.6, totalsY);
                 FontAlignment = PdfStringHorizontalAlign.Left;
                 FontBold = false;
                 FontSize = 7;
-                paymentY = paymentY + 0.12;
+                totalsY = totalsY + 0.12;
             }
 
             // Whichever of the payment column or totals column ran lower decides where the next
             // section starts.
-            y = Math.Max(priorY, paymentY);
+            y = Math.Max(paymentDetailsY, totalsY);
             y = y + 0.12;
             return y;
         }
