@@ -81,10 +81,9 @@ namespace EvviRaViewer {
 				return fragment;
 			});
 			foreach (var (kind, type, removed) in kept) {
-				var k = kind;
-				JavaSide.Register (Fragment, $"add{k}.(L{type};)V", (self, a) => { ((ViewerFragment) self).Kept (k).Add (a [0]); return null; });
+				JavaSide.Register (Fragment, $"add{kind}.(L{type};)V", (self, a) => { ((ViewerFragment) self).Kept (kind).Add (a [0]); return null; });
 				if (removed)
-					JavaSide.Register (Fragment, $"remove{k}.(L{type};)V", (self, a) => { ((ViewerFragment) self).Kept (k).Remove (a [0]); return null; });
+					JavaSide.Register (Fragment, $"remove{kind}.(L{type};)V", (self, a) => { ((ViewerFragment) self).Kept (kind).Remove (a [0]); return null; });
 			}
 			JavaSide.Register (Fragment, "exitCurrentlyActiveMode.()V", (self, a) => { JavaSide.Set (self, "selectedFormElement", null); return null; });
 
