@@ -140,7 +140,7 @@ namespace EvviRaViewer {
 		public static void Tap (PdfFragment fragment, string fieldName, int widget = 0)
 		{
 			var viewer = (ViewerFragment) fragment;
-			var element = (Java.Lang.Object) ((IList<Java.Lang.Object>) JavaSide.Get (viewer.Fields [fieldName], "formElements")) [widget];
+			var element = ((IList<Java.Lang.Object>) JavaSide.Get (viewer.Fields [fieldName], "formElements")) [widget];
 			var taken = false;
 			foreach (IFormManagerOnFormElementClickedListener listener in viewer.Kept ("OnFormElementClickedListener").ToList ())
 				taken |= listener.OnFormElementClicked (Peer<FormElement> (element));
