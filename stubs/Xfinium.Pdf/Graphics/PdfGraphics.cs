@@ -164,9 +164,7 @@ namespace Xfinium.Pdf.Graphics
             {
                 height = width * image.Height / image.Width;
             }
-            var w = width;
-            var h = height;
-            operations.Add((b, fonts) => image.AddTo(b, new PdfRectangle(x, Flip(y + h), x + w, Flip(y))));
+            operations.Add((b, fonts) => image.AddTo(b, new PdfRectangle(x, Flip(y + height), x + width, Flip(y))));
         }
     }
 }
