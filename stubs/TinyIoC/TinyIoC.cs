@@ -65,7 +65,7 @@ namespace TinyIoC
         private readonly object registrationsLock = new object();
         private readonly Dictionary<Type, Registration> registrations = new Dictionary<Type, Registration>();
 
-        public RegisterOptions Register<TRegister>(TRegister instance) where TRegister : class => Register(typeof(TRegister), (object)instance);
+        public RegisterOptions Register<TRegister>(TRegister instance) where TRegister : class => Register(typeof(TRegister), instance);
 
         public RegisterOptions Register<TRegister>() where TRegister : class => Register(typeof(TRegister), typeof(TRegister));
 
