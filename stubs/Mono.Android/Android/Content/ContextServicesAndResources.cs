@@ -409,7 +409,7 @@ namespace Android.Runtime
 			throw new Resources.NotFoundException ($"No Resources/values/colors.xml holds color '{name}'");
 		}
 
-		public static Drawable DrawableOf (int id, Context context) => new ResourceDrawable (Find ("Drawable", id, context).Item2);
+		public static Drawable DrawableOf (int id, Context context) => new ResourceDrawable (Find ("Drawable", id, context).name);
 
 		/// <summary>The embedded Resources/raw/&lt;name&gt;.* or Resources/drawable/&lt;name&gt;.* of a Resource.Raw or Resource.Drawable id.</summary>
 		public static Stream Raw (int id, Context context)

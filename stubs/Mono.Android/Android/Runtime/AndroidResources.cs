@@ -102,7 +102,7 @@ namespace Android.Runtime
 		// the parts of the loaded assemblies, found again only when more are loaded
 		static Tuple<int, List<Res>> loadedParts;
 
-		static (Res, string) Find (string kind, int id, Context context)
+		static (Res part, string name) Find (string kind, int id, Context context)
 		{
 			foreach (var p in Parts (context))
 				if (p.NameOf (kind, id) is string n)
@@ -154,13 +154,13 @@ namespace Android.Runtime
 		}
 
 		// the stand-in's views first, then the views of the parts loaded (their own views in their layouts)
-		static (int, List<Type>) viewTypes;
+		static (int assemblies, List<Type> types) viewTypes;
 		static List<Type> ViewTypes {
 			get {
 				var loaded = AppDomain.CurrentDomain.GetAssemblies ();
-				if (viewTypes.Item1 != loaded.Length)
+				if (viewTypes.assemblies != loaded.Length)
 					viewTypes = (loaded.Length, FindViewTypes (loaded));
-				return viewTypes.Item2;
+				return viewTypes.types;
 			}
 		}
 
